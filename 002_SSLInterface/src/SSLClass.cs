@@ -8,7 +8,7 @@ using Crestron.SimplSharp.CrestronWebSocketClient;
 
 namespace SSLInterface
 {
-    public class SSLClass
+    public partial class SSLClass
     {
         /// <summary>
         /// Status codes published through SocketGetStatus. Only 0 (no connection), 2 (connected)
@@ -66,8 +66,12 @@ namespace SSLInterface
         /// </summary>
         public short SocketConnectClient(string sHost, string sURL, string sOrigin, ushort nPort, ushort EnableSSL)
         {
-            // Every call builds a new client and drops the reference to the previous one without
-            // disconnecting it.
+            // Every call builds a new client; the previous one, if any, is disconnected first so
+            // its link is not left open.
+            if (client != null)
+            {
+                client.Disconnect();
+            }
             client = new WebSocketClient();
             client.Host = sHost;
             client.URL = sURL;
@@ -194,9 +198,9 @@ namespace SSLInterface
         }
 
         /// <summary>
-        /// Never calls Disconnect on the client. The result is fixed at success, so with a live
-        /// connection this only publishes status 0 and returns 0, and the link stays open. Returns
-        /// -5 when there is no connection and -6 on an exception.
+        /// Disconnects the client. Returns 0 and publishes status 0 when the disconnect succeeds,
+        /// -1 when it fails (status 0 is published if the link is down anyway), -5 when there is
+        /// no connection and -6 on an exception.
         /// </summary>
         public short Disconnect()
         {
@@ -206,7 +210,7 @@ namespace SSLInterface
                 if (client != null && client.Connected)
                 {
                     WebSocketClient.WEBSOCKET_RESULT_CODES result;
-                    result = WebSocketClient.WEBSOCKET_RESULT_CODES.WEBSOCKET_CLIENT_SUCCESS;
+                    result = client.Disconnect();
                     if (result == WebSocketClient.WEBSOCKET_RESULT_CODES.WEBSOCKET_CLIENT_SUCCESS)
                     {
                         SocketStatusTrigger(ETH_STATUS_NO_CONNECT);

@@ -1,0 +1,55 @@
+// Stand-in for the control system's S+ runtime (Crestron.Logos.SplusObjects): the S+ string, which
+// holds bytes as chars 0-255 and keeps at most the capacity given at creation.
+using System;
+
+namespace Crestron.Logos.SplusObjects
+{
+    public enum CrestronStringEncoding
+    {
+        eEncodingASCII,
+        eEncodingUTF8,
+        eStringEncodingWindows1252,
+    }
+
+    public class CrestronString
+    {
+        string value = "";
+        readonly int capacity;
+
+        public CrestronString(CrestronStringEncoding encoding, int capacity, SplusObject owner) : this(capacity, owner) { }
+
+        public CrestronString(int capacity, SplusObject owner)
+        {
+            this.capacity = capacity;
+        }
+
+        public CrestronString(string text) : this(int.MaxValue, null)
+        {
+            UpdateValue(text);
+        }
+
+        public static implicit operator CrestronString(string text) { return new CrestronString(text); }
+
+        public static CrestronString operator +(CrestronString a, CrestronString b)
+        {
+            return new CrestronString(Text(a) + Text(b));
+        }
+
+        public static bool operator ==(CrestronString a, CrestronString b) { return Text(a) == Text(b); }
+        public static bool operator !=(CrestronString a, CrestronString b) { return Text(a) != Text(b); }
+
+        public override bool Equals(object other) { return other is CrestronString && Text((CrestronString)other) == value; }
+        public override int GetHashCode() { return value.GetHashCode(); }
+
+        static string Text(CrestronString s) { return (object)s == null ? "" : s.value; }
+
+        /// <summary>Replaces the value, cut to the capacity.</summary>
+        public virtual void UpdateValue(CrestronString text)
+        {
+            string t = Text(text);
+            value = t.Length > capacity ? t.Substring(0, capacity) : t;
+        }
+
+        public override string ToString() { return value; }
+    }
+}
