@@ -16,6 +16,7 @@ namespace Example
 
         public readonly UserModuleClass_CYNAP_CLIENT Module;
         readonly Dictionary<string, object> inputs = new Dictionary<string, object>();
+        readonly Dictionary<string, Func<string>> outputs = new Dictionary<string, Func<string>>();
 
         /// <summary>Raised with the output's name and its new value, on the thread that set it.</summary>
         public event Action<string, string> OutputChanged;
@@ -64,12 +65,21 @@ namespace Example
             AnalogOutput analog = output as AnalogOutput;
             StringOutput text = output as StringOutput;
             if (digital != null)
-                digital.Changed += (s, e) => Report(name, digital.Value.ToString());
+                Watch(name, () => digital.Value.ToString(), h => digital.Changed += h);
             else if (analog != null)
-                analog.Changed += (s, e) => Report(name, analog.Value.ToString());
+                Watch(name, () => analog.Value.ToString(), h => analog.Changed += h);
             else if (text != null)
-                text.Changed += (s, e) => Report(name, text.ToString());
+                Watch(name, text.ToString, h => text.Changed += h);
         }
+
+        void Watch(string name, Func<string> value, Action<EventHandler> subscribe)
+        {
+            outputs[name] = value;
+            subscribe((s, e) => Report(name, value()));
+        }
+
+        /// <summary>The output's value now.</summary>
+        public string Output(string name) { return outputs[name](); }
 
         void Report(string name, string value)
         {

@@ -123,7 +123,7 @@ object BROWSERURLENTER_OnPush_78(Object __EventInfo__)
         __context__.SourceCodeLine = 7908;
         STRINGLENGTH = (ushort) ( Functions.Length( BROWSERURL ) ) ; 
         __context__.SourceCodeLine = 7910;
-        MakeString( SENDSTRING , "{0}{1}{2}{3}\u0000{4}", "\r\u00CB*" , Functions.Chr( (STRINGLENGTH >> 10)) , Functions.Chr( (STRINGLENGTH + 2)) , Functions.Chr( (GNACTIVEWINDOW - 1)) , BROWSERURL ) ; 
+        MakeString( SENDSTRING , "{0}{1}{2}{3}\u0000{4}", "\r\u00CB*" , Functions.Chr( ((STRINGLENGTH + 2) >> 8)) , Functions.Chr( (STRINGLENGTH + 2)) , Functions.Chr( (GNACTIVEWINDOW - 1)) , BROWSERURL ) ; 
         __context__.SourceCodeLine = 7911;
         SENDDATA (  __context__  ,  SENDSTRING ) ; 
         __context__.SourceCodeLine = 7913;
@@ -161,7 +161,7 @@ object FOCUS_NEAR_OnPush_80(Object __EventInfo__)
         CrestronString SENDSTRING;
         SENDSTRING  = new CrestronString( CrestronStringEncoding.eEncodingASCII, 1024, this );
         __context__.SourceCodeLine = 7944;
-        MakeString( SENDSTRING , "" ) ; 
+        MakeString( SENDSTRING , "\u0001\u0021\u0001\u0012" ) ; 
         
         __context__.SourceCodeLine = 7945;
         SENDDATATOVIZ (  __context__  ,  SENDSTRING ) ; 
@@ -183,7 +183,7 @@ object FOCUS_NEAR_OnRelease_81(Object __EventInfo__)
         CrestronString SENDSTRING;
         SENDSTRING  = new CrestronString( CrestronStringEncoding.eEncodingASCII, 1024, this );
         __context__.SourceCodeLine = 7962;
-        MakeString( SENDSTRING , "" ) ; 
+        MakeString( SENDSTRING , "\u0001\u002F\u0001\u0000" ) ; 
         
         __context__.SourceCodeLine = 7963;
         SENDDATATOVIZ (  __context__  ,  SENDSTRING ) ; 
@@ -205,7 +205,7 @@ object FOCUS_FAR_OnPush_82(Object __EventInfo__)
         CrestronString SENDSTRING;
         SENDSTRING  = new CrestronString( CrestronStringEncoding.eEncodingASCII, 1024, this );
         __context__.SourceCodeLine = 7980;
-        MakeString( SENDSTRING , "" ) ; 
+        MakeString( SENDSTRING , "\u0001\u0021\u0001\u0011" ) ; 
         
         __context__.SourceCodeLine = 7981;
         SENDDATATOVIZ (  __context__  ,  SENDSTRING ) ; 
@@ -227,7 +227,7 @@ object FOCUS_FAR_OnRelease_83(Object __EventInfo__)
         CrestronString SENDSTRING;
         SENDSTRING  = new CrestronString( CrestronStringEncoding.eEncodingASCII, 1024, this );
         __context__.SourceCodeLine = 7998;
-        MakeString( SENDSTRING , "" ) ; 
+        MakeString( SENDSTRING , "\u0001\u002F\u0001\u0000" ) ; 
         
         __context__.SourceCodeLine = 7999;
         SENDDATATOVIZ (  __context__  ,  SENDSTRING ) ; 
@@ -249,7 +249,7 @@ object AUTO_FOCUS_OnPush_84(Object __EventInfo__)
         CrestronString SENDSTRING;
         SENDSTRING  = new CrestronString( CrestronStringEncoding.eEncodingASCII, 1024, this );
         __context__.SourceCodeLine = 8016;
-        MakeString( SENDSTRING , "" ) ; 
+        MakeString( SENDSTRING , "\u0001\u0031\u0001\u0002" ) ; 
         
         __context__.SourceCodeLine = 8017;
         SENDDATATOVIZ (  __context__  ,  SENDSTRING ) ; 
@@ -271,7 +271,7 @@ object FREEZE_OnPush_85(Object __EventInfo__)
         CrestronString SENDSTRING;
         SENDSTRING  = new CrestronString( CrestronStringEncoding.eEncodingASCII, 1024, this );
         __context__.SourceCodeLine = 8034;
-        MakeString( SENDSTRING , "" ) ; 
+        MakeString( SENDSTRING , "\u0001\u0056\u0001\u0002" ) ; 
         
         __context__.SourceCodeLine = 8035;
         SENDDATATOVIZ (  __context__  ,  SENDSTRING ) ; 
@@ -293,7 +293,7 @@ object PRESET_RECALL_OnPush_86(Object __EventInfo__)
         CrestronString SENDSTRING;
         SENDSTRING  = new CrestronString( CrestronStringEncoding.eEncodingASCII, 1024, this );
         __context__.SourceCodeLine = 8052;
-        MakeString( SENDSTRING , "" ) ; 
+        MakeString( SENDSTRING , "\u0001\u0040\u0001\u0001" ) ; 
         
         __context__.SourceCodeLine = 8053;
         SENDDATATOVIZ (  __context__  ,  SENDSTRING ) ; 
@@ -315,7 +315,7 @@ object PRESET_SAVE_OnPush_87(Object __EventInfo__)
         CrestronString SENDSTRING;
         SENDSTRING  = new CrestronString( CrestronStringEncoding.eEncodingASCII, 1024, this );
         __context__.SourceCodeLine = 8070;
-        MakeString( SENDSTRING , "" ) ; 
+        MakeString( SENDSTRING , "\u0001\u0041\u0001\u0001" ) ; 
         
         __context__.SourceCodeLine = 8071;
         SENDDATATOVIZ (  __context__  ,  SENDSTRING ) ; 
@@ -337,7 +337,7 @@ object CAPTURE_OnPush_88(Object __EventInfo__)
         CrestronString SENDSTRING;
         SENDSTRING  = new CrestronString( CrestronStringEncoding.eEncodingASCII, 1024, this );
         __context__.SourceCodeLine = 8088;
-        MakeString( SENDSTRING , "" ) ; 
+        MakeString( SENDSTRING , "\u0001\u0095\u0001\u0000" ) ; 
         
         __context__.SourceCodeLine = 8089;
         SENDDATATOVIZ (  __context__  ,  SENDSTRING ) ; 
@@ -567,6 +567,7 @@ object WINDOW_CLOSE_OnPush_93(Object __EventInfo__)
         SENDDATA (  __context__  ,  SENDSTRING ) ; 
         __context__.SourceCodeLine = 8215;
         GNACTIVEWINDOW = (ushort) ( 0 ) ; 
+        ACTIVE_WINDOW  .Value = (ushort) ( GNACTIVEWINDOW ) ; 
         
     }
     catch (Exception e) { ObjectCatchHandler(e); }

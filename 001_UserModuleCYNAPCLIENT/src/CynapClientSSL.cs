@@ -37,13 +37,25 @@ namespace UserModule_CYNAP_CLIENT
         }
         
         /// <summary>
-        /// Declares no fields, so nothing is kept in nonvolatile memory.
+        /// What the module keeps in nonvolatile memory: LANDONG_STREAMS holds the whole frame that
+        /// opens stream n (1 to 4, slot 0 unused), sent by SOURCE_STREAMn. INIT fills it.
         /// </summary>
         [SplusStructAttribute(-1, true, false)]
         public class SplusNVRAM : SplusStructureBase
         {
         
-            public SplusNVRAM( SplusObject __caller__ ) : base( __caller__ ) { }
+            [SplusStructAttribute(0, false, true)]
+            public CrestronString[] LANDONG_STREAMS;
+            
+            public SplusNVRAM( SplusObject __caller__ ) : base( __caller__ ) 
+            {
+                LANDONG_STREAMS  = new CrestronString[ 5 ];
+                for( uint i = 0; i < 5; i++ )
+                {
+                    LANDONG_STREAMS [i] = new CrestronString( CrestronStringEncoding.eEncodingASCII, 16, __caller__ ); 
+                }
+                
+            }
             
         }
         

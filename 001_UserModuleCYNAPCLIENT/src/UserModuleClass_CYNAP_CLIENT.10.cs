@@ -248,7 +248,7 @@ private object LOAD_USER_SETTINGS_OnPush_7 ( object __EventInfo__ )
         
         
         __context__.SourceCodeLine = 6556;
-        SENDDATA (  __context__ , ( "")) ; 
+        SENDDATA (  __context__ , ( "\t" + "\xCB" + "" + "\x8B" + "\x01" + "\x01") ) ; 
         
         __context__.SourceCodeLine = 6557;
         SHOW_USER_SETTINGS_FB  .Value = (ushort) ( 0 ) ; 
@@ -324,7 +324,7 @@ private object CANCEL_USER_SETTINGS_OnPush_8 ( object __EventInfo__ )
                 else if  ( __SPLS_TMPVAR__SWTCH_25__ == ( 2 ) ) 
                     { 
                     __context__.SourceCodeLine = 6583;
-                    SENDDATA (  __context__ , ( "")) ; 
+                    SENDDATA (  __context__ , ( "\t" + "\xCB" + "E" + "" + "\x02" + "\x01" + "\x01") ) ; 
                     } 
                 
                 else if  ( __SPLS_TMPVAR__SWTCH_25__ == ( 3 ) ) 
@@ -663,13 +663,13 @@ private object SOURCE_INPUT1_OnPush_16 ( object __EventInfo__ )
         if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( (INPUT1_TYPE  .Value == 0) ))  ) ) 
             {
             __context__.SourceCodeLine = 6733;
-            SENDDATA (  __context__ , ( "")) ; 
+            SENDDATA (  __context__ , ( "\r" + "\xCB" + "," + "\x00\x04" + "ÿ\x01" + "\x00" + "\x00") ) ; 
             }
         
         else 
             {
             __context__.SourceCodeLine = 6734;
-            SENDDATA (  __context__ , ( "")) ; 
+            SENDDATA (  __context__ , ( "\r" + "\xCB" + "," + "\x00\x04" + "ÿ\x02" + "\x00" + "\x00") ) ; 
             }
         
         
@@ -693,13 +693,13 @@ private object SOURCE_INPUT2_OnPush_17 ( object __EventInfo__ )
         if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( (INPUT2_TYPE  .Value == 0) ))  ) ) 
             {
             __context__.SourceCodeLine = 6749;
-            SENDDATA (  __context__ , ( "")) ; 
+            SENDDATA (  __context__ , ( "\r" + "\xCB" + "," + "\x00\x04" + "ÿ\x01" + "\x00" + "\x01") ) ; 
             }
         
         else 
             {
             __context__.SourceCodeLine = 6750;
-            SENDDATA (  __context__ , ( "")) ; 
+            SENDDATA (  __context__ , ( "\r" + "\xCB" + "," + "\x00\x04" + "ÿ\x02" + "\x00" + "\x01") ) ; 
             }
         
         

@@ -452,7 +452,7 @@ namespace UserModule_CYNAP_CLIENT
                  SignalEventArgs e = (SignalEventArgs)__EventInfo__; 
                  SplusExecutionContext __context__ = SplusThreadStartCode(__EventInfo__);
                  __context__.SourceCodeLine = 7030;
-                SENDDATA (  __context__  , Chr ( 9 ) + Chr ( 155 ) + Chr ( 136 ) + Chr ( 1 ) + Chr ( 0 )) ; 
+                SENDDATA (  __context__  , Chr ( 9 ) + Chr ( 203 ) + Chr ( 136 ) + Chr ( 1 ) + Chr ( 1 )) ; 
                  __context__.SourceCodeLine = 7030;
                 CreateWait ( "__SPLS_TMPVAR__WAITLABEL_298__" , 100 , __SPLS_TMPVAR__WAITLABEL_298___Callback ) ;}
                  catch(Exception e) { ObjectCatchHandler(e); }
@@ -521,7 +521,7 @@ namespace UserModule_CYNAP_CLIENT
                  if ( Functions.TestForTrue  ( ( Functions.BoolToInt (GNQRCODESTATUS == 0))  ) ) 
                      { 
                      __context__.SourceCodeLine = 7056;
-                    SENDDATA (  __context__  , Chr ( 9 ) + Chr ( 155 ) + Chr ( 136 ) + Chr ( 1 ) + Chr ( 0 )) ; 
+                    SENDDATA (  __context__  , Chr ( 9 ) + Chr ( 203 ) + Chr ( 136 ) + Chr ( 1 ) + Chr ( 1 )) ; 
                      } 
                  
                  else 

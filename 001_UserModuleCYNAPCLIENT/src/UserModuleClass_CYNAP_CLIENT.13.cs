@@ -504,7 +504,7 @@ namespace UserModule_CYNAP_CLIENT
 				else 
 					{
 					__context__.SourceCodeLine = 8883;
-					SENDDATA ( __context__ , "") ; 
+					SENDDATA ( __context__ , "\t\u00CBE\u0002\u0001\u0001") ; 
 					}
 				
 				}

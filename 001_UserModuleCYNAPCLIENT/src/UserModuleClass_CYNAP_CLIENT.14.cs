@@ -56,7 +56,7 @@ namespace UserModule_CYNAP_CLIENT
             __LocalWait__.RemoveFromList();
             
             __context__.SourceCodeLine = 8997;
-            SENDDATA ( __context__ , "" ) ; 
+            SENDDATA ( __context__ , "\u0008\u00CBL\u0000" ) ; 
             
         
         }
@@ -217,7 +217,7 @@ public void __SPLS_TMPVAR__WAITLABEL_313___CallbackFn( object stateInfo )
             __LocalWait__.RemoveFromList();
             
             __context__.SourceCodeLine = 9111;
-            SENDDATA ( __context__ , "" ) ; 
+            SENDDATA ( __context__ , "\u0008\u00CBL\u0000" ) ; 
             
         
         }

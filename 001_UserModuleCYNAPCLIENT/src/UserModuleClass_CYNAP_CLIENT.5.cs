@@ -613,6 +613,7 @@ namespace UserModule_CYNAP_CLIENT
                 __context__.SourceCodeLine = 3307;
                 } 
             
+            NUMBER_OF_ACTIVE_WINDOWS  .Value = (ushort) ( GNNUMBEROFWINDOWS ) ; 
             }
             
         /// <summary>

@@ -782,9 +782,8 @@ namespace UserModule_CYNAP_CLIENT
                 __context__.SourceCodeLine = 6343;
                 
                     {
-                    // Only status 2 sets GNVISUALIZERCONNECTED, and nothing here clears it.
-                    // Statuses 4, 7 and 9 call DISCONNECTVIZ. No feedback output is driven for
-                    // this socket.
+                    // Status 2 sets GNVISUALIZERCONNECTED. Statuses 4, 7 and 9 call DISCONNECTVIZ,
+                    // which clears it. No feedback output is driven for this socket.
                     int __SPLS_TMPVAR__SWTCH_17__ = ((int)GNVIZETHERNETSTATUS);
                     
                         { 

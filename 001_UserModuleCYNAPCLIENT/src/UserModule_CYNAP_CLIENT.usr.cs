@@ -91,10 +91,9 @@ namespace UserModule_CYNAP_CLIENT
                 __context__.SourceCodeLine = 8323;
                 lastModifiedIndex = (ushort) ( Functions.GetLastModifiedArrayIndex( e ) ) ;
                 __context__.SourceCodeLine = 8324;
-                // Mute frames put sub-command 3 before the window byte here, but the active-window
-                // mute handlers put it after. Both orders are sent as written, so any change to
-                // one should be checked against the other.
-                MakeString ( s , "{0}\u0003{1}\u0001", "\tË(\u0003", Functions.Chr ( lastModifiedIndex - 1 ) ) ;
+                // Mute frames put the window byte first, then sub-command 3 and the on or off flag,
+                // the same layout as the volume and active-window mute frames.
+                MakeString ( s , "{0}{1}\u0003\u0001", "\tË(\u0003", Functions.Chr ( lastModifiedIndex - 1 ) ) ;
                 __context__.SourceCodeLine = 8325;
                 SENDDATA ( __context__  , s ) ; 
             
@@ -120,7 +119,7 @@ namespace UserModule_CYNAP_CLIENT
                 // The final byte is 0 for mute off and 1 for mute on. The format string holds a
                 // literal NUL, so the string type must carry embedded zero bytes through to
                 // SENDDATA.
-                MakeString ( s , "{0}\u0003{1}\0", "\tË(\u0003", Functions.Chr ( lastModifiedIndex - 1 ) ) ;
+                MakeString ( s , "{0}{1}\u0003\0", "\tË(\u0003", Functions.Chr ( lastModifiedIndex - 1 ) ) ;
                 __context__.SourceCodeLine = 8345;
                 SENDDATA ( __context__  , s ) ; 
             
@@ -148,13 +147,13 @@ namespace UserModule_CYNAP_CLIENT
                 if ( Functions.TestForTrue ( Functions.BoolToInt ( WIN [ lastModifiedIndex ].MUTE == 1 ) ) ) 
                     { 
                     __context__.SourceCodeLine = 8367;
-                    MakeString ( s , "{0}\u0003{1}\0", "\tË(\u0003", Functions.Chr ( lastModifiedIndex - 1 ) ) ;
+                    MakeString ( s , "{0}{1}\u0003\0", "\tË(\u0003", Functions.Chr ( lastModifiedIndex - 1 ) ) ;
                     } 
                 
                 else 
                     { 
                     __context__.SourceCodeLine = 8371;
-                    MakeString ( s , "{0}\u0003{1}\u0001", "\tË(\u0003", Functions.Chr ( lastModifiedIndex - 1 ) ) ;
+                    MakeString ( s , "{0}{1}\u0003\u0001", "\tË(\u0003", Functions.Chr ( lastModifiedIndex - 1 ) ) ;
                     } 
                 
                 __context__.SourceCodeLine = 8373;
@@ -264,6 +263,7 @@ namespace UserModule_CYNAP_CLIENT
                 // GNACTIVEWINDOW to build the close frame. WINDOWCONTROL then runs with no window
                 // selected.
                 GNACTIVEWINDOW = (ushort) ( 0 ) ; 
+                ACTIVE_WINDOW  .Value = (ushort) ( GNACTIVEWINDOW ) ; 
                 __context__.SourceCodeLine = 8459;
                 WINDOWCONTROL (  __context__  ) ; 
             

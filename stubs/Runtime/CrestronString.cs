@@ -25,7 +25,7 @@ namespace Crestron.Logos.SplusObjects
 
         public CrestronString(string text) : this(int.MaxValue, null)
         {
-            UpdateValue(text);
+            value = text ?? "";
         }
 
         public static implicit operator CrestronString(string text) { return new CrestronString(text); }
