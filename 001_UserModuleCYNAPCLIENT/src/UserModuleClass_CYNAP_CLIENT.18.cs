@@ -416,16 +416,6 @@ namespace UserModule_CYNAP_CLIENT
                     break ; 
                     } 
                 
-                default : 
-                
-                    { 
-                    __context__.SourceCodeLine = 12229;
-                    // Nothing of the browser stays up once it is closed.
-                    SHOW_BUSY_SUBPAGE  .Value = (ushort) ( 0 ) ; 
-                    __context__.SourceCodeLine = 12229;
-                    break ; 
-                    } 
-                
                 } 
             
             __context__.SourceCodeLine = 12232;
