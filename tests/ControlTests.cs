@@ -1,0 +1,183 @@
+using System.Linq;
+using System.Text;
+using System.Threading;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>Master volume and mutes, window selection, the visualizer buttons and the uploads list.</summary>
+    [Collection("unit")]
+    public class ControlTests
+    {
+        readonly UnitFixture fixture;
+
+        public ControlTests(UnitFixture fixture)
+        {
+            this.fixture = fixture;
+            fixture.WaitFor("VALID_LOGIN", "1");
+        }
+
+        /// <summary>Waits for a frame on link after mark and checks it is exactly bytes.</summary>
+        void Sent(int mark, string link, params byte[] bytes)
+        {
+            Assert.Equal(bytes, fixture.WaitForFrame(mark, link, bytes));
+        }
+
+        // Presses (or pushes) input and checks it sends exactly frame.
+        void Sends(string input, string link, params byte[] frame)
+        {
+            int mark = fixture.Mark();
+            fixture.Press(input);
+            Sent(mark, link, frame);
+        }
+
+        // The window list (command BA): 4 header bytes, then per window a basic-length byte, the
+        // basic block (type first) and the type data with a 2-byte length. Window 1 shows input 1
+        // (data 00 00 00 00), a visualizer while INPUT1_TYPE is 0; window 2 a browser; 3 and 4 are empty.
+        void PresetWindows()
+        {
+            byte[] list = new byte[4]
+                .Concat(Window(1, 0, 0, 0, 0)).Concat(Window(3)).Concat(Window(0)).Concat(Window(0)).ToArray();
+            fixture.Unit.Preset("unit", 0xBA, list);
+            fixture.WaitFor("WINDOW_SOURCE_TYPE[1]", "1");
+            fixture.WaitFor("WINDOW_SOURCE_TYPE[2]", "3");
+            fixture.WaitFor("WINDOW_SOURCE_TYPE[3]", "0");
+        }
+
+        static byte[] Window(byte type, params byte[] data)
+        {
+            byte[] basic = new byte[15];
+            basic[0] = 14;
+            basic[1] = type;
+            return basic.Concat(new byte[] { 0, (byte)data.Length }).Concat(data).ToArray();
+        }
+
+        // The unit reports a visualizer (68 = 1): the module opens the visualizer link, and the
+        // visualizer window's status read (00 16 00) reaches it. Window 1 is then selected.
+        void OpenVisualizerWindow()
+        {
+            fixture.Unit.Preset("unit", 0x68, new byte[] { 1 });
+            PresetWindows();
+            Sent(fixture.Mark(), "visualizer", 0x00, 0x16, 0x00);
+            fixture.Press("WINDOW_SELECT[1]");
+            fixture.WaitFor("ACTIVE_WINDOW", "1");
+        }
+
+        [Fact]
+        public void MasterVolumeAndMuteAreSentAndTheUnitsReplySetsTheFeedback()
+        {
+            int mark = fixture.Mark();
+            fixture.Host.Set("MASTER_VOLUME_IN", 42);
+            Sent(mark, "unit", 0x09, 0xCB, 0x56, 0x01, 42);
+            fixture.WaitFor("MASTER_VOLUME_OUT", "42");
+
+            Sends("MASTER_MUTE_ON", "unit", 0x09, 0xCB, 0x58, 0x01, 0x01);
+            fixture.WaitFor("MASTER_MUTE_ON_FB", "1");
+            fixture.WaitFor("MASTER_MUTE_OFF_FB", "0");
+            Sends("MASTER_MUTE_TOGGLE", "unit", 0x09, 0xCB, 0x58, 0x01, 0x00);
+            fixture.WaitFor("MASTER_MUTE_OFF_FB", "1");
+            fixture.WaitFor("MASTER_MUTE_ON_FB", "0");
+            Sends("MASTER_MUTE_TOGGLE", "unit", 0x09, 0xCB, 0x58, 0x01, 0x01);
+            fixture.WaitFor("MASTER_MUTE_ON_FB", "1");
+            Sends("MASTER_MUTE_OFF", "unit", 0x09, 0xCB, 0x58, 0x01, 0x00);
+            fixture.WaitFor("MASTER_MUTE_OFF_FB", "1");
+        }
+
+        [Fact]
+        public void MicMuteIsSentAndTheUnitsReplySetsTheFeedback()
+        {
+            Sends("MIC_MUTE_ON", "unit", 0x09, 0xCB, 0x59, 0x01, 0x01);
+            fixture.WaitFor("MIC_MUTE_ON_FB", "1");
+            fixture.WaitFor("MIC_MUTE_OFF_FB", "0");
+            Sends("MIC_MUTE_TOGGLE", "unit", 0x09, 0xCB, 0x59, 0x01, 0x00);
+            fixture.WaitFor("MIC_MUTE_OFF_FB", "1");
+            fixture.WaitFor("MIC_MUTE_ON_FB", "0");
+            Sends("MIC_MUTE_TOGGLE", "unit", 0x09, 0xCB, 0x59, 0x01, 0x01);
+            fixture.WaitFor("MIC_MUTE_ON_FB", "1");
+            Sends("MIC_MUTE_OFF", "unit", 0x09, 0xCB, 0x59, 0x01, 0x00);
+            fixture.WaitFor("MIC_MUTE_OFF_FB", "1");
+        }
+
+        [Fact]
+        public void WindowSelectMakesTheWindowActiveForTheEditBarButtons()
+        {
+            PresetWindows();
+            fixture.Press("WINDOW_SELECT[1]");
+            fixture.WaitFor("WINDOW_SELECTED_FB[1]", "1");
+            fixture.Press("WINDOW_SELECT[2]");
+            fixture.WaitFor("ACTIVE_WINDOW", "2");
+            Assert.Equal("1", fixture.Output("WINDOW_SELECTED_FB[2]"));
+            Assert.Equal("0", fixture.Output("WINDOW_SELECTED_FB[1]"));
+            Assert.Equal("1", fixture.Output("EDITBAR_ACTIVE"));
+            Sends("ARROWDOWN", "unit", 0x0D, 0xCB, 0x2A, 0x00, 0x02, 0x01, 0x05);
+            Sends("ACTIVE_WINDOW_MUTE_ON", "unit", 0x09, 0xCB, 0x28, 0x03, 0x01, 0x03, 0x01);
+        }
+
+        [Fact]
+        public void SelectingAnEmptyWindowClosesTheEditBar()
+        {
+            PresetWindows();
+            fixture.Press("WINDOW_SELECT[2]");
+            fixture.WaitFor("EDITBAR_ACTIVE", "1");
+            fixture.Press("WINDOW_SELECT[3]");
+            fixture.WaitFor("ACTIVE_WINDOW", "3");
+            fixture.WaitFor("EDITBAR_ACTIVE", "0");
+            Assert.Equal("1", fixture.Output("WINDOW_SELECTED_FB[3]"));
+        }
+
+        [Fact]
+        public void VisualizerButtonsSendTheirFramesOnTheVisualizerLink()
+        {
+            OpenVisualizerWindow();
+            Sends("POWER", "visualizer", 0x01, 0x30, 0x01, 0x02);
+            Sends("LIGHT", "visualizer", 0x01, 0xA0, 0x01, 0x10);
+            foreach ((string input, byte start) in new[] { ("ZOOM_OUT", (byte)0x11), ("ZOOM_IN", (byte)0x12) })
+            {
+                int mark = fixture.Mark();
+                fixture.Host.Push(input);
+                Sent(mark, "visualizer", 0x01, 0x20, 0x01, start);
+                mark = fixture.Mark();
+                fixture.Host.Release(input);
+                Sent(mark, "visualizer", 0x01, 0x2F, 0x01, 0x00);
+            }
+        }
+
+        [Fact]
+        public void VisualizerLinkClosesWhenTheUnitReportsNoVisualizer()
+        {
+            OpenVisualizerWindow();
+            fixture.Unit.Preset("unit", 0x68, new byte[] { 0 });
+            fixture.WaitForFrame(fixture.Mark(), "unit", 0x08, 0xCB, 0x68, 0x00);
+            // SENDDATA returns once the reply is handled, so the next poll frame follows the 68 reply.
+            fixture.WaitForFrame(fixture.Mark(), "unit");
+            int mark = fixture.Mark();
+            fixture.Press("POWER");
+            Thread.Sleep(1000);
+            Assert.DoesNotContain(fixture.Unit.FrameLog().Skip(mark), f => f.Link == "visualizer");
+        }
+
+        [Fact]
+        public void GetUploadsOpensTheUploadsListAndFillsThePanelLines()
+        {
+            fixture.Host.Set("NUMBER_OF_FILE_LINES", 3);
+            fixture.Unit.Preset("unit", 0xC1, Encoding.UTF8.GetBytes(
+                "[{\"uploadName\":\"Internal:///b.pdf\",\"uploadStatus\":\"running\",\"uploadProgress\":12,\"index\":7}]"));
+            int mark = fixture.Mark();
+            fixture.Press("GET_UPLOADS");
+            Sent(mark, "unit", 0x08, 0xCB, 0xC1, 0x01, 0x00);
+            fixture.WaitFor("BROWSE_FILES_SUBPAGE_FB", "1");
+            fixture.WaitFor("PATH_NAME[1]", "Progress: 12%     b.pdf");
+            Assert.Equal("1", fixture.Output("GET_UPLOADS_AVAILABLE"));
+            Assert.Equal("Uploads", fixture.Output("BROWSE_LIST_HEADER_TEXT"));
+            Assert.Equal("1", fixture.Output("NUMBER_OF_PATHS"));
+            Assert.Equal("15", fixture.Output("PATH_TYPE[1]"));
+            Assert.Equal("4", fixture.Output("PATH_STATUS[1]"));
+            Assert.Equal("20", fixture.Output("PATH_TYPE[2]"));
+            Assert.Equal("", fixture.Output("PATH_NAME[2]"));
+
+            fixture.Press("BROWSE_CLOSE_WINDOWS");
+            fixture.WaitFor("BROWSE_FILES_SUBPAGE_FB", "0");
+            fixture.Unit.Preset("unit", 0xC1, new byte[0]);
+        }
+    }
+}
