@@ -253,7 +253,7 @@ namespace UserModule_CYNAP_CLIENT
         public ushort UPLOADPROGRESS = 0;
         
         [SplusStructAttribute(3, false, false)]
-        public ushort UPLOADINDEX = 0;
+        public int UPLOADINDEX = 0;
         
         
         public ULIST( SplusObject __caller__, bool bIsStructureVolatile ) : base( __caller__, bIsStructureVolatile) 

@@ -235,7 +235,7 @@ object PATH_PRESSED_OnPush_141(Object __EventInfo__)
             Crestron.Logos.SplusObjects.SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
             ushort PATHINDEX = 0;
             ushort LENGTH = 0;
-            ushort INDEX = 0;
+            int INDEX = 0;
             Crestron.Logos.SplusObjects.CrestronString __SPLS_TMPVAR__COMPOUND_STRING_LITERAL__8__ = new Crestron.Logos.SplusObjects.CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eStringEncodingWindows1252, 1024, this );
             
             
@@ -299,7 +299,7 @@ object PATH_PRESSED_OnPush_141(Object __EventInfo__)
                         if ( Functions.TestForTrue  ( ( Functions.BoolToInt (UPLOADS[PATHINDEX].UPLOADSTATUS == "failed"))  ) ) 
                             { 
                             __context__.SourceCodeLine = 9189;
-                            INDEX = (ushort) ( UPLOADS[ PATHINDEX ] . UPLOADINDEX ) ; 
+                            INDEX = (int) ( UPLOADS[ PATHINDEX ] . UPLOADINDEX ) ; 
                             __context__.SourceCodeLine = 9190;
                             MakeString ( __SPLS_TMPVAR__COMPOUND_STRING_LITERAL__8__ , "{0}\u0000\u0005\u0003{1}{2}{3}{4}" , "\r\u00CB\u00BF" , Functions.Chr( INDEX >> 24) , Functions.Chr( INDEX >> 16) , Functions.Chr( INDEX >> 8) , Functions.Chr( INDEX ) ) ; 
                             __context__.SourceCodeLine = 9191;

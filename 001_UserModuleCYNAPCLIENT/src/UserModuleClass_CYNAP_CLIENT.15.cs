@@ -160,7 +160,7 @@ private object BROWSELINE_ABORT_OnPush_146 ( Object __EventInfo__ )
         
         ushort LLINE = 0;
         
-        ushort LPROGID = 0;
+        int LPROGID = 0;
         
         CrestronString LSTRING;
         LSTRING  = new CrestronString( CrestronStringEncoding.eEncodingASCII, 1024, this );
@@ -195,7 +195,7 @@ private object BROWSELINE_ABORT_OnPush_146 ( Object __EventInfo__ )
                 { 
                 __context__.SourceCodeLine = 9458;
                 // Uploads are aborted by their stored index, not by name.
-                LPROGID = (ushort) ( UPLOADS[ LLINE ].UPLOADINDEX ) ; 
+                LPROGID = (int) ( UPLOADS[ LLINE ].UPLOADINDEX ) ; 
                 __context__.SourceCodeLine = 9459;
                 // The index is written as four bytes, most significant first, after a fixed
                 // three-byte block, so this frame has no length taken from the data.

@@ -56,7 +56,7 @@ namespace UserModule_CYNAP_CLIENT
                     __context__.SourceCodeLine = 2413;
                     UPLOADS [ I] . UPLOADPROGRESS = (ushort) ( CYNAP.UploadProgress ) ; 
                     __context__.SourceCodeLine = 2414;
-                    UPLOADS [ I] . UPLOADINDEX = (ushort) ( CYNAP.UploadIndex ) ; 
+                    UPLOADS [ I] . UPLOADINDEX = (int) ( CYNAP.UploadIndex ) ; 
                     __context__.SourceCodeLine = 2416;
                     if ( Functions.TestForTrue  ( ( Functions.BoolToInt (Functions.Left( UPLOADS[ I ] . UPLOADNAME ,  (int) ( 3 ) ) == "Int"))  ) ) 
                         {

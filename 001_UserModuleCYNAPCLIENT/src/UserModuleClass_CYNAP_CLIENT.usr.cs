@@ -42,18 +42,17 @@ namespace UserModule_CYNAP_CLIENT
             
                 {
                 __context__.SourceCodeLine = 4328;
-                // The loop runs until GSBUFFER is empty, and it ends only if every pass makes
-                // GSBUFFER shorter, either by removing a message or by calling ClearBuffer. A pass
-                // that leaves GSBUFFER as it was reads the same command again on the next pass.
-                // Every pass also reads the command from byte 3 of whatever is now at the front.
-                // So each branch must remove exactly one whole message. Removing too few or too
-                // many bytes makes the next pass read its command code from the middle of a
-                // message.
-                while ( Functions.TestForTrue ( Functions.Length( GSBUFFER ) ) ) 
+                // The loop runs while the front of GSBUFFER is a CB message (header 08, 09, 0C
+                // or 0D, as PROCESSBUFFER dispatches). Anything else that arrived meanwhile (a
+                // path reply 0A 01 CB 3E, a CC or error frame) is left to PROCESSBUFFER. Each
+                // pass must make GSBUFFER shorter, by removing a message or by ClearBuffer, and
+                // each branch must remove exactly one whole message, or the next pass reads its
+                // command code from the middle of a message.
+                while ( Functions.TestForTrue ( Functions.BoolToInt ( Functions.Length( GSBUFFER ) > 0 && Byte( GSBUFFER , 2 ) == 203 && ( Byte( GSBUFFER , 1 ) == 8 || Byte( GSBUFFER , 1 ) == 9 || Byte( GSBUFFER , 1 ) == 12 || Byte( GSBUFFER , 1 ) == 13 ) ) ) ) 
                     {
                     __context__.SourceCodeLine = 4330;
-                    // Bytes 1 and 2 are not examined. They leave GSBUFFER together with the rest
-                    // of the message.
+                    // Bytes 1 and 2, checked by the loop condition, leave GSBUFFER together with
+                    // the rest of the message.
                     GNCMD = (ushort) ( Byte( GSBUFFER , (int)( 3 ) ) ) ; 
                     __context__.SourceCodeLine = 4332;
                     
