@@ -35,8 +35,13 @@ namespace Crestron.Logos.SplusObjects
             return new CrestronString(Text(a) + Text(b));
         }
 
-        public static bool operator ==(CrestronString a, CrestronString b) { return Text(a) == Text(b); }
-        public static bool operator !=(CrestronString a, CrestronString b) { return Text(a) != Text(b); }
+        /// <summary>Compares the texts; null equals only null.</summary>
+        public static bool operator ==(CrestronString a, CrestronString b)
+        {
+            return (object)a == null || (object)b == null ? (object)a == (object)b : a.value == b.value;
+        }
+
+        public static bool operator !=(CrestronString a, CrestronString b) { return !(a == b); }
 
         public override bool Equals(object other) { return other is CrestronString && Text((CrestronString)other) == value; }
         public override int GetHashCode() { return value.GetHashCode(); }
