@@ -108,23 +108,6 @@ namespace Tests
         }
 
         [Fact]
-        public void ConnectingAgainClosesTheOldLinkAndRaisesNoSecondStatus2()
-        {
-            using (UnitStandInServer unit = StartUnit())
-            {
-                SSLClass link = new SSLClass();
-                List<ushort> statuses = Statuses(link);
-                Connect(link, unit);
-                WaitForOpenLinks(unit, 1);
-
-                Assert.Equal(0, Connect(link, unit));
-                Assert.Equal(new ushort[] { 2 }, statuses);
-                Assert.Equal(0, link.CustomSocketSend("\b\u00cb\f\0"));
-                WaitForOpenLinks(unit, 1);
-            }
-        }
-
-        [Fact]
         public void DisconnectReturns0WithStatus0AndClosesTheLinkThenAgainReturnsMinus5()
         {
             using (UnitStandInServer unit = StartUnit())

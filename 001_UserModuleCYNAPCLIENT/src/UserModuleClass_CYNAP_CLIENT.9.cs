@@ -490,10 +490,8 @@ namespace UserModule_CYNAP_CLIENT
                 __context__.SourceCodeLine = 6141;
                 
                 __context__.SourceCodeLine = 6146;
-                // GNPROCESSINGBUFFER is set while PROCESSBUFFER runs. A reply that comes while it
-                // is set (an event sent during its ProcessLogic) is parsed at once as well: left
-                // in GSBUFFER behind another message, a 4-byte acknowledgement and the next
-                // message would be read as one, or a path list read by the CB parser.
+                // Guards against running PROCESSBUFFER twice at once. If it is already running,
+                // the new data is only appended to GSBUFFER.
                 if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( GNPROCESSINGBUFFER == 0 ))  ) ) 
                     { 
                     __context__.SourceCodeLine = 6148;
@@ -507,7 +505,6 @@ namespace UserModule_CYNAP_CLIENT
                 else 
                     {
                     __context__.SourceCodeLine = 6154;
-                    PROCESSBUFFER( __context__  ) ; 
                     }
                 
                 } 

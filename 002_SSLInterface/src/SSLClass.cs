@@ -66,12 +66,8 @@ namespace SSLInterface
         /// </summary>
         public short SocketConnectClient(string sHost, string sURL, string sOrigin, ushort nPort, ushort EnableSSL)
         {
-            // Every call builds a new client; the previous one, if any, is disconnected first so
-            // its link is not left open.
-            if (client != null)
-            {
-                client.Disconnect();
-            }
+            // Every call builds a new client and drops the reference to the previous one without
+            // disconnecting it.
             client = new WebSocketClient();
             client.Host = sHost;
             client.URL = sURL;
