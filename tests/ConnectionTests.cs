@@ -1,3 +1,5 @@
+using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Threading;
 using UnitStandIn;
@@ -75,6 +77,26 @@ namespace Tests
             fixture.WaitFor("LINK_ESTABLISHED_FB", "0");
             fixture.Unit.Start();
             fixture.WaitFor("LINK_ESTABLISHED_FB", "1");
+            fixture.WaitFor("VALID_LOGIN", "1");
+        }
+
+        [Fact]
+        public void SilentUnitTripsTheReplyWatchdogAndTheModuleLogsInAgain()
+        {
+            List<string> linkStatus = new List<string>();
+            Action<string, string> seen = (name, value) => { if (name == "LINK_STATUS") lock (linkStatus) linkStatus.Add(value); };
+            fixture.Host.OutputChanged += seen;
+            fixture.Unit.Silent = true;
+            try
+            {
+                fixture.WaitFor("VALID_LOGIN", "0");
+                Assert.True(SpinWait.SpinUntil(() => { lock (linkStatus) return linkStatus.Any(value => value != "2"); }, 15000));
+            }
+            finally
+            {
+                fixture.Unit.Silent = false;
+                fixture.Host.OutputChanged -= seen;
+            }
             fixture.WaitFor("VALID_LOGIN", "1");
         }
 

@@ -1,7 +1,8 @@
 // Stand-in for the control system's S+ runtime (Crestron.Logos.SplusObjects): the module base class
 // with the host's execution rules. One event at a time runs in a module: each event thread takes the
-// module's re-entrant lock in the order the events were raised, Delay and ProcessLogic give it up while
-// they wait, and waits run their callback once after the given hundredths of a second.
+// module's re-entrant lock in the order the events were raised, Delay, ProcessLogic and the websocket
+// client's Receive give it up while they wait, and waits run their callback once after the given
+// hundredths of a second.
 using System;
 using System.Collections.Generic;
 using System.Globalization;

@@ -9,6 +9,7 @@ using System.Net.Security;
 using System.Net.WebSockets;
 using System.Security.Cryptography.X509Certificates;
 using System.Threading;
+using Crestron.Logos.SplusObjects;
 
 namespace Crestron.SimplSharp.CrestronWebSocketClient
 {
@@ -30,6 +31,7 @@ namespace Crestron.SimplSharp.CrestronWebSocketClient
         const int ConnectTimeoutMs = 5000;
 
         ClientWebSocket socket;
+        readonly object receiving = new object();
 
         public string Host { get; set; }
         public string URL { get; set; }
@@ -109,33 +111,45 @@ namespace Crestron.SimplSharp.CrestronWebSocketClient
             }
         }
 
-        /// <summary>Blocks until one whole message arrives.</summary>
+        /// <summary>Blocks until one whole message arrives. The module's turn is given up while it
+        /// waits, as in Delay, so its other events and waits run meanwhile; calls take one
+        /// message each, one call at a time.</summary>
         public WEBSOCKET_RESULT_CODES Receive(ref byte[] data, ref WEBSOCKET_PACKET_TYPES type)
         {
+            ClientWebSocket s = socket;
             if (!Connected)
                 return WEBSOCKET_RESULT_CODES.WEBSOCKET_CLIENT_ERROR;
             MemoryStream message = new MemoryStream();
-            byte[] chunk = new byte[8192];
-            try
+            WebSocketReceiveResult result = null;
+            Exception failure = null;
+            SplusObject.ReleaseWhile(() =>
             {
-                WebSocketReceiveResult result;
-                do
-                {
-                    result = socket.ReceiveAsync(new ArraySegment<byte>(chunk), CancellationToken.None).GetAwaiter().GetResult();
-                    if (result.MessageType == WebSocketMessageType.Close)
-                        return WEBSOCKET_RESULT_CODES.WEBSOCKET_CLIENT_ERROR;
-                    message.Write(chunk, 0, result.Count);
-                }
-                while (!result.EndOfMessage);
-                type = result.MessageType == WebSocketMessageType.Text ? WEBSOCKET_PACKET_TYPES.LWS_WS_OPCODE_07__TEXT_FRAME : WEBSOCKET_PACKET_TYPES.LWS_WS_OPCODE_07__BINARY_FRAME;
-                data = message.ToArray();
-                return WEBSOCKET_RESULT_CODES.WEBSOCKET_CLIENT_SUCCESS;
-            }
-            catch (Exception ex)
+                lock (receiving)
+                    try
+                    {
+                        byte[] chunk = new byte[8192];
+                        do
+                        {
+                            result = s.ReceiveAsync(new ArraySegment<byte>(chunk), CancellationToken.None).GetAwaiter().GetResult();
+                            message.Write(chunk, 0, result.Count);
+                        }
+                        while (!result.EndOfMessage && result.MessageType != WebSocketMessageType.Close);
+                    }
+                    catch (Exception ex)
+                    {
+                        failure = ex;
+                    }
+            });
+            if (failure != null)
             {
-                ErrorLog.Error("[WebSocketClient]Receive failed: {0}", ex.Message);
+                ErrorLog.Error("[WebSocketClient]Receive failed: {0}", failure.Message);
                 return WEBSOCKET_RESULT_CODES.WEBSOCKET_CLIENT_ERROR;
             }
+            if (result.MessageType == WebSocketMessageType.Close)
+                return WEBSOCKET_RESULT_CODES.WEBSOCKET_CLIENT_ERROR;
+            type = result.MessageType == WebSocketMessageType.Text ? WEBSOCKET_PACKET_TYPES.LWS_WS_OPCODE_07__TEXT_FRAME : WEBSOCKET_PACKET_TYPES.LWS_WS_OPCODE_07__BINARY_FRAME;
+            data = message.ToArray();
+            return WEBSOCKET_RESULT_CODES.WEBSOCKET_CLIENT_SUCCESS;
         }
 
         public WEBSOCKET_RESULT_CODES Disconnect()

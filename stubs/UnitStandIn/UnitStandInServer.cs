@@ -62,6 +62,9 @@ namespace UnitStandIn
         /// <summary>Raised for every printed line, also when Output is null.</summary>
         public event Action<string> LineWritten;
 
+        /// <summary>While set, frames are received and logged but not answered; the links stay open.</summary>
+        public bool Silent { get; set; }
+
         /// <summary>The TLS port actually listened on (useful when 0 was asked for).</summary>
         public int Port { get; private set; }
 
@@ -209,6 +212,8 @@ namespace UnitStandIn
                     }
                     byte[] received = message.ToArray();
                     Record(link, true, received);
+                    if (Silent)
+                        continue;
                     byte[] reply = link == UnitLink ? AnswerUnit(received) : AnswerVisualizer(received);
                     Record(link, false, reply);
                     await socket.SendAsync(new ArraySegment<byte>(reply), WebSocketMessageType.Binary, true, token);
