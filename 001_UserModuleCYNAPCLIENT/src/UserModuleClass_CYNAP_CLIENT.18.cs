@@ -426,87 +426,245 @@ namespace UserModule_CYNAP_CLIENT
             }
             
         /// <summary>
-        /// Turns text that holds UTF-8 bytes, one byte per char, into the text a panel shows. A
-        /// byte that does not start a valid sequence, and any char above 0xFF (text converted
-        /// already), is kept as it is, so converting twice does no harm.
+        /// Turns text that holds UTF-8 bytes, one byte per char, into the text a panel shows: a
+        /// lead byte C0-DF, E0-EF or F0-F7 followed by 1, 2 or 3 continuation bytes 80-BF becomes
+        /// the char of its code point (a surrogate pair above FFFF). Any other byte, and a sequence
+        /// cut short by the end, is kept as it is. So is a char above 0xFF (text converted already,
+        /// such as a drive name shown again as the header): it never starts or continues a sequence.
         /// </summary>
         private CrestronString CONVERTFROMUTF8 ( SplusExecutionContext __context__, CrestronString SSOURCE )
             {
+            ushort NI = 0;
+            ushort NK = 0;
+            ushort NLENGTH = 0;
+            ushort NCHAR = 0;
+            ushort NNEXT = 0;
+            ushort NCOUNT = 0;
+            int NCODE = 0;
+            
             CrestronString GSRESULT;
             GSRESULT  = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 1024, this );
             
             
             __context__.SourceCodeLine = 12250;
-            string text = ((object)SSOURCE == null) ? "" : SSOURCE.ToString();
-            System.Text.StringBuilder result = new System.Text.StringBuilder( text.Length );
-            int i = 0;
-            while ( i < text.Length )
-                {
-                int lead = text[i];
-                // Sequence length and smallest allowed second byte, so that overlong forms,
-                // surrogates and code points above 10FFFF are not accepted.
-                int count = 0, low = 0x80, high = 0xBF;
-                if ( lead >= 0xC2 && lead <= 0xDF ) { count = 2; }
-                else if ( lead >= 0xE0 && lead <= 0xEF ) { count = 3; low = lead == 0xE0 ? 0xA0 : 0x80; high = lead == 0xED ? 0x9F : 0xBF; }
-                else if ( lead >= 0xF0 && lead <= 0xF4 ) { count = 4; low = lead == 0xF0 ? 0x90 : 0x80; high = lead == 0xF4 ? 0x8F : 0xBF; }
+            NLENGTH = (ushort) ( Functions.Length( SSOURCE ) ) ; 
+            __context__.SourceCodeLine = 12251;
+            NI = (ushort) ( 1 ) ; 
+            __context__.SourceCodeLine = 12252;
+            while ( Functions.TestForTrue  ( ( Functions.BoolToInt ( NI <= NLENGTH ) )  ) ) 
+                { 
+                __context__.SourceCodeLine = 12254;
+                NCHAR = (ushort) ( Byte( SSOURCE , (int)( NI ) ) ) ; 
+                __context__.SourceCodeLine = 12255;
+                // The lead byte gives the length of the sequence and the first bits of the code point.
+                NCOUNT = (ushort) ( 0 ) ; 
+                __context__.SourceCodeLine = 12256;
+                if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( NCHAR >= 192 && NCHAR <= 223 ) )  ) ) 
+                    { 
+                    __context__.SourceCodeLine = 12258;
+                    NCOUNT = (ushort) ( 2 ) ; 
+                    __context__.SourceCodeLine = 12259;
+                    NCODE = (int) ( NCHAR & 31 ) ; 
+                    } 
                 
-                int codePoint = count == 2 ? lead & 0x1F : count == 3 ? lead & 0x0F : lead & 0x07;
-                bool valid = count > 0 && i + count <= text.Length;
-                for ( int k = 1; valid && k < count; k++ )
+                __context__.SourceCodeLine = 12261;
+                if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( NCHAR >= 224 && NCHAR <= 239 ) )  ) ) 
+                    { 
+                    __context__.SourceCodeLine = 12263;
+                    NCOUNT = (ushort) ( 3 ) ; 
+                    __context__.SourceCodeLine = 12264;
+                    NCODE = (int) ( NCHAR & 15 ) ; 
+                    } 
+                
+                __context__.SourceCodeLine = 12266;
+                if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( NCHAR >= 240 && NCHAR <= 247 ) )  ) ) 
+                    { 
+                    __context__.SourceCodeLine = 12268;
+                    NCOUNT = (ushort) ( 4 ) ; 
+                    __context__.SourceCodeLine = 12269;
+                    NCODE = (int) ( NCHAR & 7 ) ; 
+                    } 
+                
+                __context__.SourceCodeLine = 12271;
+                // Byte reads the low 8 bits only, so a char above 0xFF shows as a different char.
+                if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( NCOUNT > 0 && ( (NI + NCOUNT - 1) > NLENGTH || Functions.Mid( SSOURCE , (int)( NI ) , (int)( 1 ) ) != Chr ( NCHAR ) ) ) )  ) ) 
                     {
-                    int next = text[i + k];
-                    valid = k == 1 ? ( next >= low && next <= high ) : ( next >= 0x80 && next <= 0xBF );
-                    codePoint = ( codePoint << 6 ) | ( next & 0x3F );
+                    __context__.SourceCodeLine = 12272;
+                    NCOUNT = (ushort) ( 0 ) ; 
                     }
                 
-                if ( valid )
+                __context__.SourceCodeLine = 12273;
+                NK = (ushort) ( 1 ) ; 
+                __context__.SourceCodeLine = 12274;
+                while ( Functions.TestForTrue  ( ( Functions.BoolToInt ( NK < NCOUNT ) )  ) ) 
+                    { 
+                    __context__.SourceCodeLine = 12276;
+                    NNEXT = (ushort) ( Byte( SSOURCE , (int)( (NI + NK) ) ) ) ; 
+                    __context__.SourceCodeLine = 12277;
+                    if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( NNEXT < 128 || NNEXT > 191 || Functions.Mid( SSOURCE , (int)( (NI + NK) ) , (int)( 1 ) ) != Chr ( NNEXT ) ) )  ) ) 
+                        {
+                        __context__.SourceCodeLine = 12278;
+                        NCOUNT = (ushort) ( 0 ) ; 
+                        }
+                    
+                    else 
+                        { 
+                        __context__.SourceCodeLine = 12281;
+                        NCODE = (int) ( (NCODE << 6) | (NNEXT & 63) ) ; 
+                        __context__.SourceCodeLine = 12282;
+                        NK = (ushort) ( NK + 1 ) ; 
+                        } 
+                    
+                    __context__.SourceCodeLine = 12274;
+                    } 
+                
+                __context__.SourceCodeLine = 12286;
+                if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( NCOUNT == 0 ) )  ) ) 
+                    { 
+                    __context__.SourceCodeLine = 12288;
+                    MakeString ( GSRESULT , "{0}{1}", GSRESULT , Functions.Mid( SSOURCE , (int)( NI ) , (int)( 1 ) ) ) ; 
+                    __context__.SourceCodeLine = 12289;
+                    NCOUNT = (ushort) ( 1 ) ; 
+                    } 
+                
+                else 
                     {
-                    result.Append( char.ConvertFromUtf32( codePoint ) );
-                    i += count;
+                    __context__.SourceCodeLine = 12291;
+                    if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( NCODE <= 65535 ) )  ) ) 
+                        {
+                        __context__.SourceCodeLine = 12292;
+                        MakeString ( GSRESULT , "{0}{1}", GSRESULT , ((char)( NCODE )).ToString() ) ; 
+                        }
+                    
+                    else 
+                        {
+                        __context__.SourceCodeLine = 12294;
+                        MakeString ( GSRESULT , "{0}{1}{2}", GSRESULT , ((char)( 55296 + ((NCODE - 65536) >> 10) )).ToString() , ((char)( 56320 + ((NCODE - 65536) & 1023) )).ToString() ) ; 
+                        }
+                    
                     }
-                else
-                    {
-                    result.Append( text[i] );
-                    i++;
-                    }
-                }
+                
+                __context__.SourceCodeLine = 12296;
+                NI = (ushort) ( NI + NCOUNT ) ; 
+                __context__.SourceCodeLine = 12252;
+                } 
             
-            __context__.SourceCodeLine = 12280;
-            GSRESULT  .UpdateValue ( result.ToString() ) ; 
-            __context__.SourceCodeLine = 12281;
+            __context__.SourceCodeLine = 12299;
             return ( GSRESULT ) ; 
             
             }
             
         /// <summary>
-        /// Decodes the %xx escapes of a name the unit sends URL-encoded; a name without them comes
+        /// Decodes the %xx escapes of a name the unit sends URL-encoded: '%' (37) and two hex
+        /// digits (0-9, A-F or a-f) become the char with that byte value. A name without them comes
         /// back unchanged, and so does a % that is not followed by two hex digits.
         /// </summary>
         private CrestronString CHECKFORURLENCODING ( SplusExecutionContext __context__, CrestronString SSOURCE )
             {
+            ushort NI = 0;
+            ushort NK = 0;
+            ushort NLENGTH = 0;
+            ushort NCHAR = 0;
+            ushort NDIGITS = 0;
+            ushort NBYTE = 0;
+            
             CrestronString GSRESULT;
             GSRESULT  = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 1024, this );
             
             
             __context__.SourceCodeLine = 12300;
-            string text = ((object)SSOURCE == null) ? "" : SSOURCE.ToString();
-            System.Text.StringBuilder result = new System.Text.StringBuilder( text.Length );
-            for ( int i = 0; i < text.Length; i++ )
-                {
-                if ( text[i] == '%' && i + 2 < text.Length && char.IsAsciiHexDigit( text[i + 1] ) && char.IsAsciiHexDigit( text[i + 2] ) )
-                    {
-                    result.Append( (char)Convert.ToByte( text.Substring( i + 1, 2 ), 16 ) );
-                    i += 2;
-                    }
-                else
-                    {
-                    result.Append( text[i] );
-                    }
-                }
+            NLENGTH = (ushort) ( Functions.Length( SSOURCE ) ) ; 
+            __context__.SourceCodeLine = 12301;
+            NI = (ushort) ( 1 ) ; 
+            __context__.SourceCodeLine = 12302;
+            while ( Functions.TestForTrue  ( ( Functions.BoolToInt ( NI <= NLENGTH ) )  ) ) 
+                { 
+                __context__.SourceCodeLine = 12304;
+                NDIGITS = (ushort) ( 0 ) ; 
+                __context__.SourceCodeLine = 12305;
+                NBYTE = (ushort) ( 0 ) ; 
+                __context__.SourceCodeLine = 12306;
+                if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( Byte( SSOURCE , (int)( NI ) ) == 37 && (NI + 2) <= NLENGTH ) )  ) ) 
+                    { 
+                    __context__.SourceCodeLine = 12308;
+                    ushort __FN_FORSTART_VAL__1 = (ushort) ( 1 ) ;
+                    ushort __FN_FOREND_VAL__1 = (ushort)2; 
+                    int __FN_FORSTEP_VAL__1 = (int)1; 
+                    for ( NK  = __FN_FORSTART_VAL__1; (__FN_FORSTEP_VAL__1 > 0)  ? ( (NK  >= __FN_FORSTART_VAL__1) && (NK  <= __FN_FOREND_VAL__1) ) : ( (NK  <= __FN_FORSTART_VAL__1) && (NK  >= __FN_FOREND_VAL__1) ) ; NK  += (ushort)__FN_FORSTEP_VAL__1) 
+                        { 
+                        __context__.SourceCodeLine = 12310;
+                        // The digit's value, or 16 for a char that is no hex digit.
+                        NCHAR = (ushort) ( Byte( SSOURCE , (int)( (NI + NK) ) ) ) ; 
+                        __context__.SourceCodeLine = 12311;
+                        if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( NCHAR >= 48 && NCHAR <= 57 ) )  ) ) 
+                            {
+                            __context__.SourceCodeLine = 12311;
+                            NCHAR = (ushort) ( NCHAR - 48 ) ; 
+                            }
+                        
+                        else 
+                            {
+                            __context__.SourceCodeLine = 12312;
+                            if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( NCHAR >= 65 && NCHAR <= 70 ) )  ) ) 
+                                {
+                                __context__.SourceCodeLine = 12312;
+                                NCHAR = (ushort) ( NCHAR - 55 ) ; 
+                                }
+                            
+                            else 
+                                {
+                                __context__.SourceCodeLine = 12313;
+                                if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( NCHAR >= 97 && NCHAR <= 102 ) )  ) ) 
+                                    {
+                                    __context__.SourceCodeLine = 12313;
+                                    NCHAR = (ushort) ( NCHAR - 87 ) ; 
+                                    }
+                                
+                                else 
+                                    {
+                                    __context__.SourceCodeLine = 12314;
+                                    NCHAR = (ushort) ( 16 ) ; 
+                                    }
+                                
+                                }
+                            
+                            }
+                        
+                        __context__.SourceCodeLine = 12316;
+                        if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( NCHAR < 16 ) )  ) ) 
+                            { 
+                            __context__.SourceCodeLine = 12318;
+                            NBYTE = (ushort) ( (NBYTE * 16) + NCHAR ) ; 
+                            __context__.SourceCodeLine = 12319;
+                            NDIGITS = (ushort) ( NDIGITS + 1 ) ; 
+                            } 
+                        
+                        __context__.SourceCodeLine = 12308;
+                        } 
+                    
+                    } 
+                
+                __context__.SourceCodeLine = 12324;
+                if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( NDIGITS == 2 ) )  ) ) 
+                    { 
+                    __context__.SourceCodeLine = 12326;
+                    MakeString ( GSRESULT , "{0}{1}", GSRESULT , Chr ( NBYTE ) ) ; 
+                    __context__.SourceCodeLine = 12327;
+                    NI = (ushort) ( NI + 3 ) ; 
+                    } 
+                
+                else 
+                    { 
+                    __context__.SourceCodeLine = 12331;
+                    MakeString ( GSRESULT , "{0}{1}", GSRESULT , Functions.Mid( SSOURCE , (int)( NI ) , (int)( 1 ) ) ) ; 
+                    __context__.SourceCodeLine = 12332;
+                    NI = (ushort) ( NI + 1 ) ; 
+                    } 
+                
+                __context__.SourceCodeLine = 12302;
+                } 
             
-            __context__.SourceCodeLine = 12315;
-            GSRESULT  .UpdateValue ( result.ToString() ) ; 
-            __context__.SourceCodeLine = 12316;
+            __context__.SourceCodeLine = 12335;
             return ( GSRESULT ) ; 
             
             }
