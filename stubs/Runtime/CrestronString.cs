@@ -30,11 +30,6 @@ namespace Crestron.Logos.SplusObjects
 
         public static implicit operator CrestronString(string text) { return new CrestronString(text); }
 
-        public static CrestronString operator +(CrestronString a, CrestronString b)
-        {
-            return new CrestronString(Text(a) + Text(b));
-        }
-
         /// <summary>Compares the texts; null equals only null.</summary>
         public static bool operator ==(CrestronString a, CrestronString b)
         {
@@ -42,9 +37,6 @@ namespace Crestron.Logos.SplusObjects
         }
 
         public static bool operator !=(CrestronString a, CrestronString b) { return !(a == b); }
-
-        public override bool Equals(object other) { return other is CrestronString && Text((CrestronString)other) == value; }
-        public override int GetHashCode() { return value.GetHashCode(); }
 
         static string Text(CrestronString s) { return (object)s == null ? "" : s.value; }
 

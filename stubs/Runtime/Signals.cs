@@ -8,13 +8,11 @@ namespace Crestron.Logos.SplusObjects
 {
     public class Signal
     {
-        public readonly uint Number;
         public readonly int ArrayIndex;
         internal readonly SplusObject Owner;
 
         protected Signal(uint number, uint arrayBase, SplusObject owner)
         {
-            Number = number;
             ArrayIndex = (int)(number - arrayBase) + 1;
             Owner = owner;
         }

@@ -59,9 +59,6 @@ namespace UnitStandIn
         /// <summary>Printed lines go here (flushed after each line); null prints nothing.</summary>
         public TextWriter Output { get; set; }
 
-        /// <summary>Raised for every printed line, also when Output is null.</summary>
-        public event Action<string> LineWritten;
-
         /// <summary>While set, frames are received and logged but not answered; the links stay open.</summary>
         public bool Silent { get; set; }
 
@@ -458,7 +455,6 @@ namespace UnitStandIn
                     output.Flush();
                 }
             }
-            LineWritten?.Invoke(line);
         }
 
         static string Key(string link, byte group, byte cmd)
