@@ -99,6 +99,8 @@ namespace Example
 
         public void Push(string name) { Input<DigitalInput>(name).Push(); }
         public void Release(string name) { Input<DigitalInput>(name).Release(); }
+        /// <summary>Push, then release.</summary>
+        public void Press(string name) { Push(name); Release(name); }
         public void Set(string name, ushort value) { Input<AnalogInput>(name).SetValue(value); }
         public void Text(string name, string text) { Input<StringInput>(name).SetValue(text); }
     }

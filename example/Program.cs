@@ -47,10 +47,7 @@ namespace Example
             else if (command == "release")
                 host.Release(words[1]);
             else if (command == "press")
-            {
-                host.Push(words[1]);
-                host.Release(words[1]);
-            }
+                host.Press(words[1]);
             else if (command == "set")
             {
                 ushort value;

@@ -58,7 +58,7 @@ namespace Tests
         {
             int datagrams = fixture.Unit.UdpLog().Count;
             int mark = fixture.Mark();
-            fixture.Press("POWER_ON");
+            fixture.Host.Press("POWER_ON");
             fixture.WaitForFrame(mark, "unit", 0x09, 0xCB, 0x0C, 0x01, 0x01);
             byte[] packet = fixture.Unit.UdpLog().Skip(datagrams).Single();
             Assert.Equal(102, packet.Length);

@@ -27,7 +27,7 @@ namespace Tests
         void Sends(string input, string link, params byte[] frame)
         {
             int mark = fixture.Mark();
-            fixture.Press(input);
+            fixture.Host.Press(input);
             Sent(mark, link, frame);
         }
 
@@ -59,7 +59,7 @@ namespace Tests
             fixture.Unit.Preset("unit", 0x68, new byte[] { 1 });
             PresetWindows();
             Sent(fixture.Mark(), "visualizer", 0x00, 0x16, 0x00);
-            fixture.Press("WINDOW_SELECT[1]");
+            fixture.Host.Press("WINDOW_SELECT[1]");
             fixture.WaitFor("ACTIVE_WINDOW", "1");
         }
 
@@ -102,9 +102,9 @@ namespace Tests
         public void WindowSelectMakesTheWindowActiveForTheEditBarButtons()
         {
             PresetWindows();
-            fixture.Press("WINDOW_SELECT[1]");
+            fixture.Host.Press("WINDOW_SELECT[1]");
             fixture.WaitFor("WINDOW_SELECTED_FB[1]", "1");
-            fixture.Press("WINDOW_SELECT[2]");
+            fixture.Host.Press("WINDOW_SELECT[2]");
             fixture.WaitFor("ACTIVE_WINDOW", "2");
             Assert.Equal("1", fixture.Output("WINDOW_SELECTED_FB[2]"));
             Assert.Equal("0", fixture.Output("WINDOW_SELECTED_FB[1]"));
@@ -117,9 +117,9 @@ namespace Tests
         public void SelectingAnEmptyWindowClosesTheEditBar()
         {
             PresetWindows();
-            fixture.Press("WINDOW_SELECT[2]");
+            fixture.Host.Press("WINDOW_SELECT[2]");
             fixture.WaitFor("EDITBAR_ACTIVE", "1");
-            fixture.Press("WINDOW_SELECT[3]");
+            fixture.Host.Press("WINDOW_SELECT[3]");
             fixture.WaitFor("ACTIVE_WINDOW", "3");
             fixture.WaitFor("EDITBAR_ACTIVE", "0");
             Assert.Equal("1", fixture.Output("WINDOW_SELECTED_FB[3]"));
@@ -151,7 +151,7 @@ namespace Tests
             // SENDDATA returns once the reply is handled, so the next poll frame follows the 68 reply.
             fixture.WaitForFrame(fixture.Mark(), "unit");
             int mark = fixture.Mark();
-            fixture.Press("POWER");
+            fixture.Host.Press("POWER");
             Thread.Sleep(1000);
             Assert.DoesNotContain(fixture.Unit.FrameLog().Skip(mark), f => f.Link == "visualizer");
         }
@@ -163,7 +163,7 @@ namespace Tests
             fixture.Unit.Preset("unit", 0xC1, Encoding.UTF8.GetBytes(
                 "[{\"uploadName\":\"Internal:///b.pdf\",\"uploadStatus\":\"running\",\"uploadProgress\":12,\"index\":7}]"));
             int mark = fixture.Mark();
-            fixture.Press("GET_UPLOADS");
+            fixture.Host.Press("GET_UPLOADS");
             Sent(mark, "unit", 0x08, 0xCB, 0xC1, 0x01, 0x00);
             fixture.WaitFor("BROWSE_FILES_SUBPAGE_FB", "1");
             fixture.WaitFor("PATH_NAME[1]", "Progress: 12%     b.pdf");
@@ -175,7 +175,7 @@ namespace Tests
             Assert.Equal("20", fixture.Output("PATH_TYPE[2]"));
             Assert.Equal("", fixture.Output("PATH_NAME[2]"));
 
-            fixture.Press("BROWSE_CLOSE_WINDOWS");
+            fixture.Host.Press("BROWSE_CLOSE_WINDOWS");
             fixture.WaitFor("BROWSE_FILES_SUBPAGE_FB", "0");
             fixture.Unit.Preset("unit", 0xC1, new byte[0]);
         }

@@ -28,7 +28,7 @@ namespace Tests
         // Ends the list's refresh loop; a refresh drawn late must not land on the next test's lines.
         void CloseList()
         {
-            fixture.Press("BROWSE_CLOSE_WINDOWS");
+            fixture.Host.Press("BROWSE_CLOSE_WINDOWS");
             Thread.Sleep(1000);
         }
 
@@ -50,9 +50,9 @@ namespace Tests
         {
             fixture.Unit.Preset("unit", 0x3E, Utf8("[{\"name\":\"Photos\",\"type\":\"dir\"},{\"name\":\"café.pdf\",\"type\":\"pdf\"},"
                 + "{\"name\":\"notes.txt\",\"type\":\"text\"},{\"name\":\"song.mp3\",\"type\":\"audio\"},{\"name\":\"clip.mp4\",\"type\":\"video\"}]"));
-            fixture.Press("SOURCE_LOCALFILE");
+            fixture.Host.Press("SOURCE_LOCALFILE");
             int mark = fixture.Mark();
-            fixture.Press("DRIVE_USB_SELECT");
+            fixture.Host.Press("DRIVE_USB_SELECT");
             Assert.Equal(new byte[] { 0x0C, 0xCB, 0x3E, 0x00, 0x07 }.Concat(Utf8("USB:///")),
                 fixture.WaitForFrame(mark, "unit", 0x0C, 0xCB, 0x3E));
             Expect("PATH_NAME[2]", "café.pdf", "NUMBER_OF_PATHS", "5",
@@ -71,7 +71,7 @@ namespace Tests
                 + "{\"name\":\"Internal:///movie.mp4\",\"downloadStatus\":\"download\",\"preload\":42},"
                 + "{\"name\":\"Internal:///x.pdf\",\"downloadStatus\":\"failed\",\"preload\":0}]"));
             int mark = fixture.Mark();
-            fixture.Press("GET_DOWNLOADS");
+            fixture.Host.Press("GET_DOWNLOADS");
             try
             {
                 Assert.Equal(new byte[] { 0x08, 0xCB, 0x7B, 0x00 }, fixture.WaitForFrame(mark, "unit", 0x08, 0xCB, 0x7B));
@@ -91,7 +91,7 @@ namespace Tests
             fixture.Unit.Preset("unit", 0xC1, Utf8("[{\"uploadName\":\"Internal:///deck.pptx\",\"uploadStatus\":\"running\",\"uploadProgress\":30,\"index\":70000},"
                 + "{\"uploadName\":\"USB:///memo.txt\",\"uploadStatus\":\"failed\",\"uploadProgress\":0,\"index\":7}]"));
             int mark = fixture.Mark();
-            fixture.Press("GET_UPLOADS");
+            fixture.Host.Press("GET_UPLOADS");
             try
             {
                 Assert.Equal(new byte[] { 0x08, 0xCB, 0xC1, 0x01, 0x00 }, fixture.WaitForFrame(mark, "unit", 0x08, 0xCB, 0xC1));
@@ -100,7 +100,7 @@ namespace Tests
                     "PATH_TYPE[3]", "20", "PATH_NAME[3]", "");
 
                 mark = fixture.Mark();
-                fixture.Press("BROWSELINE_ABORT[1]");
+                fixture.Host.Press("BROWSELINE_ABORT[1]");
                 Assert.Equal(new byte[] { 0x0D, 0xCB, 0xBF, 0x00, 0x05, 0x02, 0x00, 0x01, 0x11, 0x70 },
                     fixture.WaitForFrame(mark, "unit", 0x0D, 0xCB, 0xBF));
             }
@@ -114,15 +114,15 @@ namespace Tests
         public void MalformedPathReplyLeavesAnEmptyListAndTheNextReplyIsShown()
         {
             fixture.Unit.Preset("unit", 0x3E, Utf8("[{\"name\":\"before.txt\",\"type\":\"text\"}]"));
-            fixture.Press("DRIVE_INTERNAL_SELECT");
+            fixture.Host.Press("DRIVE_INTERNAL_SELECT");
             Expect("PATH_NAME[1]", "before.txt");
 
             fixture.Unit.Preset("unit", 0x3E, Utf8("<html>not json"));
-            fixture.Press("DRIVE_INTERNAL_SELECT");
+            fixture.Host.Press("DRIVE_INTERNAL_SELECT");
             Expect("NUMBER_OF_PATHS", "0", "PATH_NAME[1]", "", "PATH_TYPE[1]", "20");
 
             fixture.Unit.Preset("unit", 0x3E, Utf8("[{\"name\":\"after.txt\",\"type\":\"text\"}]"));
-            fixture.Press("DRIVE_INTERNAL_SELECT");
+            fixture.Host.Press("DRIVE_INTERNAL_SELECT");
             Expect("PATH_NAME[1]", "after.txt", "NUMBER_OF_PATHS", "1", "PATH_TYPE[1]", "11");
         }
     }

@@ -24,7 +24,7 @@ public class PanelJobTests
         Wait("POWER_ON_FB");
     }
 
-    void Press(string input) => fixture.Press(input);
+    void Press(string input) => fixture.Host.Press(input);
     void Wait(string output, string value = "1") => fixture.WaitFor(output, value);
     void Text(string input, string text) => fixture.Host.Text(input, text);
     void Preset(int cmd, byte[] data) => fixture.Unit.Preset("unit", (byte)cmd, data);

@@ -68,12 +68,6 @@ namespace Tests
             Assert.Fail("no " + link + " frame " + BitConverter.ToString(bytes));
             return null;
         }
-
-        public void Press(string name)
-        {
-            Host.Push(name);
-            Host.Release(name);
-        }
     }
 
     [CollectionDefinition("unit")]
