@@ -1,6 +1,8 @@
+using System;
+using System.Collections.Generic;
 using System.Linq;
+using System.Text;
 using System.Threading;
-using UnitStandIn;
 using Xunit;
 
 namespace Tests
@@ -25,32 +27,41 @@ namespace Tests
         }
 
         [Fact]
-        public void WrongPasswordLeavesLoginInvalid()
+        public void ARefusedLoginClearsTheLoginUntilTheUnitAcceptsTheModulesOwn()
         {
-            fixture.Unit.Stop();
-            using (UnitStandInServer other = new UnitStandInServer("other", new string[0], 443, 0))
+            List<string> login = new List<string>();
+            Action<string, string> record = (name, value) => { if (name == "VALID_LOGIN") lock (login) login.Add(value); };
+            fixture.Host.OutputChanged += record;
+            try
             {
-                other.Start();
-                fixture.WaitFor("VALID_LOGIN", "0");
-                for (int i = 0; i < 100 && !other.FrameLog().Any(f => !f.Received && f.Data[0] == 0x81); i++)
-                    Thread.Sleep(50);
-                Assert.Contains(other.FrameLog(), f => f.Received && f.Data.Take(3).SequenceEqual(new byte[] { 0x09, 0xCB, 0x42 }));
-                Thread.Sleep(500);
-                Assert.Equal("0", fixture.Output("VALID_LOGIN"));
-                other.Stop();
+                // A login with a wrong password, sent as it is: the unit, which keeps running, refuses it.
+                int mark = fixture.Mark();
+                fixture.Host.Text("SENDCOMMAND", "\t\u00cb\u0042\u0007\u0001\u0005wrong");
+                byte[] own = new byte[] { 0x09, 0xCB, 0x42, 0x08, 0x01, 0x06 }.Concat(Encoding.ASCII.GetBytes(UnitFixture.Password)).ToArray();
+                fixture.WaitForFrame(mark, "unit", own);
+                fixture.WaitFor("VALID_LOGIN", "1");
+                Assert.Equal(new[] { new byte[] { 0x09, 0xCB, 0x42, 0x07, 0x01, 0x05 }.Concat(Encoding.ASCII.GetBytes("wrong")).ToArray(),
+                    new byte[] { 0x81, 0xCB, 0x42, 0x07 }, own, new byte[] { 0x09, 0xCB, 0x42, 0x00 } },
+                    fixture.Unit.FrameLog().Skip(mark).Where(f => f.Link == "unit" && f.Data[2] == 0x42).Select(f => f.Data));
+                lock (login)
+                    Assert.Equal(new[] { "0", "1" }, login);
             }
-            fixture.Unit.Start();
-            fixture.WaitFor("VALID_LOGIN", "1");
+            finally
+            {
+                fixture.Host.OutputChanged -= record;
+            }
         }
 
         [Fact]
-        public void PollingSendsThePollFramesAndTheReplySetsPowerFeedback()
+        public void PollingReadsThePowerStateTheUnitAnswers()
         {
-            int mark = fixture.Mark();
-            fixture.WaitForFrame(mark, "unit", 0x08, 0xCB, 0x38, 0x00);
-            fixture.WaitForFrame(mark, "unit", 0x08, 0xCB, 0x0C, 0x00);
             fixture.WaitFor("POWER_ON_FB", "1");
-            fixture.WaitFor("POWER_OFF_FB", "0");
+            // The unit's power answer becomes 00 (set as it is, so only the poll asks for it).
+            fixture.Host.Text("SENDCOMMAND", "\t\u00cb\f\u0001\0");
+            fixture.WaitFor("POWER_OFF_FB", "1");
+            Assert.Equal("0", fixture.Output("POWER_ON_FB"));
+            fixture.Host.Text("SENDCOMMAND", "\t\u00cb\f\u0001\u0001");
+            fixture.WaitFor("POWER_ON_FB", "1");
         }
 
         [Fact]
@@ -60,6 +71,8 @@ namespace Tests
             int mark = fixture.Mark();
             fixture.Host.Press("POWER_ON");
             fixture.WaitForFrame(mark, "unit", 0x09, 0xCB, 0x0C, 0x01, 0x01);
+            for (int i = 0; i < 250 && fixture.Unit.UdpLog().Count == datagrams; i++)
+                Thread.Sleep(20);
             byte[] packet = fixture.Unit.UdpLog().Skip(datagrams).Single();
             Assert.Equal(102, packet.Length);
             Assert.All(packet.Take(6), b => Assert.Equal(0xFF, b));
@@ -81,9 +94,10 @@ namespace Tests
         [Fact]
         public void SendCommandSendsTheSerialStringAsItIs()
         {
+            // A SET the poll never sends (the poll only reads).
             int mark = fixture.Mark();
-            fixture.Host.Text("SENDCOMMAND", "\b\u00cb\u005b\u0000");
-            Assert.Equal(new byte[] { 0x08, 0xCB, 0x5B, 0x00 }, fixture.WaitForFrame(mark, "unit", 0x08, 0xCB, 0x5B, 0x00));
+            fixture.Host.Text("SENDCOMMAND", "\t\u00cb\u0056\u0001\u0005");
+            Assert.Equal(new byte[] { 0x09, 0xCB, 0x56, 0x01, 0x05 }, fixture.WaitForFrame(mark, "unit", 0x09, 0xCB, 0x56));
         }
     }
 }
