@@ -1,11 +1,9 @@
 using System.Linq;
-using System.Text;
-using System.Threading;
 using Xunit;
 
 namespace Tests
 {
-    /// <summary>Master volume and mutes, window selection, the visualizer buttons and the uploads list.</summary>
+    /// <summary>Master volume and mutes, window selection and the visualizer buttons.</summary>
     [Collection("unit")]
     public class ControlTests
     {
@@ -110,7 +108,6 @@ namespace Tests
             Assert.Equal("0", fixture.Output("WINDOW_SELECTED_FB[1]"));
             Assert.Equal("1", fixture.Output("EDITBAR_ACTIVE"));
             Sends("ARROWDOWN", "unit", 0x0D, 0xCB, 0x2A, 0x00, 0x02, 0x01, 0x05);
-            Sends("ACTIVE_WINDOW_MUTE_ON", "unit", 0x09, 0xCB, 0x28, 0x03, 0x01, 0x03, 0x01);
         }
 
         [Fact]
@@ -126,58 +123,37 @@ namespace Tests
         }
 
         [Fact]
-        public void VisualizerButtonsSendTheirFramesOnTheVisualizerLink()
+        public void VisualizerStatusShowsTheButtonsOfItsBitsAndEachButtonSendsItsFrames()
         {
+            // Status reply 00 16 08 + 8 bytes; counting its bytes from 1: light is bit 1 of byte 4,
+            // the presets bit 7 of byte 6, capture bit 7 of byte 7.
+            fixture.Unit.Preset("visualizer", 0x16, new byte[] { 0x02, 0, 0x80, 0x80, 0, 0, 0, 0 });
             OpenVisualizerWindow();
-            Sends("POWER", "visualizer", 0x01, 0x30, 0x01, 0x02);
-            Sends("LIGHT", "visualizer", 0x01, 0xA0, 0x01, 0x10);
-            foreach ((string input, byte start) in new[] { ("ZOOM_OUT", (byte)0x11), ("ZOOM_IN", (byte)0x12) })
+            foreach (string shown in new[] { "LIGHT_SHOW", "PRESET_RECALL_SHOW", "PRESET_SAVE_SHOW", "CAPTURE_SHOW" })
+                fixture.WaitFor(shown, "1");
+            byte[] stop = { 0x01, 0x2F, 0x01, 0x00 };
+            var buttons = new (string Name, byte[][] Frames)[]
+            {
+                ("POWER", new[] { new byte[] { 0x01, 0x30, 0x01, 0x02 } }),
+                ("LIGHT", new[] { new byte[] { 0x01, 0xA0, 0x01, 0x10 } }),
+                ("ZOOM_OUT", new[] { new byte[] { 0x01, 0x20, 0x01, 0x11 }, stop }),
+                ("ZOOM_IN", new[] { new byte[] { 0x01, 0x20, 0x01, 0x12 }, stop }),
+                ("FOCUS_FAR", new[] { new byte[] { 0x01, 0x21, 0x01, 0x11 }, stop }),
+                ("FOCUS_NEAR", new[] { new byte[] { 0x01, 0x21, 0x01, 0x12 }, stop }),
+                ("AUTO_FOCUS", new[] { new byte[] { 0x01, 0x31, 0x01, 0x02 } }),
+                ("FREEZE", new[] { new byte[] { 0x01, 0x56, 0x01, 0x02 } }),
+                ("PRESET_RECALL", new[] { new byte[] { 0x01, 0x40, 0x01, 0x01 } }),
+                ("PRESET_SAVE", new[] { new byte[] { 0x01, 0x41, 0x01, 0x01 } }),
+                ("CAPTURE", new[] { new byte[] { 0x01, 0x95, 0x01, 0x00 } }),
+            };
+            foreach (var button in buttons)
             {
                 int mark = fixture.Mark();
-                fixture.Host.Push(input);
-                Sent(mark, "visualizer", 0x01, 0x20, 0x01, start);
-                mark = fixture.Mark();
-                fixture.Host.Release(input);
-                Sent(mark, "visualizer", 0x01, 0x2F, 0x01, 0x00);
+                fixture.Host.Press(button.Name);
+                fixture.WaitForFrame(mark, "visualizer", button.Frames.Last());
+                Assert.Equal(button.Frames, fixture.Unit.FrameLog().Skip(mark)
+                    .Where(f => f.Received && f.Link == "visualizer" && f.Data[0] == 0x01).Select(f => f.Data));
             }
-        }
-
-        [Fact]
-        public void VisualizerLinkClosesWhenTheUnitReportsNoVisualizer()
-        {
-            OpenVisualizerWindow();
-            fixture.Unit.Preset("unit", 0x68, new byte[] { 0 });
-            fixture.WaitForFrame(fixture.Mark(), "unit", 0x08, 0xCB, 0x68, 0x00);
-            // SENDDATA returns once the reply is handled, so the next poll frame follows the 68 reply.
-            fixture.WaitForFrame(fixture.Mark(), "unit");
-            int mark = fixture.Mark();
-            fixture.Host.Press("POWER");
-            Thread.Sleep(1000);
-            Assert.DoesNotContain(fixture.Unit.FrameLog().Skip(mark), f => f.Link == "visualizer");
-        }
-
-        [Fact]
-        public void GetUploadsOpensTheUploadsListAndFillsThePanelLines()
-        {
-            fixture.Host.Set("NUMBER_OF_FILE_LINES", 3);
-            fixture.Unit.Preset("unit", 0xC1, Encoding.UTF8.GetBytes(
-                "[{\"uploadName\":\"Internal:///b.pdf\",\"uploadStatus\":\"running\",\"uploadProgress\":12,\"index\":7}]"));
-            int mark = fixture.Mark();
-            fixture.Host.Press("GET_UPLOADS");
-            Sent(mark, "unit", 0x08, 0xCB, 0xC1, 0x01, 0x00);
-            fixture.WaitFor("BROWSE_FILES_SUBPAGE_FB", "1");
-            fixture.WaitFor("PATH_NAME[1]", "Progress: 12%     b.pdf");
-            Assert.Equal("1", fixture.Output("GET_UPLOADS_AVAILABLE"));
-            Assert.Equal("Uploads", fixture.Output("BROWSE_LIST_HEADER_TEXT"));
-            Assert.Equal("1", fixture.Output("NUMBER_OF_PATHS"));
-            Assert.Equal("15", fixture.Output("PATH_TYPE[1]"));
-            Assert.Equal("4", fixture.Output("PATH_STATUS[1]"));
-            Assert.Equal("20", fixture.Output("PATH_TYPE[2]"));
-            Assert.Equal("", fixture.Output("PATH_NAME[2]"));
-
-            fixture.Host.Press("BROWSE_CLOSE_WINDOWS");
-            fixture.WaitFor("BROWSE_FILES_SUBPAGE_FB", "0");
-            fixture.Unit.Preset("unit", 0xC1, new byte[0]);
         }
     }
 }

@@ -96,8 +96,9 @@ namespace Tests
             {
                 Assert.Equal(new byte[] { 0x08, 0xCB, 0xC1, 0x01, 0x00 }, fixture.WaitForFrame(mark, "unit", 0x08, 0xCB, 0xC1));
                 Expect("PATH_NAME[1]", "Progress: 30%     deck.pptx", "PATH_NAME[2]", "USB:///memo.txt",
-                    "GET_UPLOADS_AVAILABLE", "1", "NUMBER_OF_PATHS", "2", "PATH_TYPE[1]", "15", "PATH_FAILED[2]", "1",
-                    "PATH_TYPE[3]", "20", "PATH_NAME[3]", "");
+                    "GET_UPLOADS_AVAILABLE", "1", "NUMBER_OF_PATHS", "2", "PATH_TYPE[1]", "15", "PATH_STATUS[1]", "4",
+                    "PATH_FAILED[2]", "1", "PATH_TYPE[3]", "20", "PATH_NAME[3]", "",
+                    "BROWSE_FILES_SUBPAGE_FB", "1", "BROWSE_LIST_HEADER_TEXT", "Uploads");
 
                 mark = fixture.Mark();
                 fixture.Host.Press("BROWSELINE_ABORT[1]");

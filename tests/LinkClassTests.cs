@@ -78,19 +78,6 @@ namespace Tests
         }
 
         [Fact]
-        public void ConnectReturns0WithStatus2AndTheUnitHoldsTheLink()
-        {
-            using (UnitStandInServer unit = StartUnit())
-            {
-                SSLClass link = new SSLClass();
-                List<ushort> statuses = Statuses(link);
-                Assert.Equal(0, Connect(link, unit));
-                Assert.Equal(new ushort[] { 2 }, statuses);
-                WaitForOpenLinks(unit, 1);
-            }
-        }
-
-        [Fact]
         public void SendReturns0AndRaisesReceiveWithTheReplyOneCharPerByte()
         {
             using (UnitStandInServer unit = StartUnit())
@@ -108,13 +95,13 @@ namespace Tests
         }
 
         [Fact]
-        public void DisconnectReturns0WithStatus0AndClosesTheLinkThenAgainReturnsMinus5()
+        public void ConnectAndDisconnectReturn0WithStatus2Then0AndOpenAndCloseTheLinkThenDisconnectAgainReturnsMinus5()
         {
             using (UnitStandInServer unit = StartUnit())
             {
                 SSLClass link = new SSLClass();
                 List<ushort> statuses = Statuses(link);
-                Connect(link, unit);
+                Assert.Equal(0, Connect(link, unit));
                 WaitForOpenLinks(unit, 1);
 
                 Assert.Equal(0, link.Disconnect());

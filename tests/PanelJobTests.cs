@@ -157,13 +157,15 @@ public class PanelJobTests
     public void TakeSnapshot() => Sends("TAKE_SNAPSHOT", 9, 0xCB, 0x32, 0);
 
     [Fact]
-    public void CloseAllWindowsClosesEachWindow()
+    public void CloseAllWindowsClosesEachWindowAndTheBrowseSubpages()
     {
+        Press("SOURCE_LOCALFILE");
+        Wait("BROWSE_LOCAL_DRIVES_SUBPAGE_FB");
         int mark = fixture.Mark();
         Press("CLOSE_ALL_WINDOWS");
         foreach (byte[] close in Enumerable.Range(0, 4).Select(w => F(9, 0xCB, 0x28, 2, w, 0)))
             Assert.Equal(close, fixture.WaitForFrame(mark, "unit", close));
-        Assert.Equal("0", fixture.Output("BROWSE_FILES_SUBPAGE_FB"));
+        Wait("BROWSE_LOCAL_DRIVES_SUBPAGE_FB", "0");
     }
 
     [Fact]
@@ -249,8 +251,10 @@ public class PanelJobTests
         Select(1);
         Press("WWW");
         Wait("BROWSER_KEYBOARD_SHOW");
-        Text("BROWSERURL", "a.io");
-        Sends("BROWSERURLENTER", 0x0D, 0xCB, 0x2A, 0, 6, 0, 0, "a.io");
+        // 300 chars: the data length takes both bytes.
+        string url = "http://127.0.0.1/" + new string('a', 283);
+        Text("BROWSERURL", url);
+        Sends("BROWSERURLENTER", 0x0D, 0xCB, 0x2A, 1, 0x2E, 0, 0, url);
         Wait("BROWSER_KEYBOARD_SHOW", "0");
         Press("WWW");
         Wait("BROWSER_KEYBOARD_SHOW");
@@ -259,9 +263,9 @@ public class PanelJobTests
     }
 
     [Fact]
-    public void SaveAndCancelUserSettings()
+    public void LoadSaveAndCancelUserSettings()
     {
-        Text("SENDCOMMAND", "\t\u00cb\u008b\u0001\u0001");
+        Sends("LOAD_USER_SETTINGS", 9, 0xCB, 0x8B, 1, 1);
         Wait("SHOW_USER_SETTINGS_FB");
         Sends("SAVE_USER_SETTINGS", 9, 0xCB, 0x48, 0);
         Sends("CANCEL_USER_SETTINGS", 9, 0xCB, 0x8B, 1, 0);
@@ -342,22 +346,18 @@ public class PanelJobTests
     }
 
     [Fact]
-    public void BrowseLineAbortOfADownloadAndAnUpload()
+    public void BrowseLineAbortOfADownload()
     {
         fixture.Host.Set("NUMBER_OF_FILE_LINES", 4);
         Preset(0x7B, Json("[{'name':'USB:///" + tag + "','downloadStatus':'running'}]"));
-        Preset(0xC1, Json("[{'uploadName':'Internal:///b.pdf','uploadStatus':'running','index':7}]"));
-        // Each abort steps back or reloads after a wait: the sleeps let that run (a download
-        // step-back after BROWSE_CLOSE_WINDOWS would start the download list again).
+        // The abort steps back after a wait: the sleeps let that run (a step-back after
+        // BROWSE_CLOSE_WINDOWS would start the download list again).
         try
         {
             Press("GET_DOWNLOADS");
             Wait("PATH_NAME[1]", "USB:///" + tag);
             Sends("BROWSELINE_ABORT[1]", 0x0D, 0xCB, 0x46, 0, 16, 0, "USB:///" + tag);
             Thread.Sleep(500);
-            Press("GET_UPLOADS");
-            Wait("PATH_TYPE[1]", "15");
-            Sends("BROWSELINE_ABORT[1]", 0x0D, 0xCB, 0xBF, 0, 5, 2, 0, 0, 0, 7);
         }
         finally
         {
