@@ -65,6 +65,21 @@ namespace Tests
         }
 
         [Fact]
+        public void PollingGoesOnPastAnAirPlayPinReplyWithNoDataAndShowsAndHidesThePin()
+        {
+            // No PIN preset: the unit answers the poll's 08 CB E4 00 with the four bytes 08 CB E4 00.
+            fixture.Unit.Preset("unit", 0xE4, new byte[0]);
+            fixture.WaitForFrame(fixture.Mark(), "unit", 0x08, 0xCB, 0xE4, 0x00);
+            fixture.WaitForFrame(fixture.Mark(), "unit", 0x08, 0xCB);
+            fixture.Unit.Preset("unit", 0xE4, new byte[] { 0x01, 0x31, 0x32, 0x33, 0x34 });
+            fixture.WaitFor("AIRPLAY_PIN", "1234");
+            fixture.WaitFor("SHOW_PIN_AIRPLAY", "1");
+            fixture.Unit.Preset("unit", 0xE4, new byte[] { 0x00 });
+            fixture.WaitFor("SHOW_PIN_AIRPLAY", "0");
+            Assert.Equal("", fixture.Output("AIRPLAY_PIN"));
+        }
+
+        [Fact]
         public void PowerOnSendsWakeOnLanAndThePowerFrame()
         {
             int datagrams = fixture.Unit.UdpLog().Count;

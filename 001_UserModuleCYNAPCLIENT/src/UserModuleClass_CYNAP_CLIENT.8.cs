@@ -196,7 +196,7 @@ namespace UserModule_CYNAP_CLIENT
                                     { 
                                     __context__.SourceCodeLine = 5517;
                                     __context__.SourceCodeLine = 5521;
-                                    if ( Functions.TestForTrue ( Functions.BoolToInt( Functions.Length( GSBUFFER ) >= 5 )) ) 
+                                    if ( Functions.TestForTrue ( Functions.BoolToInt( Functions.Length( GSBUFFER ) >= 8 )) ) 
                                         { 
                                         __context__.SourceCodeLine = 5523;
                                         GNLENGTH = (ushort) ((Byte( GSBUFFER , (int)( 8 ) ) + (Byte( GSBUFFER , (int)( 7 ) ) << 8) + (Byte( GSBUFFER , (int)( 6 ) ) << 16) + (Byte( GSBUFFER , (int)( 5 ) ) << 24)) ) ; 
@@ -206,6 +206,7 @@ namespace UserModule_CYNAP_CLIENT
                                         if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( GNLENGTH > Functions.Length( GSBUFFER ) ) )  ) ) 
                                             { 
                                             __context__.SourceCodeLine = 5530;
+                                            break ; 
                                             } 
                                         
                                         __context__.SourceCodeLine = 5534;
@@ -219,6 +220,7 @@ namespace UserModule_CYNAP_CLIENT
                                     else 
                                         { 
                                         __context__.SourceCodeLine = 5540;
+                                        break ; 
                                         } 
                                     
                                     } 

@@ -43,8 +43,8 @@ namespace UserModule_CYNAP_CLIENT
             GSSTATUS  = new CrestronString( CrestronStringEncoding.eEncodingUTF8, 64, this );
             
             // Four characters is enough for the two-letter codes compared below ("ro", "wo",
-            // "rw"). Unlike the other buffers, this one is written only when the drive is mounted,
-            // so it may still hold text read for an earlier drive in this same call.
+            // "rw"). Unlike the other buffers, this one is read from the device only when the
+            // drive is mounted; for any other drive it is emptied.
             GSPERMISSIONS  = new CrestronString( CrestronStringEncoding.eEncodingUTF8, 4, this );
             
             
@@ -97,14 +97,18 @@ namespace UserModule_CYNAP_CLIENT
                 GSSTATUS . UpdateValue ( @CYNAP . MountStatus  ) ; 
                 __context__.SourceCodeLine = 1872;
                 // Permissions are read only for a mounted drive. For any other status
-                // GSPERMISSIONS is left as it was, so the mapping below sees the last text stored
-                // during this call. Example: an "Internal" drive mounted with "rw", followed by a
-                // "USB" drive that is not mounted, gives DRIVE_USB_MOUNTED = 0 and
-                // GNUSBDRIVEPERMISSIONS = 2.
+                // GSPERMISSIONS is emptied, so the mapping below gives 0 and no permission read
+                // for an earlier drive in this call carries over.
                 if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( GSSTATUS == "mounted"))  ) ) 
                     {
                     __context__.SourceCodeLine = 1874;
                     GSPERMISSIONS . UpdateValue ( @CYNAP . MountPermissions  ) ; 
+                    }
+                
+                else 
+                    {
+                    __context__.SourceCodeLine = 1875;
+                    GSPERMISSIONS . UpdateValue ( ""  ) ; 
                     }
                 
                 // The ID picks exactly one drive kind through a chain of comparisons against fixed
@@ -218,8 +222,8 @@ namespace UserModule_CYNAP_CLIENT
                             }
                         
                         // The mapping is the same as for the other kinds: "ro" 0, "wo" 1, "rw" 2,
-                        // anything else 0. If this drive is not mounted, the text tested here came
-                        // from an earlier drive.
+                        // anything else 0. If this drive is not mounted, the text tested here is
+                        // empty, so the code is 0.
                         __context__.SourceCodeLine = 1898;
                         // Store the permissions of the drive
                         if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( GSPERMISSIONS == "ro"))  ) ) 

@@ -234,6 +234,7 @@ namespace UserModule_CYNAP_CLIENT
                             else 
                                 {
                                 __context__.SourceCodeLine = 4455;
+                                Functions.ClearBuffer ( GSBUFFER ) ; 
                                 }
                             
                             __context__.SourceCodeLine = 4460;
@@ -339,6 +340,7 @@ namespace UserModule_CYNAP_CLIENT
                             else 
                                 {
                                 __context__.SourceCodeLine = 4525;
+                                Functions.ClearBuffer ( GSBUFFER ) ; 
                                 }
                             
                             __context__.SourceCodeLine = 4529;
@@ -364,6 +366,7 @@ namespace UserModule_CYNAP_CLIENT
                             else 
                                 {
                                 __context__.SourceCodeLine = 4545;
+                                Functions.ClearBuffer ( GSBUFFER ) ; 
                                 }
                             
                             __context__.SourceCodeLine = 4549;
@@ -472,6 +475,7 @@ namespace UserModule_CYNAP_CLIENT
                             else 
                                 {
                                 __context__.SourceCodeLine = 4589;
+                                Functions.ClearBuffer ( GSBUFFER ) ; 
                                 }
                             
                             __context__.SourceCodeLine = 4593;
@@ -558,6 +562,7 @@ namespace UserModule_CYNAP_CLIENT
                             else 
                                 {
                                 __context__.SourceCodeLine = 4634;
+                                Functions.ClearBuffer ( GSBUFFER ) ; 
                                 }
                             
                             __context__.SourceCodeLine = 4638;

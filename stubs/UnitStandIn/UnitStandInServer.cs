@@ -35,9 +35,9 @@ namespace UnitStandIn
         // EB user data). Replies carrying data for them use the 0C/0D form.
         static readonly HashSet<byte> WideLength = new HashSet<byte> { 0x3D, 0x3E, 0x7B, 0xC1, 0x90, 0xBA, 0xEB };
 
-        // Unit commands whose branch neither consumes nor clears a 4-byte frame (3D 3E 7B C1 E4 loop
-        // forever on it, 90 reads byte 5 unchecked). Their empty reply is the 5-byte `0C/0D CB cmd 00 00`.
-        static readonly HashSet<byte> NeedsFiveBytes = new HashSet<byte> { 0x3D, 0x3E, 0x7B, 0xC1, 0x90, 0xE4 };
+        // Unit commands whose branch reads a 4-byte frame past its end (90 reads byte 5 unchecked).
+        // Their empty reply is the 5-byte `0C/0D CB cmd 00 00`.
+        static readonly HashSet<byte> NeedsFiveBytes = new HashSet<byte> { 0x90 };
 
         readonly byte[] password;
         readonly object gate = new object();
