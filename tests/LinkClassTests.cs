@@ -95,13 +95,17 @@ namespace Tests
         }
 
         [Fact]
-        public void ConnectAndDisconnectReturn0WithStatus2Then0AndOpenAndCloseTheLinkThenDisconnectAgainReturnsMinus5()
+        public void ConnectAgainClosesTheOldLinkAndConnectAndDisconnectReturn0WithStatus2Then0AndOpenAndCloseTheLinkThenDisconnectAgainReturnsMinus5()
         {
             using (UnitStandInServer unit = StartUnit())
             {
                 SSLClass link = new SSLClass();
                 List<ushort> statuses = Statuses(link);
                 Assert.Equal(0, Connect(link, unit));
+                WaitForOpenLinks(unit, 1);
+                // The new link answers, so the stand-in holds it; the old one is closed.
+                Assert.Equal(0, Connect(link, unit));
+                Assert.Equal(0, link.CustomSocketSend("\b\u00cb\f\0"));
                 WaitForOpenLinks(unit, 1);
 
                 Assert.Equal(0, link.Disconnect());

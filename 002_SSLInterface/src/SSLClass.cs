@@ -66,8 +66,10 @@ namespace SSLInterface
         /// </summary>
         public short SocketConnectClient(string sHost, string sURL, string sOrigin, ushort nPort, ushort EnableSSL)
         {
-            // Every call builds a new client and drops the reference to the previous one without
-            // disconnecting it.
+            // Every call builds a new client. The previous one is disconnected first, so its
+            // connection is not left open.
+            if (client != null)
+                client.Disconnect();
             client = new WebSocketClient();
             client.Host = sHost;
             client.URL = sURL;
