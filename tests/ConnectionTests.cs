@@ -76,7 +76,7 @@ namespace Tests
             fixture.WaitFor("SHOW_PIN_AIRPLAY", "1");
             fixture.Unit.Preset("unit", 0xE4, new byte[] { 0x00 });
             fixture.WaitFor("SHOW_PIN_AIRPLAY", "0");
-            Assert.Equal("", fixture.Output("AIRPLAY_PIN"));
+            fixture.WaitFor("AIRPLAY_PIN", "");
         }
 
         [Fact]

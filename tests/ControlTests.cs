@@ -106,7 +106,7 @@ namespace Tests
             fixture.WaitFor("ACTIVE_WINDOW", "2");
             Assert.Equal("1", fixture.Output("WINDOW_SELECTED_FB[2]"));
             Assert.Equal("0", fixture.Output("WINDOW_SELECTED_FB[1]"));
-            Assert.Equal("1", fixture.Output("EDITBAR_ACTIVE"));
+            fixture.WaitFor("EDITBAR_ACTIVE", "1");
             Sends("ARROWDOWN", "unit", 0x0D, 0xCB, 0x2A, 0x00, 0x02, 0x01, 0x05);
         }
 
