@@ -26,7 +26,10 @@ namespace UserModule_CYNAP_CLIENT
             
             
             __context__.SourceCodeLine = 5349;
-            while (Functions.TestForTrue  ( ( Functions.Length( GSBUFFER ))  ) ) 
+            // As in PROCESSCBCOMMAND, the loop runs only while the front of GSBUFFER is a CC
+            // message; a CB message or a path reply that arrived during ProcessLogic is left to
+            // PROCESSBUFFER.
+            while ( Functions.TestForTrue ( Functions.BoolToInt ( Functions.Length( GSBUFFER ) > 0 && Byte( GSBUFFER , 2 ) == 204 && ( Byte( GSBUFFER , 1 ) == 8 || Byte( GSBUFFER , 1 ) == 9 || Byte( GSBUFFER , 1 ) == 12 || Byte( GSBUFFER , 1 ) == 13 ) ) ) ) 
                 { 
                 __context__.SourceCodeLine = 5351;
                 GNOFFSET = (ushort) ( Byte( GSBUFFER , (int)( 3 ) ) ) ; 
@@ -43,7 +46,7 @@ namespace UserModule_CYNAP_CLIENT
                         __context__.SourceCodeLine = 5362;
                         
                         __context__.SourceCodeLine = 5366;
-                        if ( Functions.TestForTrue ( Functions.BoolToInt( Functions.Length( GSBUFFER ) >= 5 )) ) 
+                        if ( Functions.TestForTrue ( Functions.BoolToInt( Functions.Length( GSBUFFER ) >= 5 && Byte( GSBUFFER , (int)( 4 ) ) > 0 )) ) 
                             { 
                             __context__.SourceCodeLine = 5368;
                             GNAPPRECORDSTATUS = (ushort) ( Byte( GSBUFFER , (int)( 5 ) ) ) ; 
@@ -60,7 +63,7 @@ namespace UserModule_CYNAP_CLIENT
                             __context__.SourceCodeLine = 5376;
                             
                             __context__.SourceCodeLine = 5379;
-                            Functions.ClearBuffer ( GSBUFFER ) ; 
+                            GSTEMP  .UpdateValue ( Functions.Remove ( 4 , GSBUFFER )  ) ; 
                             } 
                         
                         __context__.SourceCodeLine = 5381;
@@ -73,7 +76,7 @@ namespace UserModule_CYNAP_CLIENT
                         __context__.SourceCodeLine = 5385;
                         
                         __context__.SourceCodeLine = 5389;
-                        if ( Functions.TestForTrue ( Functions.BoolToInt( Functions.Length( GSBUFFER ) >= 5 )) ) 
+                        if ( Functions.TestForTrue ( Functions.BoolToInt( Functions.Length( GSBUFFER ) >= 5 && Byte( GSBUFFER , (int)( 4 ) ) > 0 )) ) 
                             { 
                             __context__.SourceCodeLine = 5391;
                             GNDOWNLOADSTATUS = (ushort) ( Byte( GSBUFFER , (int)( 5 ) ) ) ; 
@@ -101,7 +104,7 @@ namespace UserModule_CYNAP_CLIENT
                             __context__.SourceCodeLine = 5404;
                             
                             __context__.SourceCodeLine = 5407;
-                            Functions.ClearBuffer ( GSBUFFER ) ; 
+                            GSTEMP  .UpdateValue ( Functions.Remove ( 4 , GSBUFFER )  ) ; 
                             } 
                         
                         __context__.SourceCodeLine = 5409;

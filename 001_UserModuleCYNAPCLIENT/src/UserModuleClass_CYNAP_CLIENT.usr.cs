@@ -81,10 +81,11 @@ namespace UserModule_CYNAP_CLIENT
                             __context__.SourceCodeLine = 4353;
                             __context__.SourceCodeLine = 4357;
                             // 12: power state in byte 5, five-byte message. Most branches below
-                            // use the same five-byte guard. When fewer than five bytes are
-                            // buffered, the partial message and everything after it are thrown
-                            // away with ClearBuffer rather than kept for a later call.
-                            if ( Functions.TestForTrue ( Functions.BoolToInt ( Functions.Length( GSBUFFER ) >= 5 ) ) ) 
+                            // use the same guard: byte 5 is read only when byte 4, the length, is
+                            // not 0. A message with no data (an empty reply or a SET's
+                            // acknowledgement) loses its four bytes, so a message behind it in
+                            // GSBUFFER is read next rather than taken for its status.
+                            if ( Functions.TestForTrue ( Functions.BoolToInt ( Functions.Length( GSBUFFER ) >= 5 && Byte( GSBUFFER , (int)( 4 ) ) > 0 ) ) ) 
                                 { 
                                 __context__.SourceCodeLine = 4359;
                                 GNPOWERSTATUS = (ushort) ( Byte( GSBUFFER , (int)( 5 ) ) ) ; 
@@ -102,7 +103,7 @@ namespace UserModule_CYNAP_CLIENT
                                 {
                                 __context__.SourceCodeLine = 4367;
                                 __context__.SourceCodeLine = 4370;
-                                Functions.ClearBuffer ( GSBUFFER ) ; 
+                                GSBUFFERSAVE  .UpdateValue ( Functions.Remove ( (int)( 4 ) , GSBUFFER )  ) ; 
                                 }
                             
                             __context__.SourceCodeLine = 4372;
@@ -114,7 +115,7 @@ namespace UserModule_CYNAP_CLIENT
                             __context__.SourceCodeLine = 4380;
                             // 141: byte 5 says whether a new window can be opened; five-byte
                             // message.
-                            if ( Functions.TestForTrue ( Functions.BoolToInt ( Functions.Length( GSBUFFER ) >= 5 ) ) ) 
+                            if ( Functions.TestForTrue ( Functions.BoolToInt ( Functions.Length( GSBUFFER ) >= 5 && Byte( GSBUFFER , (int)( 4 ) ) > 0 ) ) ) 
                                 { 
                                 __context__.SourceCodeLine = 4382;
                                 GNWINDOWFREESTATUS = (ushort) ( Byte( GSBUFFER , (int)( 5 ) ) ) ; 
@@ -128,7 +129,7 @@ namespace UserModule_CYNAP_CLIENT
                                 {
                                 __context__.SourceCodeLine = 4389;
                                 __context__.SourceCodeLine = 4392;
-                                Functions.ClearBuffer ( GSBUFFER ) ; 
+                                GSBUFFERSAVE  .UpdateValue ( Functions.Remove ( (int)( 4 ) , GSBUFFER )  ) ; 
                                 }
                             
                             __context__.SourceCodeLine = 4394;
@@ -138,7 +139,7 @@ namespace UserModule_CYNAP_CLIENT
                             { 
                             __context__.SourceCodeLine = 4398;
                             __context__.SourceCodeLine = 4402;
-                            if ( Functions.TestForTrue ( Functions.BoolToInt ( Functions.Length( GSBUFFER ) >= 5 ) ) ) 
+                            if ( Functions.TestForTrue ( Functions.BoolToInt ( Functions.Length( GSBUFFER ) >= 5 && Byte( GSBUFFER , (int)( 4 ) ) > 0 ) ) ) 
                                 { 
                                 __context__.SourceCodeLine = 4404;
                                 // 84: byte 4 is the payload length. A length of exactly 5 means
@@ -182,7 +183,7 @@ namespace UserModule_CYNAP_CLIENT
                                 {
                                 __context__.SourceCodeLine = 4421;
                                 __context__.SourceCodeLine = 4424;
-                                Functions.ClearBuffer ( GSBUFFER ) ; 
+                                GSBUFFERSAVE  .UpdateValue ( Functions.Remove ( (int)( 4 ) , GSBUFFER )  ) ; 
                                 }
                             
                             __context__.SourceCodeLine = 4426;
@@ -192,7 +193,7 @@ namespace UserModule_CYNAP_CLIENT
                             { 
                             __context__.SourceCodeLine = 4430;
                             __context__.SourceCodeLine = 4434;
-                            if ( Functions.TestForTrue ( Functions.BoolToInt ( Functions.Length( GSBUFFER ) >= 5 ) ) ) 
+                            if ( Functions.TestForTrue ( Functions.BoolToInt ( Functions.Length( GSBUFFER ) >= 5 && Byte( GSBUFFER , (int)( 4 ) ) > 0 ) ) ) 
                                 { 
                                 __context__.SourceCodeLine = 4436;
                                 // 228: byte 4 is the length and byte 5 a selector. Only selector
@@ -234,7 +235,7 @@ namespace UserModule_CYNAP_CLIENT
                             else 
                                 {
                                 __context__.SourceCodeLine = 4455;
-                                Functions.ClearBuffer ( GSBUFFER ) ; 
+                                GSBUFFERSAVE  .UpdateValue ( Functions.Remove ( (int)( 4 ) , GSBUFFER )  ) ; 
                                 }
                             
                             __context__.SourceCodeLine = 4460;
@@ -278,7 +279,7 @@ namespace UserModule_CYNAP_CLIENT
                             { 
                             __context__.SourceCodeLine = 4487;
                             __context__.SourceCodeLine = 4491;
-                            if ( Functions.TestForTrue ( Functions.BoolToInt ( Functions.Length( GSBUFFER ) >= 5 ) ) ) 
+                            if ( Functions.TestForTrue ( Functions.BoolToInt ( Functions.Length( GSBUFFER ) >= 5 && Byte( GSBUFFER , (int)( 4 ) ) > 0 ) ) ) 
                                 { 
                                 __context__.SourceCodeLine = 4493;
                                 // 190: byte 5 is an upload status, and any nonzero value shows it.
@@ -304,7 +305,7 @@ namespace UserModule_CYNAP_CLIENT
                                 {
                                 __context__.SourceCodeLine = 4502;
                                 __context__.SourceCodeLine = 4505;
-                                Functions.ClearBuffer ( GSBUFFER ) ; 
+                                GSBUFFERSAVE  .UpdateValue ( Functions.Remove ( (int)( 4 ) , GSBUFFER )  ) ; 
                                 }
                             
                             __context__.SourceCodeLine = 4507;
@@ -572,7 +573,7 @@ namespace UserModule_CYNAP_CLIENT
                             { 
                             __context__.SourceCodeLine = 4642;
                             __context__.SourceCodeLine = 4646;
-                            if ( Functions.TestForTrue ( Functions.BoolToInt ( Functions.Length( GSBUFFER ) >= 5 ) ) ) 
+                            if ( Functions.TestForTrue ( Functions.BoolToInt ( Functions.Length( GSBUFFER ) >= 5 && Byte( GSBUFFER , (int)( 4 ) ) > 0 ) ) ) 
                                 { 
                                 __context__.SourceCodeLine = 4648;
                                 // 139: byte 5 is a user-data status. It changes the panel only
@@ -635,7 +636,7 @@ namespace UserModule_CYNAP_CLIENT
                                 {
                                 __context__.SourceCodeLine = 4665;
                                 __context__.SourceCodeLine = 4668;
-                                Functions.ClearBuffer ( GSBUFFER ) ; 
+                                GSBUFFERSAVE  .UpdateValue ( Functions.Remove ( (int)( 4 ) , GSBUFFER )  ) ; 
                                 }
                             
                             __context__.SourceCodeLine = 4670;
@@ -645,7 +646,7 @@ namespace UserModule_CYNAP_CLIENT
                             { 
                             __context__.SourceCodeLine = 4674;
                             __context__.SourceCodeLine = 4678;
-                            if ( Functions.TestForTrue ( Functions.BoolToInt ( Functions.Length( GSBUFFER ) >= 5 ) ) ) 
+                            if ( Functions.TestForTrue ( Functions.BoolToInt ( Functions.Length( GSBUFFER ) >= 5 && Byte( GSBUFFER , (int)( 4 ) ) > 0 ) ) ) 
                                 { 
                                 __context__.SourceCodeLine = 4680;
                                 // 76: four connection statuses in bytes 5 to 8, in the order
@@ -674,7 +675,7 @@ namespace UserModule_CYNAP_CLIENT
                                 {
                                 __context__.SourceCodeLine = 4692;
                                 __context__.SourceCodeLine = 4695;
-                                Functions.ClearBuffer ( GSBUFFER ) ; 
+                                GSBUFFERSAVE  .UpdateValue ( Functions.Remove ( (int)( 4 ) , GSBUFFER )  ) ; 
                                 }
                             
                             __context__.SourceCodeLine = 4697;
@@ -684,7 +685,7 @@ namespace UserModule_CYNAP_CLIENT
                             { 
                             __context__.SourceCodeLine = 4701;
                             __context__.SourceCodeLine = 4705;
-                            if ( Functions.TestForTrue ( Functions.BoolToInt ( Functions.Length( GSBUFFER ) >= 5 ) ) ) 
+                            if ( Functions.TestForTrue ( Functions.BoolToInt ( Functions.Length( GSBUFFER ) >= 5 && Byte( GSBUFFER , (int)( 4 ) ) > 0 ) ) ) 
                                 { 
                                 __context__.SourceCodeLine = 4707;
                                 // 143: four mode bytes in positions 5 to 8. Here byte 5 belongs to
@@ -731,7 +732,7 @@ namespace UserModule_CYNAP_CLIENT
                                 {
                                 __context__.SourceCodeLine = 4731;
                                 __context__.SourceCodeLine = 4734;
-                                Functions.ClearBuffer ( GSBUFFER ) ; 
+                                GSBUFFERSAVE  .UpdateValue ( Functions.Remove ( (int)( 4 ) , GSBUFFER )  ) ; 
                                 }
                             
                             __context__.SourceCodeLine = 4736;
@@ -769,7 +770,7 @@ namespace UserModule_CYNAP_CLIENT
                             { 
                             __context__.SourceCodeLine = 4762;
                             __context__.SourceCodeLine = 4766;
-                            if ( Functions.TestForTrue ( Functions.BoolToInt ( Functions.Length( GSBUFFER ) >= 5 ) ) ) 
+                            if ( Functions.TestForTrue ( Functions.BoolToInt ( Functions.Length( GSBUFFER ) >= 5 && Byte( GSBUFFER , (int)( 4 ) ) > 0 ) ) ) 
                                 { 
                                 __context__.SourceCodeLine = 4768;
                                 // 59: status in byte 5 and a 16-bit big-endian duration in bytes 6
@@ -789,7 +790,7 @@ namespace UserModule_CYNAP_CLIENT
                                 { 
                                 __context__.SourceCodeLine = 4777;
                                 __context__.SourceCodeLine = 4780;
-                                Functions.ClearBuffer ( GSBUFFER ) ; 
+                                GSBUFFERSAVE  .UpdateValue ( Functions.Remove ( (int)( 4 ) , GSBUFFER )  ) ; 
                                 }
                             
                             __context__.SourceCodeLine = 4782;
@@ -830,7 +831,7 @@ namespace UserModule_CYNAP_CLIENT
                             { 
                             __context__.SourceCodeLine = 4807;
                             __context__.SourceCodeLine = 4811;
-                            if ( Functions.TestForTrue ( Functions.BoolToInt ( Functions.Length( GSBUFFER ) >= 5 ) ) ) 
+                            if ( Functions.TestForTrue ( Functions.BoolToInt ( Functions.Length( GSBUFFER ) >= 5 && Byte( GSBUFFER , (int)( 4 ) ) > 0 ) ) ) 
                                 { 
                                 __context__.SourceCodeLine = 4813;
                                 // 90: freeze status 0 or 1 sets exactly one of the two outputs.
@@ -878,7 +879,7 @@ namespace UserModule_CYNAP_CLIENT
                                 {
                                 __context__.SourceCodeLine = 4840;
                                 __context__.SourceCodeLine = 4843;
-                                Functions.ClearBuffer ( GSBUFFER ) ; 
+                                GSBUFFERSAVE  .UpdateValue ( Functions.Remove ( (int)( 4 ) , GSBUFFER )  ) ; 
                                 }
                             
                             __context__.SourceCodeLine = 4845;
@@ -888,7 +889,7 @@ namespace UserModule_CYNAP_CLIENT
                             { 
                             __context__.SourceCodeLine = 4850;
                             __context__.SourceCodeLine = 4854;
-                            if ( Functions.TestForTrue ( Functions.BoolToInt ( Functions.Length( GSBUFFER ) >= 5 ) ) ) 
+                            if ( Functions.TestForTrue ( Functions.BoolToInt ( Functions.Length( GSBUFFER ) >= 5 && Byte( GSBUFFER , (int)( 4 ) ) > 0 ) ) ) 
                                 { 
                                 __context__.SourceCodeLine = 4856;
                                 // 32: streaming status. An unknown value is shown as off here,
@@ -936,7 +937,7 @@ namespace UserModule_CYNAP_CLIENT
                                 {
                                 __context__.SourceCodeLine = 4883;
                                 __context__.SourceCodeLine = 4886;
-                                Functions.ClearBuffer ( GSBUFFER ) ; 
+                                GSBUFFERSAVE  .UpdateValue ( Functions.Remove ( (int)( 4 ) , GSBUFFER )  ) ; 
                                 }
                             
                             __context__.SourceCodeLine = 4888;
@@ -946,7 +947,7 @@ namespace UserModule_CYNAP_CLIENT
                             { 
                             __context__.SourceCodeLine = 4892;
                             __context__.SourceCodeLine = 4896;
-                            if ( Functions.TestForTrue ( Functions.BoolToInt ( Functions.Length( GSBUFFER ) >= 5 ) ) ) 
+                            if ( Functions.TestForTrue ( Functions.BoolToInt ( Functions.Length( GSBUFFER ) >= 5 && Byte( GSBUFFER , (int)( 4 ) ) > 0 ) ) ) 
                                 { 
                                 __context__.SourceCodeLine = 4898;
                                 // 147: streaming enable state. Values other than 0 and 1 clear
@@ -994,7 +995,7 @@ namespace UserModule_CYNAP_CLIENT
                                 {
                                 __context__.SourceCodeLine = 4925;
                                 __context__.SourceCodeLine = 4928;
-                                Functions.ClearBuffer ( GSBUFFER ) ; 
+                                GSBUFFERSAVE  .UpdateValue ( Functions.Remove ( (int)( 4 ) , GSBUFFER )  ) ; 
                                 }
                             
                             __context__.SourceCodeLine = 4930;
@@ -1004,7 +1005,7 @@ namespace UserModule_CYNAP_CLIENT
                             { 
                             __context__.SourceCodeLine = 4934;
                             __context__.SourceCodeLine = 4938;
-                            if ( Functions.TestForTrue ( Functions.BoolToInt ( Functions.Length( GSBUFFER ) >= 5 ) ) ) 
+                            if ( Functions.TestForTrue ( Functions.BoolToInt ( Functions.Length( GSBUFFER ) >= 5 && Byte( GSBUFFER , (int)( 4 ) ) > 0 ) ) ) 
                                 { 
                                 __context__.SourceCodeLine = 4940;
                                 // 86: byte 5 is passed straight to the output with no scaling, so
@@ -1020,7 +1021,7 @@ namespace UserModule_CYNAP_CLIENT
                                 {
                                 __context__.SourceCodeLine = 4947;
                                 __context__.SourceCodeLine = 4950;
-                                Functions.ClearBuffer ( GSBUFFER ) ; 
+                                GSBUFFERSAVE  .UpdateValue ( Functions.Remove ( (int)( 4 ) , GSBUFFER )  ) ; 
                                 }
                             
                             __context__.SourceCodeLine = 4952;
@@ -1030,7 +1031,7 @@ namespace UserModule_CYNAP_CLIENT
                             { 
                             __context__.SourceCodeLine = 4956;
                             __context__.SourceCodeLine = 4960;
-                            if ( Functions.TestForTrue ( Functions.BoolToInt ( Functions.Length( GSBUFFER ) >= 5 ) ) ) 
+                            if ( Functions.TestForTrue ( Functions.BoolToInt ( Functions.Length( GSBUFFER ) >= 5 && Byte( GSBUFFER , (int)( 4 ) ) > 0 ) ) ) 
                                 { 
                                 __context__.SourceCodeLine = 4962;
                                 // 88: master mute in byte 5. Not() gives 1 only for 0, so the on
@@ -1048,7 +1049,7 @@ namespace UserModule_CYNAP_CLIENT
                                 {
                                 __context__.SourceCodeLine = 4970;
                                 __context__.SourceCodeLine = 4973;
-                                Functions.ClearBuffer ( GSBUFFER ) ; 
+                                GSBUFFERSAVE  .UpdateValue ( Functions.Remove ( (int)( 4 ) , GSBUFFER )  ) ; 
                                 }
                             
                             __context__.SourceCodeLine = 4975;
@@ -1058,7 +1059,7 @@ namespace UserModule_CYNAP_CLIENT
                             { 
                             __context__.SourceCodeLine = 4979;
                             __context__.SourceCodeLine = 4983;
-                            if ( Functions.TestForTrue ( Functions.BoolToInt ( Functions.Length( GSBUFFER ) >= 5 ) ) ) 
+                            if ( Functions.TestForTrue ( Functions.BoolToInt ( Functions.Length( GSBUFFER ) >= 5 && Byte( GSBUFFER , (int)( 4 ) ) > 0 ) ) ) 
                                 { 
                                 __context__.SourceCodeLine = 4985;
                                 // 89: mic mute, with the same opposite on and off outputs as
@@ -1076,7 +1077,7 @@ namespace UserModule_CYNAP_CLIENT
                                 {
                                 __context__.SourceCodeLine = 4993;
                                 __context__.SourceCodeLine = 4996;
-                                Functions.ClearBuffer ( GSBUFFER ) ; 
+                                GSBUFFERSAVE  .UpdateValue ( Functions.Remove ( (int)( 4 ) , GSBUFFER )  ) ; 
                                 }
                             
                             __context__.SourceCodeLine = 4998;
@@ -1086,7 +1087,7 @@ namespace UserModule_CYNAP_CLIENT
                             { 
                             __context__.SourceCodeLine = 5002;
                             __context__.SourceCodeLine = 5006;
-                            if ( Functions.TestForTrue ( Functions.BoolToInt ( Functions.Length( GSBUFFER ) >= 5 ) ) ) 
+                            if ( Functions.TestForTrue ( Functions.BoolToInt ( Functions.Length( GSBUFFER ) >= 5 && Byte( GSBUFFER , (int)( 4 ) ) > 0 ) ) ) 
                                 { 
                                 __context__.SourceCodeLine = 5008;
                                 // 234: byte 5 is a mic level. Only 0, 1 and 2 are forwarded. A
@@ -1113,7 +1114,7 @@ namespace UserModule_CYNAP_CLIENT
                                 {
                                 __context__.SourceCodeLine = 5021;
                                 __context__.SourceCodeLine = 5024;
-                                Functions.ClearBuffer ( GSBUFFER ) ; 
+                                GSBUFFERSAVE  .UpdateValue ( Functions.Remove ( (int)( 4 ) , GSBUFFER )  ) ; 
                                 }
                             
                             __context__.SourceCodeLine = 5026;
@@ -1123,7 +1124,7 @@ namespace UserModule_CYNAP_CLIENT
                             { 
                             __context__.SourceCodeLine = 5030;
                             __context__.SourceCodeLine = 5034;
-                            if ( Functions.TestForTrue ( Functions.BoolToInt ( Functions.Length( GSBUFFER ) >= 5 ) ) ) 
+                            if ( Functions.TestForTrue ( Functions.BoolToInt ( Functions.Length( GSBUFFER ) >= 5 && Byte( GSBUFFER , (int)( 4 ) ) > 0 ) ) ) 
                                 { 
                                 __context__.SourceCodeLine = 5036;
                                 // 136: the status is in byte 5, but the message size comes from
@@ -1145,7 +1146,7 @@ namespace UserModule_CYNAP_CLIENT
                                 {
                                 __context__.SourceCodeLine = 5045;
                                 __context__.SourceCodeLine = 5048;
-                                Functions.ClearBuffer ( GSBUFFER ) ; 
+                                GSBUFFERSAVE  .UpdateValue ( Functions.Remove ( (int)( 4 ) , GSBUFFER )  ) ; 
                                 }
                             
                             __context__.SourceCodeLine = 5050;
@@ -1155,7 +1156,7 @@ namespace UserModule_CYNAP_CLIENT
                             { 
                             __context__.SourceCodeLine = 5054;
                             __context__.SourceCodeLine = 5058;
-                            if ( Functions.TestForTrue ( Functions.BoolToInt ( Functions.Length( GSBUFFER ) >= 5 ) ) ) 
+                            if ( Functions.TestForTrue ( Functions.BoolToInt ( Functions.Length( GSBUFFER ) >= 5 && Byte( GSBUFFER , (int)( 4 ) ) > 0 ) ) ) 
                                 { 
                                 __context__.SourceCodeLine = 5060;
                                 // 37: status in byte 5 within a nine-byte message of four header
@@ -1211,7 +1212,7 @@ namespace UserModule_CYNAP_CLIENT
                                 {
                                 __context__.SourceCodeLine = 5090;
                                 __context__.SourceCodeLine = 5093;
-                                Functions.ClearBuffer ( GSBUFFER ) ; 
+                                GSBUFFERSAVE  .UpdateValue ( Functions.Remove ( (int)( 4 ) , GSBUFFER )  ) ; 
                                 }
                             
                             __context__.SourceCodeLine = 5095;
@@ -1221,7 +1222,7 @@ namespace UserModule_CYNAP_CLIENT
                             { 
                             __context__.SourceCodeLine = 5099;
                             __context__.SourceCodeLine = 5103;
-                            if ( Functions.TestForTrue ( Functions.BoolToInt ( Functions.Length( GSBUFFER ) >= 5 ) ) ) 
+                            if ( Functions.TestForTrue ( Functions.BoolToInt ( Functions.Length( GSBUFFER ) >= 5 && Byte( GSBUFFER , (int)( 4 ) ) > 0 ) ) ) 
                                 { 
                                 __context__.SourceCodeLine = 5105;
                                 // 146: recording enable state. Values other than 0 and 1 clear
@@ -1269,7 +1270,7 @@ namespace UserModule_CYNAP_CLIENT
                                 {
                                 __context__.SourceCodeLine = 5132;
                                 __context__.SourceCodeLine = 5135;
-                                Functions.ClearBuffer ( GSBUFFER ) ; 
+                                GSBUFFERSAVE  .UpdateValue ( Functions.Remove ( (int)( 4 ) , GSBUFFER )  ) ; 
                                 }
                             
                             __context__.SourceCodeLine = 5137;
@@ -1279,7 +1280,7 @@ namespace UserModule_CYNAP_CLIENT
                             { 
                             __context__.SourceCodeLine = 5141;
                             __context__.SourceCodeLine = 5145;
-                            if ( Functions.TestForTrue ( Functions.BoolToInt ( Functions.Length( GSBUFFER ) >= 5 ) ) ) 
+                            if ( Functions.TestForTrue ( Functions.BoolToInt ( Functions.Length( GSBUFFER ) >= 5 && Byte( GSBUFFER , (int)( 4 ) ) > 0 ) ) ) 
                                 { 
                                 __context__.SourceCodeLine = 5147;
                                 // 104: the visualizer connection is opened or closed only on a
@@ -1327,7 +1328,7 @@ namespace UserModule_CYNAP_CLIENT
                                 {
                                 __context__.SourceCodeLine = 5159;
                                 __context__.SourceCodeLine = 5162;
-                                Functions.ClearBuffer ( GSBUFFER ) ; 
+                                GSBUFFERSAVE  .UpdateValue ( Functions.Remove ( (int)( 4 ) , GSBUFFER )  ) ; 
                                 }
                             
                             __context__.SourceCodeLine = 5164;
@@ -1337,7 +1338,7 @@ namespace UserModule_CYNAP_CLIENT
                             { 
                             __context__.SourceCodeLine = 5168;
                             __context__.SourceCodeLine = 5172;
-                            if ( Functions.TestForTrue ( Functions.BoolToInt ( Functions.Length( GSBUFFER ) >= 5 ) ) ) 
+                            if ( Functions.TestForTrue ( Functions.BoolToInt ( Functions.Length( GSBUFFER ) >= 5 && Byte( GSBUFFER , (int)( 4 ) ) > 0 ) ) ) 
                                 { 
                                 __context__.SourceCodeLine = 5174;
                                 // 91: byte 5 goes to MIRRORING_MODE unchanged.
@@ -1352,7 +1353,7 @@ namespace UserModule_CYNAP_CLIENT
                                 {
                                 __context__.SourceCodeLine = 5180;
                                 __context__.SourceCodeLine = 5183;
-                                Functions.ClearBuffer ( GSBUFFER ) ; 
+                                GSBUFFERSAVE  .UpdateValue ( Functions.Remove ( (int)( 4 ) , GSBUFFER )  ) ; 
                                 }
                             
                             __context__.SourceCodeLine = 5185;
@@ -1362,7 +1363,7 @@ namespace UserModule_CYNAP_CLIENT
                             { 
                             __context__.SourceCodeLine = 5189;
                             __context__.SourceCodeLine = 5193;
-                            if ( Functions.TestForTrue ( Functions.BoolToInt ( Functions.Length( GSBUFFER ) >= 5 ) ) ) 
+                            if ( Functions.TestForTrue ( Functions.BoolToInt ( Functions.Length( GSBUFFER ) >= 5 && Byte( GSBUFFER , (int)( 4 ) ) > 0 ) ) ) 
                                 { 
                                 __context__.SourceCodeLine = 5195;
                                 // 215: only the value 1 shows the mirroring mode button.
@@ -1388,7 +1389,7 @@ namespace UserModule_CYNAP_CLIENT
                                 {
                                 __context__.SourceCodeLine = 5203;
                                 __context__.SourceCodeLine = 5206;
-                                Functions.ClearBuffer ( GSBUFFER ) ; 
+                                GSBUFFERSAVE  .UpdateValue ( Functions.Remove ( (int)( 4 ) , GSBUFFER )  ) ; 
                                 }
                             
                             __context__.SourceCodeLine = 5208;
@@ -1398,7 +1399,7 @@ namespace UserModule_CYNAP_CLIENT
                             { 
                             __context__.SourceCodeLine = 5212;
                             __context__.SourceCodeLine = 5216;
-                            if ( Functions.TestForTrue ( Functions.BoolToInt ( Functions.Length( GSBUFFER ) >= 5 ) ) ) 
+                            if ( Functions.TestForTrue ( Functions.BoolToInt ( Functions.Length( GSBUFFER ) >= 5 && Byte( GSBUFFER , (int)( 4 ) ) > 0 ) ) ) 
                                 { 
                                 __context__.SourceCodeLine = 5218;
                                 // 216: the mapping is inverted. Status 1 turns
@@ -1430,7 +1431,7 @@ namespace UserModule_CYNAP_CLIENT
                                 {
                                 __context__.SourceCodeLine = 5234;
                                 __context__.SourceCodeLine = 5237;
-                                Functions.ClearBuffer ( GSBUFFER ) ; 
+                                GSBUFFERSAVE  .UpdateValue ( Functions.Remove ( (int)( 4 ) , GSBUFFER )  ) ; 
                                 }
                             
                             __context__.SourceCodeLine = 5239;
@@ -1440,7 +1441,7 @@ namespace UserModule_CYNAP_CLIENT
                             { 
                             __context__.SourceCodeLine = 5243;
                             __context__.SourceCodeLine = 5247;
-                            if ( Functions.TestForTrue ( Functions.BoolToInt ( Functions.Length( GSBUFFER ) >= 5 ) ) ) 
+                            if ( Functions.TestForTrue ( Functions.BoolToInt ( Functions.Length( GSBUFFER ) >= 5 && Byte( GSBUFFER , (int)( 4 ) ) > 0 ) ) ) 
                                 { 
                                 __context__.SourceCodeLine = 5249;
                                 // 56: 0 means open and any nonzero value means protected. Not()
@@ -1458,7 +1459,7 @@ namespace UserModule_CYNAP_CLIENT
                                 {
                                 __context__.SourceCodeLine = 5257;
                                 __context__.SourceCodeLine = 5260;
-                                Functions.ClearBuffer ( GSBUFFER ) ; 
+                                GSBUFFERSAVE  .UpdateValue ( Functions.Remove ( (int)( 4 ) , GSBUFFER )  ) ; 
                                 }
                             
                             __context__.SourceCodeLine = 5262;
@@ -1468,7 +1469,7 @@ namespace UserModule_CYNAP_CLIENT
                             { 
                             __context__.SourceCodeLine = 5266;
                             __context__.SourceCodeLine = 5270;
-                            if ( Functions.TestForTrue ( Functions.BoolToInt ( Functions.Length( GSBUFFER ) >= 5 ) ) ) 
+                            if ( Functions.TestForTrue ( Functions.BoolToInt ( Functions.Length( GSBUFFER ) >= 5 && Byte( GSBUFFER , (int)( 4 ) ) > 0 ) ) ) 
                                 { 
                                 __context__.SourceCodeLine = 5272;
                                 // 3: byte 4 is the name length and the name starts at byte 5, one
@@ -1490,7 +1491,7 @@ namespace UserModule_CYNAP_CLIENT
                                 {
                                 __context__.SourceCodeLine = 5279;
                                 __context__.SourceCodeLine = 5282;
-                                Functions.ClearBuffer ( GSBUFFER ) ; 
+                                GSBUFFERSAVE  .UpdateValue ( Functions.Remove ( (int)( 4 ) , GSBUFFER )  ) ; 
                                 }
                             
                             __context__.SourceCodeLine = 5284;

@@ -35,9 +35,9 @@ namespace UnitStandIn
         // EB user data). Replies carrying data for them use the 0C/0D form.
         static readonly HashSet<byte> WideLength = new HashSet<byte> { 0x3D, 0x3E, 0x7B, 0xC1, 0x90, 0xBA, 0xEB };
 
-        // Unit commands whose branch reads a 4-byte frame past its end (90 reads byte 5 unchecked).
-        // Their empty reply is the 5-byte `0C/0D CB cmd 00 00`.
-        static readonly HashSet<byte> NeedsFiveBytes = new HashSet<byte> { 0x90 };
+        // Unit commands whose empty reply is the 5-byte `0C/0D CB cmd 00 00`: the JSON lists (3D 3E 7B
+        // C1) carry their 2-byte length even when empty, and 90 reads byte 5 unchecked.
+        static readonly HashSet<byte> NeedsFiveBytes = new HashSet<byte> { 0x3D, 0x3E, 0x7B, 0xC1, 0x90 };
 
         readonly byte[] password;
         readonly object gate = new object();
@@ -269,8 +269,7 @@ namespace UnitStandIn
         //    `0C CB cmd lenHi lenLo data` (a SET ack would be `0D ...`).
         //  - empty data for a NeedsFiveBytes command: `0C CB cmd 00 00` / ack `0D CB cmd 00 00`.
         //  - otherwise: `08 CB cmd len data` / ack `09 CB cmd 00`. A 0D SET is acknowledged in this
-        //    4-byte form too: a 5-byte `0D CB cmd 00 00` would be read by the fixed-size status
-        //    branches as a status 00 in byte 5, while every such branch clears a 4-byte frame.
+        //    4-byte form too, which every fixed-size status branch removes whole.
         static byte[] UnitReply(bool ack, byte group, byte cmd, byte[] data)
         {
             if (!ack && group == 0xCB && cmd == 0x3E)
