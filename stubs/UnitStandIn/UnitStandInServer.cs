@@ -264,7 +264,7 @@ namespace UnitStandIn
         }
 
         // Builds a unit reply in the form the module's parser reads whole:
-        //  - GET answer for paths (CB 3E): `0A 01 CB 3E` + 4-byte big-endian length + data (UMC.8).
+        //  - GET answer for paths (CB 3E): `0A 01 CB 3E` + 4-byte big-endian length + data (PROCESSBUFFER).
         //  - data for a 2-byte-length command (WideLength), or data over 255 bytes:
         //    `0C CB cmd lenHi lenLo data` (a SET ack would be `0D ...`).
         //  - empty data for a NeedsFiveBytes command: `0C CB cmd 00 00` / ack `0D CB cmd 00 00`.
