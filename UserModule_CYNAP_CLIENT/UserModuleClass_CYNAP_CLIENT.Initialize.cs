@@ -149,454 +149,453 @@ namespace UserModule_CYNAP_CLIENT
             // Digital inputs are numbered 0 to 143 in a single run with no gaps. Each number is
             // both the constructor argument and the key in m_DigitalInputList, and the two must
             // match.
-            POWER_ON = new Crestron.Logos.SplusObjects.DigitalInput( 0, this );
-            m_DigitalInputList.Add( 0, POWER_ON );
+            POWER_ON = new Crestron.Logos.SplusObjects.DigitalInput( POWER_ON__DigitalInput__, this );
+            m_DigitalInputList.Add( POWER_ON__DigitalInput__, POWER_ON );
             
-            POWER_OFF = new Crestron.Logos.SplusObjects.DigitalInput( 1, this );
-            m_DigitalInputList.Add( 1, POWER_OFF );
+            POWER_OFF = new Crestron.Logos.SplusObjects.DigitalInput( POWER_OFF__DigitalInput__, this );
+            m_DigitalInputList.Add( POWER_OFF__DigitalInput__, POWER_OFF );
             
-            POWER_TOGGLE = new Crestron.Logos.SplusObjects.DigitalInput( 2, this );
-            m_DigitalInputList.Add( 2, POWER_TOGGLE );
+            POWER_TOGGLE = new Crestron.Logos.SplusObjects.DigitalInput( POWER_TOGGLE__DigitalInput__, this );
+            m_DigitalInputList.Add( POWER_TOGGLE__DigitalInput__, POWER_TOGGLE );
             
-            LOAD_USER_SETTINGS = new Crestron.Logos.SplusObjects.DigitalInput( 3, this );
-            m_DigitalInputList.Add( 3, LOAD_USER_SETTINGS );
+            LOAD_USER_SETTINGS = new Crestron.Logos.SplusObjects.DigitalInput( LOAD_USER_SETTINGS__DigitalInput__, this );
+            m_DigitalInputList.Add( LOAD_USER_SETTINGS__DigitalInput__, LOAD_USER_SETTINGS );
             
-            CANCEL_USER_SETTINGS = new Crestron.Logos.SplusObjects.DigitalInput( 4, this );
-            m_DigitalInputList.Add( 4, CANCEL_USER_SETTINGS );
+            CANCEL_USER_SETTINGS = new Crestron.Logos.SplusObjects.DigitalInput( CANCEL_USER_SETTINGS__DigitalInput__, this );
+            m_DigitalInputList.Add( CANCEL_USER_SETTINGS__DigitalInput__, CANCEL_USER_SETTINGS );
             
-            SAVE_USER_SETTINGS = new Crestron.Logos.SplusObjects.DigitalInput( 5, this );
-            m_DigitalInputList.Add( 5, SAVE_USER_SETTINGS );
+            SAVE_USER_SETTINGS = new Crestron.Logos.SplusObjects.DigitalInput( SAVE_USER_SETTINGS__DigitalInput__, this );
+            m_DigitalInputList.Add( SAVE_USER_SETTINGS__DigitalInput__, SAVE_USER_SETTINGS );
             
-            USER_SETTINGS_POLL_TYPE = new Crestron.Logos.SplusObjects.DigitalInput( 6, this );
-            m_DigitalInputList.Add( 6, USER_SETTINGS_POLL_TYPE );
+            USER_SETTINGS_POLL_TYPE = new Crestron.Logos.SplusObjects.DigitalInput( USER_SETTINGS_POLL_TYPE__DigitalInput__, this );
+            m_DigitalInputList.Add( USER_SETTINGS_POLL_TYPE__DigitalInput__, USER_SETTINGS_POLL_TYPE );
             
-            PRESENTATION_MODE_OPEN = new Crestron.Logos.SplusObjects.DigitalInput( 7, this );
-            m_DigitalInputList.Add( 7, PRESENTATION_MODE_OPEN );
+            PRESENTATION_MODE_OPEN = new Crestron.Logos.SplusObjects.DigitalInput( PRESENTATION_MODE_OPEN__DigitalInput__, this );
+            m_DigitalInputList.Add( PRESENTATION_MODE_OPEN__DigitalInput__, PRESENTATION_MODE_OPEN );
             
-            PRESENTATION_MODE_PROTECTED = new Crestron.Logos.SplusObjects.DigitalInput( 8, this );
-            m_DigitalInputList.Add( 8, PRESENTATION_MODE_PROTECTED );
+            PRESENTATION_MODE_PROTECTED = new Crestron.Logos.SplusObjects.DigitalInput( PRESENTATION_MODE_PROTECTED__DigitalInput__, this );
+            m_DigitalInputList.Add( PRESENTATION_MODE_PROTECTED__DigitalInput__, PRESENTATION_MODE_PROTECTED );
             
-            PRESENTATION_MODE_TOGGLE = new Crestron.Logos.SplusObjects.DigitalInput( 9, this );
-            m_DigitalInputList.Add( 9, PRESENTATION_MODE_TOGGLE );
+            PRESENTATION_MODE_TOGGLE = new Crestron.Logos.SplusObjects.DigitalInput( PRESENTATION_MODE_TOGGLE__DigitalInput__, this );
+            m_DigitalInputList.Add( PRESENTATION_MODE_TOGGLE__DigitalInput__, PRESENTATION_MODE_TOGGLE );
             
-            PRESENTATION_SNAPSHOTS_TOGGLE = new Crestron.Logos.SplusObjects.DigitalInput( 10, this );
-            m_DigitalInputList.Add( 10, PRESENTATION_SNAPSHOTS_TOGGLE );
+            PRESENTATION_SNAPSHOTS_TOGGLE = new Crestron.Logos.SplusObjects.DigitalInput( PRESENTATION_SNAPSHOTS_TOGGLE__DigitalInput__, this );
+            m_DigitalInputList.Add( PRESENTATION_SNAPSHOTS_TOGGLE__DigitalInput__, PRESENTATION_SNAPSHOTS_TOGGLE );
             
-            PRESENTATION_RECORDINGS_TOGGLE = new Crestron.Logos.SplusObjects.DigitalInput( 11, this );
-            m_DigitalInputList.Add( 11, PRESENTATION_RECORDINGS_TOGGLE );
+            PRESENTATION_RECORDINGS_TOGGLE = new Crestron.Logos.SplusObjects.DigitalInput( PRESENTATION_RECORDINGS_TOGGLE__DigitalInput__, this );
+            m_DigitalInputList.Add( PRESENTATION_RECORDINGS_TOGGLE__DigitalInput__, PRESENTATION_RECORDINGS_TOGGLE );
             
-            PRESENTATION_NEW = new Crestron.Logos.SplusObjects.DigitalInput( 12, this );
-            m_DigitalInputList.Add( 12, PRESENTATION_NEW );
+            PRESENTATION_NEW = new Crestron.Logos.SplusObjects.DigitalInput( PRESENTATION_NEW__DigitalInput__, this );
+            m_DigitalInputList.Add( PRESENTATION_NEW__DigitalInput__, PRESENTATION_NEW );
             
-            PRESENTATION_END = new Crestron.Logos.SplusObjects.DigitalInput( 13, this );
-            m_DigitalInputList.Add( 13, PRESENTATION_END );
+            PRESENTATION_END = new Crestron.Logos.SplusObjects.DigitalInput( PRESENTATION_END__DigitalInput__, this );
+            m_DigitalInputList.Add( PRESENTATION_END__DigitalInput__, PRESENTATION_END );
             
-            SOURCE_INPUT1 = new Crestron.Logos.SplusObjects.DigitalInput( 14, this );
-            m_DigitalInputList.Add( 14, SOURCE_INPUT1 );
+            SOURCE_INPUT1 = new Crestron.Logos.SplusObjects.DigitalInput( SOURCE_INPUT1__DigitalInput__, this );
+            m_DigitalInputList.Add( SOURCE_INPUT1__DigitalInput__, SOURCE_INPUT1 );
             
-            SOURCE_INPUT2 = new Crestron.Logos.SplusObjects.DigitalInput( 15, this );
-            m_DigitalInputList.Add( 15, SOURCE_INPUT2 );
+            SOURCE_INPUT2 = new Crestron.Logos.SplusObjects.DigitalInput( SOURCE_INPUT2__DigitalInput__, this );
+            m_DigitalInputList.Add( SOURCE_INPUT2__DigitalInput__, SOURCE_INPUT2 );
             
-            SOURCE_BROWSER = new Crestron.Logos.SplusObjects.DigitalInput( 16, this );
-            m_DigitalInputList.Add( 16, SOURCE_BROWSER );
+            SOURCE_BROWSER = new Crestron.Logos.SplusObjects.DigitalInput( SOURCE_BROWSER__DigitalInput__, this );
+            m_DigitalInputList.Add( SOURCE_BROWSER__DigitalInput__, SOURCE_BROWSER );
             
-            SOURCE_LOCALFILE = new Crestron.Logos.SplusObjects.DigitalInput( 17, this );
-            m_DigitalInputList.Add( 17, SOURCE_LOCALFILE );
+            SOURCE_LOCALFILE = new Crestron.Logos.SplusObjects.DigitalInput( SOURCE_LOCALFILE__DigitalInput__, this );
+            m_DigitalInputList.Add( SOURCE_LOCALFILE__DigitalInput__, SOURCE_LOCALFILE );
             
-            SOURCE_CLOUDFILE = new Crestron.Logos.SplusObjects.DigitalInput( 18, this );
-            m_DigitalInputList.Add( 18, SOURCE_CLOUDFILE );
+            SOURCE_CLOUDFILE = new Crestron.Logos.SplusObjects.DigitalInput( SOURCE_CLOUDFILE__DigitalInput__, this );
+            m_DigitalInputList.Add( SOURCE_CLOUDFILE__DigitalInput__, SOURCE_CLOUDFILE );
             
-            SOURCE_MIRROR = new Crestron.Logos.SplusObjects.DigitalInput( 19, this );
-            m_DigitalInputList.Add( 19, SOURCE_MIRROR );
+            SOURCE_MIRROR = new Crestron.Logos.SplusObjects.DigitalInput( SOURCE_MIRROR__DigitalInput__, this );
+            m_DigitalInputList.Add( SOURCE_MIRROR__DigitalInput__, SOURCE_MIRROR );
             
-            SOURCE_WHITEBOARD = new Crestron.Logos.SplusObjects.DigitalInput( 20, this );
-            m_DigitalInputList.Add( 20, SOURCE_WHITEBOARD );
+            SOURCE_WHITEBOARD = new Crestron.Logos.SplusObjects.DigitalInput( SOURCE_WHITEBOARD__DigitalInput__, this );
+            m_DigitalInputList.Add( SOURCE_WHITEBOARD__DigitalInput__, SOURCE_WHITEBOARD );
             
-            SOURCE_WEBRTC = new Crestron.Logos.SplusObjects.DigitalInput( 21, this );
-            m_DigitalInputList.Add( 21, SOURCE_WEBRTC );
+            SOURCE_WEBRTC = new Crestron.Logos.SplusObjects.DigitalInput( SOURCE_WEBRTC__DigitalInput__, this );
+            m_DigitalInputList.Add( SOURCE_WEBRTC__DigitalInput__, SOURCE_WEBRTC );
             
-            SOURCE_STREAM1 = new Crestron.Logos.SplusObjects.DigitalInput( 22, this );
-            m_DigitalInputList.Add( 22, SOURCE_STREAM1 );
+            SOURCE_STREAM1 = new Crestron.Logos.SplusObjects.DigitalInput( SOURCE_STREAM1__DigitalInput__, this );
+            m_DigitalInputList.Add( SOURCE_STREAM1__DigitalInput__, SOURCE_STREAM1 );
             
-            SOURCE_STREAM2 = new Crestron.Logos.SplusObjects.DigitalInput( 23, this );
-            m_DigitalInputList.Add( 23, SOURCE_STREAM2 );
+            SOURCE_STREAM2 = new Crestron.Logos.SplusObjects.DigitalInput( SOURCE_STREAM2__DigitalInput__, this );
+            m_DigitalInputList.Add( SOURCE_STREAM2__DigitalInput__, SOURCE_STREAM2 );
             
-            SOURCE_STREAM3 = new Crestron.Logos.SplusObjects.DigitalInput( 24, this );
-            m_DigitalInputList.Add( 24, SOURCE_STREAM3 );
+            SOURCE_STREAM3 = new Crestron.Logos.SplusObjects.DigitalInput( SOURCE_STREAM3__DigitalInput__, this );
+            m_DigitalInputList.Add( SOURCE_STREAM3__DigitalInput__, SOURCE_STREAM3 );
             
-            SOURCE_STREAM4 = new Crestron.Logos.SplusObjects.DigitalInput( 25, this );
-            m_DigitalInputList.Add( 25, SOURCE_STREAM4 );
+            SOURCE_STREAM4 = new Crestron.Logos.SplusObjects.DigitalInput( SOURCE_STREAM4__DigitalInput__, this );
+            m_DigitalInputList.Add( SOURCE_STREAM4__DigitalInput__, SOURCE_STREAM4 );
             
-            DISCONNECTCLOUDDRIVE = new Crestron.Logos.SplusObjects.DigitalInput( 26, this );
-            m_DigitalInputList.Add( 26, DISCONNECTCLOUDDRIVE );
+            DISCONNECTCLOUDDRIVE = new Crestron.Logos.SplusObjects.DigitalInput( DISCONNECTCLOUDDRIVE__DigitalInput__, this );
+            m_DigitalInputList.Add( DISCONNECTCLOUDDRIVE__DigitalInput__, DISCONNECTCLOUDDRIVE );
             
-            BACK_BUTTON = new Crestron.Logos.SplusObjects.DigitalInput( 27, this );
-            m_DigitalInputList.Add( 27, BACK_BUTTON );
+            BACK_BUTTON = new Crestron.Logos.SplusObjects.DigitalInput( BACK_BUTTON__DigitalInput__, this );
+            m_DigitalInputList.Add( BACK_BUTTON__DigitalInput__, BACK_BUTTON );
             
-            RECORDING_ON = new Crestron.Logos.SplusObjects.DigitalInput( 28, this );
-            m_DigitalInputList.Add( 28, RECORDING_ON );
+            RECORDING_ON = new Crestron.Logos.SplusObjects.DigitalInput( RECORDING_ON__DigitalInput__, this );
+            m_DigitalInputList.Add( RECORDING_ON__DigitalInput__, RECORDING_ON );
             
-            RECORDING_PAUSE = new Crestron.Logos.SplusObjects.DigitalInput( 29, this );
-            m_DigitalInputList.Add( 29, RECORDING_PAUSE );
+            RECORDING_PAUSE = new Crestron.Logos.SplusObjects.DigitalInput( RECORDING_PAUSE__DigitalInput__, this );
+            m_DigitalInputList.Add( RECORDING_PAUSE__DigitalInput__, RECORDING_PAUSE );
             
-            RECORDING_OFF = new Crestron.Logos.SplusObjects.DigitalInput( 30, this );
-            m_DigitalInputList.Add( 30, RECORDING_OFF );
+            RECORDING_OFF = new Crestron.Logos.SplusObjects.DigitalInput( RECORDING_OFF__DigitalInput__, this );
+            m_DigitalInputList.Add( RECORDING_OFF__DigitalInput__, RECORDING_OFF );
             
-            STREAMING_ON = new Crestron.Logos.SplusObjects.DigitalInput( 31, this );
-            m_DigitalInputList.Add( 31, STREAMING_ON );
+            STREAMING_ON = new Crestron.Logos.SplusObjects.DigitalInput( STREAMING_ON__DigitalInput__, this );
+            m_DigitalInputList.Add( STREAMING_ON__DigitalInput__, STREAMING_ON );
             
-            STREAMING_OFF = new Crestron.Logos.SplusObjects.DigitalInput( 32, this );
-            m_DigitalInputList.Add( 32, STREAMING_OFF );
+            STREAMING_OFF = new Crestron.Logos.SplusObjects.DigitalInput( STREAMING_OFF__DigitalInput__, this );
+            m_DigitalInputList.Add( STREAMING_OFF__DigitalInput__, STREAMING_OFF );
             
-            STREAMING_TOGGLE = new Crestron.Logos.SplusObjects.DigitalInput( 33, this );
-            m_DigitalInputList.Add( 33, STREAMING_TOGGLE );
+            STREAMING_TOGGLE = new Crestron.Logos.SplusObjects.DigitalInput( STREAMING_TOGGLE__DigitalInput__, this );
+            m_DigitalInputList.Add( STREAMING_TOGGLE__DigitalInput__, STREAMING_TOGGLE );
             
-            QR_CODE_ON = new Crestron.Logos.SplusObjects.DigitalInput( 34, this );
-            m_DigitalInputList.Add( 34, QR_CODE_ON );
+            QR_CODE_ON = new Crestron.Logos.SplusObjects.DigitalInput( QR_CODE_ON__DigitalInput__, this );
+            m_DigitalInputList.Add( QR_CODE_ON__DigitalInput__, QR_CODE_ON );
             
-            QR_CODE_OFF = new Crestron.Logos.SplusObjects.DigitalInput( 35, this );
-            m_DigitalInputList.Add( 35, QR_CODE_OFF );
+            QR_CODE_OFF = new Crestron.Logos.SplusObjects.DigitalInput( QR_CODE_OFF__DigitalInput__, this );
+            m_DigitalInputList.Add( QR_CODE_OFF__DigitalInput__, QR_CODE_OFF );
             
-            QR_CODE_TOGGLE = new Crestron.Logos.SplusObjects.DigitalInput( 36, this );
-            m_DigitalInputList.Add( 36, QR_CODE_TOGGLE );
+            QR_CODE_TOGGLE = new Crestron.Logos.SplusObjects.DigitalInput( QR_CODE_TOGGLE__DigitalInput__, this );
+            m_DigitalInputList.Add( QR_CODE_TOGGLE__DigitalInput__, QR_CODE_TOGGLE );
             
-            APP_RECORD_ON = new Crestron.Logos.SplusObjects.DigitalInput( 37, this );
-            m_DigitalInputList.Add( 37, APP_RECORD_ON );
+            APP_RECORD_ON = new Crestron.Logos.SplusObjects.DigitalInput( APP_RECORD_ON__DigitalInput__, this );
+            m_DigitalInputList.Add( APP_RECORD_ON__DigitalInput__, APP_RECORD_ON );
             
-            APP_RECORD_OFF = new Crestron.Logos.SplusObjects.DigitalInput( 38, this );
-            m_DigitalInputList.Add( 38, APP_RECORD_OFF );
+            APP_RECORD_OFF = new Crestron.Logos.SplusObjects.DigitalInput( APP_RECORD_OFF__DigitalInput__, this );
+            m_DigitalInputList.Add( APP_RECORD_OFF__DigitalInput__, APP_RECORD_OFF );
             
-            APP_RECORD_TOGGLE = new Crestron.Logos.SplusObjects.DigitalInput( 39, this );
-            m_DigitalInputList.Add( 39, APP_RECORD_TOGGLE );
+            APP_RECORD_TOGGLE = new Crestron.Logos.SplusObjects.DigitalInput( APP_RECORD_TOGGLE__DigitalInput__, this );
+            m_DigitalInputList.Add( APP_RECORD_TOGGLE__DigitalInput__, APP_RECORD_TOGGLE );
             
-            TAKE_SNAPSHOT = new Crestron.Logos.SplusObjects.DigitalInput( 40, this );
-            m_DigitalInputList.Add( 40, TAKE_SNAPSHOT );
+            TAKE_SNAPSHOT = new Crestron.Logos.SplusObjects.DigitalInput( TAKE_SNAPSHOT__DigitalInput__, this );
+            m_DigitalInputList.Add( TAKE_SNAPSHOT__DigitalInput__, TAKE_SNAPSHOT );
             
-            CLOSE_ALL_WINDOWS = new Crestron.Logos.SplusObjects.DigitalInput( 41, this );
-            m_DigitalInputList.Add( 41, CLOSE_ALL_WINDOWS );
+            CLOSE_ALL_WINDOWS = new Crestron.Logos.SplusObjects.DigitalInput( CLOSE_ALL_WINDOWS__DigitalInput__, this );
+            m_DigitalInputList.Add( CLOSE_ALL_WINDOWS__DigitalInput__, CLOSE_ALL_WINDOWS );
             
-            GET_DOWNLOADS = new Crestron.Logos.SplusObjects.DigitalInput( 42, this );
-            m_DigitalInputList.Add( 42, GET_DOWNLOADS );
+            GET_DOWNLOADS = new Crestron.Logos.SplusObjects.DigitalInput( GET_DOWNLOADS__DigitalInput__, this );
+            m_DigitalInputList.Add( GET_DOWNLOADS__DigitalInput__, GET_DOWNLOADS );
             
-            GET_UPLOADS = new Crestron.Logos.SplusObjects.DigitalInput( 43, this );
-            m_DigitalInputList.Add( 43, GET_UPLOADS );
+            GET_UPLOADS = new Crestron.Logos.SplusObjects.DigitalInput( GET_UPLOADS__DigitalInput__, this );
+            m_DigitalInputList.Add( GET_UPLOADS__DigitalInput__, GET_UPLOADS );
             
-            MAIN_FREEZE_ON = new Crestron.Logos.SplusObjects.DigitalInput( 44, this );
-            m_DigitalInputList.Add( 44, MAIN_FREEZE_ON );
+            MAIN_FREEZE_ON = new Crestron.Logos.SplusObjects.DigitalInput( MAIN_FREEZE_ON__DigitalInput__, this );
+            m_DigitalInputList.Add( MAIN_FREEZE_ON__DigitalInput__, MAIN_FREEZE_ON );
             
-            MAIN_FREEZE_OFF = new Crestron.Logos.SplusObjects.DigitalInput( 45, this );
-            m_DigitalInputList.Add( 45, MAIN_FREEZE_OFF );
+            MAIN_FREEZE_OFF = new Crestron.Logos.SplusObjects.DigitalInput( MAIN_FREEZE_OFF__DigitalInput__, this );
+            m_DigitalInputList.Add( MAIN_FREEZE_OFF__DigitalInput__, MAIN_FREEZE_OFF );
             
-            MAIN_FREEZE_TOGGLE = new Crestron.Logos.SplusObjects.DigitalInput( 46, this );
-            m_DigitalInputList.Add( 46, MAIN_FREEZE_TOGGLE );
+            MAIN_FREEZE_TOGGLE = new Crestron.Logos.SplusObjects.DigitalInput( MAIN_FREEZE_TOGGLE__DigitalInput__, this );
+            m_DigitalInputList.Add( MAIN_FREEZE_TOGGLE__DigitalInput__, MAIN_FREEZE_TOGGLE );
             
-            MASTER_MUTE_ON = new Crestron.Logos.SplusObjects.DigitalInput( 47, this );
-            m_DigitalInputList.Add( 47, MASTER_MUTE_ON );
+            MASTER_MUTE_ON = new Crestron.Logos.SplusObjects.DigitalInput( MASTER_MUTE_ON__DigitalInput__, this );
+            m_DigitalInputList.Add( MASTER_MUTE_ON__DigitalInput__, MASTER_MUTE_ON );
             
-            MASTER_MUTE_OFF = new Crestron.Logos.SplusObjects.DigitalInput( 48, this );
-            m_DigitalInputList.Add( 48, MASTER_MUTE_OFF );
+            MASTER_MUTE_OFF = new Crestron.Logos.SplusObjects.DigitalInput( MASTER_MUTE_OFF__DigitalInput__, this );
+            m_DigitalInputList.Add( MASTER_MUTE_OFF__DigitalInput__, MASTER_MUTE_OFF );
             
-            MASTER_MUTE_TOGGLE = new Crestron.Logos.SplusObjects.DigitalInput( 49, this );
-            m_DigitalInputList.Add( 49, MASTER_MUTE_TOGGLE );
+            MASTER_MUTE_TOGGLE = new Crestron.Logos.SplusObjects.DigitalInput( MASTER_MUTE_TOGGLE__DigitalInput__, this );
+            m_DigitalInputList.Add( MASTER_MUTE_TOGGLE__DigitalInput__, MASTER_MUTE_TOGGLE );
             
-            MIC_MUTE_ON = new Crestron.Logos.SplusObjects.DigitalInput( 50, this );
-            m_DigitalInputList.Add( 50, MIC_MUTE_ON );
+            MIC_MUTE_ON = new Crestron.Logos.SplusObjects.DigitalInput( MIC_MUTE_ON__DigitalInput__, this );
+            m_DigitalInputList.Add( MIC_MUTE_ON__DigitalInput__, MIC_MUTE_ON );
             
-            MIC_MUTE_OFF = new Crestron.Logos.SplusObjects.DigitalInput( 51, this );
-            m_DigitalInputList.Add( 51, MIC_MUTE_OFF );
+            MIC_MUTE_OFF = new Crestron.Logos.SplusObjects.DigitalInput( MIC_MUTE_OFF__DigitalInput__, this );
+            m_DigitalInputList.Add( MIC_MUTE_OFF__DigitalInput__, MIC_MUTE_OFF );
             
-            MIC_MUTE_TOGGLE = new Crestron.Logos.SplusObjects.DigitalInput( 52, this );
-            m_DigitalInputList.Add( 52, MIC_MUTE_TOGGLE );
+            MIC_MUTE_TOGGLE = new Crestron.Logos.SplusObjects.DigitalInput( MIC_MUTE_TOGGLE__DigitalInput__, this );
+            m_DigitalInputList.Add( MIC_MUTE_TOGGLE__DigitalInput__, MIC_MUTE_TOGGLE );
             
-            MIRRORING_MODE_ON = new Crestron.Logos.SplusObjects.DigitalInput( 53, this );
-            m_DigitalInputList.Add( 53, MIRRORING_MODE_ON );
+            MIRRORING_MODE_ON = new Crestron.Logos.SplusObjects.DigitalInput( MIRRORING_MODE_ON__DigitalInput__, this );
+            m_DigitalInputList.Add( MIRRORING_MODE_ON__DigitalInput__, MIRRORING_MODE_ON );
             
-            MIRRORING_MODE_OFF = new Crestron.Logos.SplusObjects.DigitalInput( 54, this );
-            m_DigitalInputList.Add( 54, MIRRORING_MODE_OFF );
+            MIRRORING_MODE_OFF = new Crestron.Logos.SplusObjects.DigitalInput( MIRRORING_MODE_OFF__DigitalInput__, this );
+            m_DigitalInputList.Add( MIRRORING_MODE_OFF__DigitalInput__, MIRRORING_MODE_OFF );
             
-            MIRRORING_MODE_TOGGLE = new Crestron.Logos.SplusObjects.DigitalInput( 55, this );
-            m_DigitalInputList.Add( 55, MIRRORING_MODE_TOGGLE );
+            MIRRORING_MODE_TOGGLE = new Crestron.Logos.SplusObjects.DigitalInput( MIRRORING_MODE_TOGGLE__DigitalInput__, this );
+            m_DigitalInputList.Add( MIRRORING_MODE_TOGGLE__DigitalInput__, MIRRORING_MODE_TOGGLE );
             
-            ACTIVE_WINDOW_CLOSE = new Crestron.Logos.SplusObjects.DigitalInput( 56, this );
-            m_DigitalInputList.Add( 56, ACTIVE_WINDOW_CLOSE );
+            ACTIVE_WINDOW_CLOSE = new Crestron.Logos.SplusObjects.DigitalInput( ACTIVE_WINDOW_CLOSE__DigitalInput__, this );
+            m_DigitalInputList.Add( ACTIVE_WINDOW_CLOSE__DigitalInput__, ACTIVE_WINDOW_CLOSE );
             
-            ACTIVE_WINDOW_MODE_FULLSCREEN = new Crestron.Logos.SplusObjects.DigitalInput( 57, this );
-            m_DigitalInputList.Add( 57, ACTIVE_WINDOW_MODE_FULLSCREEN );
+            ACTIVE_WINDOW_MODE_FULLSCREEN = new Crestron.Logos.SplusObjects.DigitalInput( ACTIVE_WINDOW_MODE_FULLSCREEN__DigitalInput__, this );
+            m_DigitalInputList.Add( ACTIVE_WINDOW_MODE_FULLSCREEN__DigitalInput__, ACTIVE_WINDOW_MODE_FULLSCREEN );
             
-            ACTIVE_WINDOW_MODE_NORMAL = new Crestron.Logos.SplusObjects.DigitalInput( 58, this );
-            m_DigitalInputList.Add( 58, ACTIVE_WINDOW_MODE_NORMAL );
+            ACTIVE_WINDOW_MODE_NORMAL = new Crestron.Logos.SplusObjects.DigitalInput( ACTIVE_WINDOW_MODE_NORMAL__DigitalInput__, this );
+            m_DigitalInputList.Add( ACTIVE_WINDOW_MODE_NORMAL__DigitalInput__, ACTIVE_WINDOW_MODE_NORMAL );
             
-            ACTIVE_WINDOW_MODE_TOGGLE = new Crestron.Logos.SplusObjects.DigitalInput( 59, this );
-            m_DigitalInputList.Add( 59, ACTIVE_WINDOW_MODE_TOGGLE );
+            ACTIVE_WINDOW_MODE_TOGGLE = new Crestron.Logos.SplusObjects.DigitalInput( ACTIVE_WINDOW_MODE_TOGGLE__DigitalInput__, this );
+            m_DigitalInputList.Add( ACTIVE_WINDOW_MODE_TOGGLE__DigitalInput__, ACTIVE_WINDOW_MODE_TOGGLE );
             
-            ACTIVE_WINDOW_VOLUME_BUTTON = new Crestron.Logos.SplusObjects.DigitalInput( 60, this );
-            m_DigitalInputList.Add( 60, ACTIVE_WINDOW_VOLUME_BUTTON );
+            ACTIVE_WINDOW_VOLUME_BUTTON = new Crestron.Logos.SplusObjects.DigitalInput( ACTIVE_WINDOW_VOLUME_BUTTON__DigitalInput__, this );
+            m_DigitalInputList.Add( ACTIVE_WINDOW_VOLUME_BUTTON__DigitalInput__, ACTIVE_WINDOW_VOLUME_BUTTON );
             
-            ACTIVE_WINDOW_MUTE_ON = new Crestron.Logos.SplusObjects.DigitalInput( 61, this );
-            m_DigitalInputList.Add( 61, ACTIVE_WINDOW_MUTE_ON );
+            ACTIVE_WINDOW_MUTE_ON = new Crestron.Logos.SplusObjects.DigitalInput( ACTIVE_WINDOW_MUTE_ON__DigitalInput__, this );
+            m_DigitalInputList.Add( ACTIVE_WINDOW_MUTE_ON__DigitalInput__, ACTIVE_WINDOW_MUTE_ON );
             
-            ACTIVE_WINDOW_MUTE_OFF = new Crestron.Logos.SplusObjects.DigitalInput( 62, this );
-            m_DigitalInputList.Add( 62, ACTIVE_WINDOW_MUTE_OFF );
+            ACTIVE_WINDOW_MUTE_OFF = new Crestron.Logos.SplusObjects.DigitalInput( ACTIVE_WINDOW_MUTE_OFF__DigitalInput__, this );
+            m_DigitalInputList.Add( ACTIVE_WINDOW_MUTE_OFF__DigitalInput__, ACTIVE_WINDOW_MUTE_OFF );
             
-            ACTIVE_WINDOW_MUTE_TOGGLE = new Crestron.Logos.SplusObjects.DigitalInput( 63, this );
-            m_DigitalInputList.Add( 63, ACTIVE_WINDOW_MUTE_TOGGLE );
+            ACTIVE_WINDOW_MUTE_TOGGLE = new Crestron.Logos.SplusObjects.DigitalInput( ACTIVE_WINDOW_MUTE_TOGGLE__DigitalInput__, this );
+            m_DigitalInputList.Add( ACTIVE_WINDOW_MUTE_TOGGLE__DigitalInput__, ACTIVE_WINDOW_MUTE_TOGGLE );
             
-            ACTIVE_WINDOW_DUALSCREEN_MODE_ON = new Crestron.Logos.SplusObjects.DigitalInput( 64, this );
-            m_DigitalInputList.Add( 64, ACTIVE_WINDOW_DUALSCREEN_MODE_ON );
+            ACTIVE_WINDOW_DUALSCREEN_MODE_ON = new Crestron.Logos.SplusObjects.DigitalInput( ACTIVE_WINDOW_DUALSCREEN_MODE_ON__DigitalInput__, this );
+            m_DigitalInputList.Add( ACTIVE_WINDOW_DUALSCREEN_MODE_ON__DigitalInput__, ACTIVE_WINDOW_DUALSCREEN_MODE_ON );
             
-            ACTIVE_WINDOW_DUALSCREEN_MODE_OFF = new Crestron.Logos.SplusObjects.DigitalInput( 65, this );
-            m_DigitalInputList.Add( 65, ACTIVE_WINDOW_DUALSCREEN_MODE_OFF );
+            ACTIVE_WINDOW_DUALSCREEN_MODE_OFF = new Crestron.Logos.SplusObjects.DigitalInput( ACTIVE_WINDOW_DUALSCREEN_MODE_OFF__DigitalInput__, this );
+            m_DigitalInputList.Add( ACTIVE_WINDOW_DUALSCREEN_MODE_OFF__DigitalInput__, ACTIVE_WINDOW_DUALSCREEN_MODE_OFF );
             
-            ACTIVE_WINDOW_DUALSCREEN_MODE_TOGGLE = new Crestron.Logos.SplusObjects.DigitalInput( 66, this );
-            m_DigitalInputList.Add( 66, ACTIVE_WINDOW_DUALSCREEN_MODE_TOGGLE );
+            ACTIVE_WINDOW_DUALSCREEN_MODE_TOGGLE = new Crestron.Logos.SplusObjects.DigitalInput( ACTIVE_WINDOW_DUALSCREEN_MODE_TOGGLE__DigitalInput__, this );
+            m_DigitalInputList.Add( ACTIVE_WINDOW_DUALSCREEN_MODE_TOGGLE__DigitalInput__, ACTIVE_WINDOW_DUALSCREEN_MODE_TOGGLE );
             
-            POWER = new Crestron.Logos.SplusObjects.DigitalInput( 67, this );
-            m_DigitalInputList.Add( 67, POWER );
+            POWER = new Crestron.Logos.SplusObjects.DigitalInput( POWER__DigitalInput__, this );
+            m_DigitalInputList.Add( POWER__DigitalInput__, POWER );
             
-            LIGHT = new Crestron.Logos.SplusObjects.DigitalInput( 68, this );
-            m_DigitalInputList.Add( 68, LIGHT );
+            LIGHT = new Crestron.Logos.SplusObjects.DigitalInput( LIGHT__DigitalInput__, this );
+            m_DigitalInputList.Add( LIGHT__DigitalInput__, LIGHT );
             
-            ZOOM_OUT = new Crestron.Logos.SplusObjects.DigitalInput( 69, this );
-            m_DigitalInputList.Add( 69, ZOOM_OUT );
+            ZOOM_OUT = new Crestron.Logos.SplusObjects.DigitalInput( ZOOM_OUT__DigitalInput__, this );
+            m_DigitalInputList.Add( ZOOM_OUT__DigitalInput__, ZOOM_OUT );
             
-            ZOOM_IN = new Crestron.Logos.SplusObjects.DigitalInput( 70, this );
-            m_DigitalInputList.Add( 70, ZOOM_IN );
+            ZOOM_IN = new Crestron.Logos.SplusObjects.DigitalInput( ZOOM_IN__DigitalInput__, this );
+            m_DigitalInputList.Add( ZOOM_IN__DigitalInput__, ZOOM_IN );
             
-            BACK = new Crestron.Logos.SplusObjects.DigitalInput( 71, this );
-            m_DigitalInputList.Add( 71, BACK );
+            BACK = new Crestron.Logos.SplusObjects.DigitalInput( BACK__DigitalInput__, this );
+            m_DigitalInputList.Add( BACK__DigitalInput__, BACK );
             
-            FORWARD = new Crestron.Logos.SplusObjects.DigitalInput( 72, this );
-            m_DigitalInputList.Add( 72, FORWARD );
+            FORWARD = new Crestron.Logos.SplusObjects.DigitalInput( FORWARD__DigitalInput__, this );
+            m_DigitalInputList.Add( FORWARD__DigitalInput__, FORWARD );
             
-            FULLPAGE = new Crestron.Logos.SplusObjects.DigitalInput( 73, this );
-            m_DigitalInputList.Add( 73, FULLPAGE );
+            FULLPAGE = new Crestron.Logos.SplusObjects.DigitalInput( FULLPAGE__DigitalInput__, this );
+            m_DigitalInputList.Add( FULLPAGE__DigitalInput__, FULLPAGE );
             
-            FULLWIDTH = new Crestron.Logos.SplusObjects.DigitalInput( 74, this );
-            m_DigitalInputList.Add( 74, FULLWIDTH );
+            FULLWIDTH = new Crestron.Logos.SplusObjects.DigitalInput( FULLWIDTH__DigitalInput__, this );
+            m_DigitalInputList.Add( FULLWIDTH__DigitalInput__, FULLWIDTH );
             
-            FULLHEIGHT = new Crestron.Logos.SplusObjects.DigitalInput( 75, this );
-            m_DigitalInputList.Add( 75, FULLHEIGHT );
+            FULLHEIGHT = new Crestron.Logos.SplusObjects.DigitalInput( FULLHEIGHT__DigitalInput__, this );
+            m_DigitalInputList.Add( FULLHEIGHT__DigitalInput__, FULLHEIGHT );
             
-            ARROWDOWN = new Crestron.Logos.SplusObjects.DigitalInput( 76, this );
-            m_DigitalInputList.Add( 76, ARROWDOWN );
+            ARROWDOWN = new Crestron.Logos.SplusObjects.DigitalInput( ARROWDOWN__DigitalInput__, this );
+            m_DigitalInputList.Add( ARROWDOWN__DigitalInput__, ARROWDOWN );
             
-            ARROWUP = new Crestron.Logos.SplusObjects.DigitalInput( 77, this );
-            m_DigitalInputList.Add( 77, ARROWUP );
+            ARROWUP = new Crestron.Logos.SplusObjects.DigitalInput( ARROWUP__DigitalInput__, this );
+            m_DigitalInputList.Add( ARROWUP__DigitalInput__, ARROWUP );
             
-            ARROWLEFT = new Crestron.Logos.SplusObjects.DigitalInput( 78, this );
-            m_DigitalInputList.Add( 78, ARROWLEFT );
+            ARROWLEFT = new Crestron.Logos.SplusObjects.DigitalInput( ARROWLEFT__DigitalInput__, this );
+            m_DigitalInputList.Add( ARROWLEFT__DigitalInput__, ARROWLEFT );
             
-            ARROWRIGHT = new Crestron.Logos.SplusObjects.DigitalInput( 79, this );
-            m_DigitalInputList.Add( 79, ARROWRIGHT );
+            ARROWRIGHT = new Crestron.Logos.SplusObjects.DigitalInput( ARROWRIGHT__DigitalInput__, this );
+            m_DigitalInputList.Add( ARROWRIGHT__DigitalInput__, ARROWRIGHT );
             
-            PREVIOUS = new Crestron.Logos.SplusObjects.DigitalInput( 80, this );
-            m_DigitalInputList.Add( 80, PREVIOUS );
+            PREVIOUS = new Crestron.Logos.SplusObjects.DigitalInput( PREVIOUS__DigitalInput__, this );
+            m_DigitalInputList.Add( PREVIOUS__DigitalInput__, PREVIOUS );
             
-            REWIND = new Crestron.Logos.SplusObjects.DigitalInput( 81, this );
-            m_DigitalInputList.Add( 81, REWIND );
+            REWIND = new Crestron.Logos.SplusObjects.DigitalInput( REWIND__DigitalInput__, this );
+            m_DigitalInputList.Add( REWIND__DigitalInput__, REWIND );
             
-            STEPBACK = new Crestron.Logos.SplusObjects.DigitalInput( 82, this );
-            m_DigitalInputList.Add( 82, STEPBACK );
+            STEPBACK = new Crestron.Logos.SplusObjects.DigitalInput( STEPBACK__DigitalInput__, this );
+            m_DigitalInputList.Add( STEPBACK__DigitalInput__, STEPBACK );
             
-            STOP = new Crestron.Logos.SplusObjects.DigitalInput( 83, this );
-            m_DigitalInputList.Add( 83, STOP );
+            STOP = new Crestron.Logos.SplusObjects.DigitalInput( STOP__DigitalInput__, this );
+            m_DigitalInputList.Add( STOP__DigitalInput__, STOP );
             
-            PLAY = new Crestron.Logos.SplusObjects.DigitalInput( 84, this );
-            m_DigitalInputList.Add( 84, PLAY );
+            PLAY = new Crestron.Logos.SplusObjects.DigitalInput( PLAY__DigitalInput__, this );
+            m_DigitalInputList.Add( PLAY__DigitalInput__, PLAY );
             
-            PAUSE = new Crestron.Logos.SplusObjects.DigitalInput( 85, this );
-            m_DigitalInputList.Add( 85, PAUSE );
+            PAUSE = new Crestron.Logos.SplusObjects.DigitalInput( PAUSE__DigitalInput__, this );
+            m_DigitalInputList.Add( PAUSE__DigitalInput__, PAUSE );
             
-            STEPFORWARD = new Crestron.Logos.SplusObjects.DigitalInput( 86, this );
-            m_DigitalInputList.Add( 86, STEPFORWARD );
+            STEPFORWARD = new Crestron.Logos.SplusObjects.DigitalInput( STEPFORWARD__DigitalInput__, this );
+            m_DigitalInputList.Add( STEPFORWARD__DigitalInput__, STEPFORWARD );
             
-            FASTFORWARD = new Crestron.Logos.SplusObjects.DigitalInput( 87, this );
-            m_DigitalInputList.Add( 87, FASTFORWARD );
+            FASTFORWARD = new Crestron.Logos.SplusObjects.DigitalInput( FASTFORWARD__DigitalInput__, this );
+            m_DigitalInputList.Add( FASTFORWARD__DigitalInput__, FASTFORWARD );
             
-            NEXT = new Crestron.Logos.SplusObjects.DigitalInput( 88, this );
-            m_DigitalInputList.Add( 88, NEXT );
+            NEXT = new Crestron.Logos.SplusObjects.DigitalInput( NEXT__DigitalInput__, this );
+            m_DigitalInputList.Add( NEXT__DigitalInput__, NEXT );
             
-            RELOAD = new Crestron.Logos.SplusObjects.DigitalInput( 89, this );
-            m_DigitalInputList.Add( 89, RELOAD );
+            RELOAD = new Crestron.Logos.SplusObjects.DigitalInput( RELOAD__DigitalInput__, this );
+            m_DigitalInputList.Add( RELOAD__DigitalInput__, RELOAD );
             
-            WWW = new Crestron.Logos.SplusObjects.DigitalInput( 90, this );
-            m_DigitalInputList.Add( 90, WWW );
+            WWW = new Crestron.Logos.SplusObjects.DigitalInput( WWW__DigitalInput__, this );
+            m_DigitalInputList.Add( WWW__DigitalInput__, WWW );
             
-            FOCUS_NEAR = new Crestron.Logos.SplusObjects.DigitalInput( 91, this );
-            m_DigitalInputList.Add( 91, FOCUS_NEAR );
+            FOCUS_NEAR = new Crestron.Logos.SplusObjects.DigitalInput( FOCUS_NEAR__DigitalInput__, this );
+            m_DigitalInputList.Add( FOCUS_NEAR__DigitalInput__, FOCUS_NEAR );
             
-            FOCUS_FAR = new Crestron.Logos.SplusObjects.DigitalInput( 92, this );
-            m_DigitalInputList.Add( 92, FOCUS_FAR );
+            FOCUS_FAR = new Crestron.Logos.SplusObjects.DigitalInput( FOCUS_FAR__DigitalInput__, this );
+            m_DigitalInputList.Add( FOCUS_FAR__DigitalInput__, FOCUS_FAR );
             
-            AUTO_FOCUS = new Crestron.Logos.SplusObjects.DigitalInput( 93, this );
-            m_DigitalInputList.Add( 93, AUTO_FOCUS );
+            AUTO_FOCUS = new Crestron.Logos.SplusObjects.DigitalInput( AUTO_FOCUS__DigitalInput__, this );
+            m_DigitalInputList.Add( AUTO_FOCUS__DigitalInput__, AUTO_FOCUS );
             
-            FREEZE = new Crestron.Logos.SplusObjects.DigitalInput( 94, this );
-            m_DigitalInputList.Add( 94, FREEZE );
+            FREEZE = new Crestron.Logos.SplusObjects.DigitalInput( FREEZE__DigitalInput__, this );
+            m_DigitalInputList.Add( FREEZE__DigitalInput__, FREEZE );
             
-            PRESET_RECALL = new Crestron.Logos.SplusObjects.DigitalInput( 95, this );
-            m_DigitalInputList.Add( 95, PRESET_RECALL );
+            PRESET_RECALL = new Crestron.Logos.SplusObjects.DigitalInput( PRESET_RECALL__DigitalInput__, this );
+            m_DigitalInputList.Add( PRESET_RECALL__DigitalInput__, PRESET_RECALL );
             
-            PRESET_SAVE = new Crestron.Logos.SplusObjects.DigitalInput( 96, this );
-            m_DigitalInputList.Add( 96, PRESET_SAVE );
+            PRESET_SAVE = new Crestron.Logos.SplusObjects.DigitalInput( PRESET_SAVE__DigitalInput__, this );
+            m_DigitalInputList.Add( PRESET_SAVE__DigitalInput__, PRESET_SAVE );
             
-            LOOP = new Crestron.Logos.SplusObjects.DigitalInput( 97, this );
-            m_DigitalInputList.Add( 97, LOOP );
+            LOOP = new Crestron.Logos.SplusObjects.DigitalInput( LOOP__DigitalInput__, this );
+            m_DigitalInputList.Add( LOOP__DigitalInput__, LOOP );
             
-            CAPTURE = new Crestron.Logos.SplusObjects.DigitalInput( 98, this );
-            m_DigitalInputList.Add( 98, CAPTURE );
+            CAPTURE = new Crestron.Logos.SplusObjects.DigitalInput( CAPTURE__DigitalInput__, this );
+            m_DigitalInputList.Add( CAPTURE__DigitalInput__, CAPTURE );
             
-            BROWSERURLENTER = new Crestron.Logos.SplusObjects.DigitalInput( 99, this );
-            m_DigitalInputList.Add( 99, BROWSERURLENTER );
+            BROWSERURLENTER = new Crestron.Logos.SplusObjects.DigitalInput( BROWSERURLENTER__DigitalInput__, this );
+            m_DigitalInputList.Add( BROWSERURLENTER__DigitalInput__, BROWSERURLENTER );
             
-            BROWSERKEYBOARDCLOSE = new Crestron.Logos.SplusObjects.DigitalInput( 100, this );
-            m_DigitalInputList.Add( 100, BROWSERKEYBOARDCLOSE );
+            BROWSERKEYBOARDCLOSE = new Crestron.Logos.SplusObjects.DigitalInput( BROWSERKEYBOARDCLOSE__DigitalInput__, this );
+            m_DigitalInputList.Add( BROWSERKEYBOARDCLOSE__DigitalInput__, BROWSERKEYBOARDCLOSE );
             
-            CLOSE_MIRRORING = new Crestron.Logos.SplusObjects.DigitalInput( 101, this );
-            m_DigitalInputList.Add( 101, CLOSE_MIRRORING );
+            CLOSE_MIRRORING = new Crestron.Logos.SplusObjects.DigitalInput( CLOSE_MIRRORING__DigitalInput__, this );
+            m_DigitalInputList.Add( CLOSE_MIRRORING__DigitalInput__, CLOSE_MIRRORING );
             
-            BROWSE_CLOSE_WINDOWS = new Crestron.Logos.SplusObjects.DigitalInput( 102, this );
-            m_DigitalInputList.Add( 102, BROWSE_CLOSE_WINDOWS );
+            BROWSE_CLOSE_WINDOWS = new Crestron.Logos.SplusObjects.DigitalInput( BROWSE_CLOSE_WINDOWS__DigitalInput__, this );
+            m_DigitalInputList.Add( BROWSE_CLOSE_WINDOWS__DigitalInput__, BROWSE_CLOSE_WINDOWS );
             
-            DOWNLOAD_FILE_BUTTON = new Crestron.Logos.SplusObjects.DigitalInput( 103, this );
-            m_DigitalInputList.Add( 103, DOWNLOAD_FILE_BUTTON );
+            DOWNLOAD_FILE_BUTTON = new Crestron.Logos.SplusObjects.DigitalInput( DOWNLOAD_FILE_BUTTON__DigitalInput__, this );
+            m_DigitalInputList.Add( DOWNLOAD_FILE_BUTTON__DigitalInput__, DOWNLOAD_FILE_BUTTON );
             
-            OPEN_FILE_BUTTON = new Crestron.Logos.SplusObjects.DigitalInput( 104, this );
-            m_DigitalInputList.Add( 104, OPEN_FILE_BUTTON );
+            OPEN_FILE_BUTTON = new Crestron.Logos.SplusObjects.DigitalInput( OPEN_FILE_BUTTON__DigitalInput__, this );
+            m_DigitalInputList.Add( OPEN_FILE_BUTTON__DigitalInput__, OPEN_FILE_BUTTON );
             
-            UPLOAD_DELETE_BUTTON = new Crestron.Logos.SplusObjects.DigitalInput( 105, this );
-            m_DigitalInputList.Add( 105, UPLOAD_DELETE_BUTTON );
+            UPLOAD_DELETE_BUTTON = new Crestron.Logos.SplusObjects.DigitalInput( UPLOAD_DELETE_BUTTON__DigitalInput__, this );
+            m_DigitalInputList.Add( UPLOAD_DELETE_BUTTON__DigitalInput__, UPLOAD_DELETE_BUTTON );
             
-            DRIVE_INTERNAL_SELECT = new Crestron.Logos.SplusObjects.DigitalInput( 106, this );
-            m_DigitalInputList.Add( 106, DRIVE_INTERNAL_SELECT );
+            DRIVE_INTERNAL_SELECT = new Crestron.Logos.SplusObjects.DigitalInput( DRIVE_INTERNAL_SELECT__DigitalInput__, this );
+            m_DigitalInputList.Add( DRIVE_INTERNAL_SELECT__DigitalInput__, DRIVE_INTERNAL_SELECT );
             
-            DRIVE_SYSTEM_SELECT = new Crestron.Logos.SplusObjects.DigitalInput( 107, this );
-            m_DigitalInputList.Add( 107, DRIVE_SYSTEM_SELECT );
+            DRIVE_SYSTEM_SELECT = new Crestron.Logos.SplusObjects.DigitalInput( DRIVE_SYSTEM_SELECT__DigitalInput__, this );
+            m_DigitalInputList.Add( DRIVE_SYSTEM_SELECT__DigitalInput__, DRIVE_SYSTEM_SELECT );
             
-            DRIVE_DROPBOX_SELECT = new Crestron.Logos.SplusObjects.DigitalInput( 108, this );
-            m_DigitalInputList.Add( 108, DRIVE_DROPBOX_SELECT );
+            DRIVE_DROPBOX_SELECT = new Crestron.Logos.SplusObjects.DigitalInput( DRIVE_DROPBOX_SELECT__DigitalInput__, this );
+            m_DigitalInputList.Add( DRIVE_DROPBOX_SELECT__DigitalInput__, DRIVE_DROPBOX_SELECT );
             
-            DRIVE_GOOGLEDRIVE_SELECT = new Crestron.Logos.SplusObjects.DigitalInput( 109, this );
-            m_DigitalInputList.Add( 109, DRIVE_GOOGLEDRIVE_SELECT );
+            DRIVE_GOOGLEDRIVE_SELECT = new Crestron.Logos.SplusObjects.DigitalInput( DRIVE_GOOGLEDRIVE_SELECT__DigitalInput__, this );
+            m_DigitalInputList.Add( DRIVE_GOOGLEDRIVE_SELECT__DigitalInput__, DRIVE_GOOGLEDRIVE_SELECT );
             
-            DRIVE_BOX_SELECT = new Crestron.Logos.SplusObjects.DigitalInput( 110, this );
-            m_DigitalInputList.Add( 110, DRIVE_BOX_SELECT );
+            DRIVE_BOX_SELECT = new Crestron.Logos.SplusObjects.DigitalInput( DRIVE_BOX_SELECT__DigitalInput__, this );
+            m_DigitalInputList.Add( DRIVE_BOX_SELECT__DigitalInput__, DRIVE_BOX_SELECT );
             
-            DRIVE_JIANGUOYUN_SELECT = new Crestron.Logos.SplusObjects.DigitalInput( 111, this );
-            m_DigitalInputList.Add( 111, DRIVE_JIANGUOYUN_SELECT );
+            DRIVE_JIANGUOYUN_SELECT = new Crestron.Logos.SplusObjects.DigitalInput( DRIVE_JIANGUOYUN_SELECT__DigitalInput__, this );
+            m_DigitalInputList.Add( DRIVE_JIANGUOYUN_SELECT__DigitalInput__, DRIVE_JIANGUOYUN_SELECT );
             
-            DRIVE_USB_SELECT = new Crestron.Logos.SplusObjects.DigitalInput( 112, this );
-            m_DigitalInputList.Add( 112, DRIVE_USB_SELECT );
+            DRIVE_USB_SELECT = new Crestron.Logos.SplusObjects.DigitalInput( DRIVE_USB_SELECT__DigitalInput__, this );
+            m_DigitalInputList.Add( DRIVE_USB_SELECT__DigitalInput__, DRIVE_USB_SELECT );
             
-            DRIVE_FTP_SELECT = new Crestron.Logos.SplusObjects.DigitalInput( 113, this );
-            m_DigitalInputList.Add( 113, DRIVE_FTP_SELECT );
+            DRIVE_FTP_SELECT = new Crestron.Logos.SplusObjects.DigitalInput( DRIVE_FTP_SELECT__DigitalInput__, this );
+            m_DigitalInputList.Add( DRIVE_FTP_SELECT__DigitalInput__, DRIVE_FTP_SELECT );
             
-            DRIVE_NETDRIVE0_SELECT = new Crestron.Logos.SplusObjects.DigitalInput( 114, this );
-            m_DigitalInputList.Add( 114, DRIVE_NETDRIVE0_SELECT );
+            DRIVE_NETDRIVE0_SELECT = new Crestron.Logos.SplusObjects.DigitalInput( DRIVE_NETDRIVE0_SELECT__DigitalInput__, this );
+            m_DigitalInputList.Add( DRIVE_NETDRIVE0_SELECT__DigitalInput__, DRIVE_NETDRIVE0_SELECT );
             
-            DRIVE_NETDRIVE1_SELECT = new Crestron.Logos.SplusObjects.DigitalInput( 115, this );
-            m_DigitalInputList.Add( 115, DRIVE_NETDRIVE1_SELECT );
+            DRIVE_NETDRIVE1_SELECT = new Crestron.Logos.SplusObjects.DigitalInput( DRIVE_NETDRIVE1_SELECT__DigitalInput__, this );
+            m_DigitalInputList.Add( DRIVE_NETDRIVE1_SELECT__DigitalInput__, DRIVE_NETDRIVE1_SELECT );
             
-            DRIVE_NETDRIVE2_SELECT = new Crestron.Logos.SplusObjects.DigitalInput( 116, this );
-            m_DigitalInputList.Add( 116, DRIVE_NETDRIVE2_SELECT );
+            DRIVE_NETDRIVE2_SELECT = new Crestron.Logos.SplusObjects.DigitalInput( DRIVE_NETDRIVE2_SELECT__DigitalInput__, this );
+            m_DigitalInputList.Add( DRIVE_NETDRIVE2_SELECT__DigitalInput__, DRIVE_NETDRIVE2_SELECT );
             
-            DRIVE_NETDRIVE3_SELECT = new Crestron.Logos.SplusObjects.DigitalInput( 117, this );
-            m_DigitalInputList.Add( 117, DRIVE_NETDRIVE3_SELECT );
+            DRIVE_NETDRIVE3_SELECT = new Crestron.Logos.SplusObjects.DigitalInput( DRIVE_NETDRIVE3_SELECT__DigitalInput__, this );
+            m_DigitalInputList.Add( DRIVE_NETDRIVE3_SELECT__DigitalInput__, DRIVE_NETDRIVE3_SELECT );
             
-            DRIVE_NETDRIVE4_SELECT = new Crestron.Logos.SplusObjects.DigitalInput( 118, this );
-            m_DigitalInputList.Add( 118, DRIVE_NETDRIVE4_SELECT );
+            DRIVE_NETDRIVE4_SELECT = new Crestron.Logos.SplusObjects.DigitalInput( DRIVE_NETDRIVE4_SELECT__DigitalInput__, this );
+            m_DigitalInputList.Add( DRIVE_NETDRIVE4_SELECT__DigitalInput__, DRIVE_NETDRIVE4_SELECT );
             
-            DRIVE_NETDRIVE5_SELECT = new Crestron.Logos.SplusObjects.DigitalInput( 119, this );
-            m_DigitalInputList.Add( 119, DRIVE_NETDRIVE5_SELECT );
+            DRIVE_NETDRIVE5_SELECT = new Crestron.Logos.SplusObjects.DigitalInput( DRIVE_NETDRIVE5_SELECT__DigitalInput__, this );
+            m_DigitalInputList.Add( DRIVE_NETDRIVE5_SELECT__DigitalInput__, DRIVE_NETDRIVE5_SELECT );
             
-            DRIVE_NETDRIVE6_SELECT = new Crestron.Logos.SplusObjects.DigitalInput( 120, this );
-            m_DigitalInputList.Add( 120, DRIVE_NETDRIVE6_SELECT );
+            DRIVE_NETDRIVE6_SELECT = new Crestron.Logos.SplusObjects.DigitalInput( DRIVE_NETDRIVE6_SELECT__DigitalInput__, this );
+            m_DigitalInputList.Add( DRIVE_NETDRIVE6_SELECT__DigitalInput__, DRIVE_NETDRIVE6_SELECT );
             
-            DRIVE_NETDRIVE7_SELECT = new Crestron.Logos.SplusObjects.DigitalInput( 121, this );
-            m_DigitalInputList.Add( 121, DRIVE_NETDRIVE7_SELECT );
+            DRIVE_NETDRIVE7_SELECT = new Crestron.Logos.SplusObjects.DigitalInput( DRIVE_NETDRIVE7_SELECT__DigitalInput__, this );
+            m_DigitalInputList.Add( DRIVE_NETDRIVE7_SELECT__DigitalInput__, DRIVE_NETDRIVE7_SELECT );
             
-            DRIVE_NETDRIVE8_SELECT = new Crestron.Logos.SplusObjects.DigitalInput( 122, this );
-            m_DigitalInputList.Add( 122, DRIVE_NETDRIVE8_SELECT );
+            DRIVE_NETDRIVE8_SELECT = new Crestron.Logos.SplusObjects.DigitalInput( DRIVE_NETDRIVE8_SELECT__DigitalInput__, this );
+            m_DigitalInputList.Add( DRIVE_NETDRIVE8_SELECT__DigitalInput__, DRIVE_NETDRIVE8_SELECT );
             
-            DRIVE_NETDRIVE9_SELECT = new Crestron.Logos.SplusObjects.DigitalInput( 123, this );
-            m_DigitalInputList.Add( 123, DRIVE_NETDRIVE9_SELECT );
+            DRIVE_NETDRIVE9_SELECT = new Crestron.Logos.SplusObjects.DigitalInput( DRIVE_NETDRIVE9_SELECT__DigitalInput__, this );
+            m_DigitalInputList.Add( DRIVE_NETDRIVE9_SELECT__DigitalInput__, DRIVE_NETDRIVE9_SELECT );
             
-            UPLOAD_TO_DROPBOX = new Crestron.Logos.SplusObjects.DigitalInput( 124, this );
-            m_DigitalInputList.Add( 124, UPLOAD_TO_DROPBOX );
+            UPLOAD_TO_DROPBOX = new Crestron.Logos.SplusObjects.DigitalInput( UPLOAD_TO_DROPBOX__DigitalInput__, this );
+            m_DigitalInputList.Add( UPLOAD_TO_DROPBOX__DigitalInput__, UPLOAD_TO_DROPBOX );
             
-            UPLOAD_TO_GOOGLEDRIVE = new Crestron.Logos.SplusObjects.DigitalInput( 125, this );
-            m_DigitalInputList.Add( 125, UPLOAD_TO_GOOGLEDRIVE );
+            UPLOAD_TO_GOOGLEDRIVE = new Crestron.Logos.SplusObjects.DigitalInput( UPLOAD_TO_GOOGLEDRIVE__DigitalInput__, this );
+            m_DigitalInputList.Add( UPLOAD_TO_GOOGLEDRIVE__DigitalInput__, UPLOAD_TO_GOOGLEDRIVE );
             
-            UPLOAD_TO_BOX = new Crestron.Logos.SplusObjects.DigitalInput( 126, this );
-            m_DigitalInputList.Add( 126, UPLOAD_TO_BOX );
+            UPLOAD_TO_BOX = new Crestron.Logos.SplusObjects.DigitalInput( UPLOAD_TO_BOX__DigitalInput__, this );
+            m_DigitalInputList.Add( UPLOAD_TO_BOX__DigitalInput__, UPLOAD_TO_BOX );
             
-            UPLOAD_TO_JIANGUOYUN = new Crestron.Logos.SplusObjects.DigitalInput( 127, this );
-            m_DigitalInputList.Add( 127, UPLOAD_TO_JIANGUOYUN );
+            UPLOAD_TO_JIANGUOYUN = new Crestron.Logos.SplusObjects.DigitalInput( UPLOAD_TO_JIANGUOYUN__DigitalInput__, this );
+            m_DigitalInputList.Add( UPLOAD_TO_JIANGUOYUN__DigitalInput__, UPLOAD_TO_JIANGUOYUN );
             
-            UPLOAD_TO_USB = new Crestron.Logos.SplusObjects.DigitalInput( 128, this );
-            m_DigitalInputList.Add( 128, UPLOAD_TO_USB );
+            UPLOAD_TO_USB = new Crestron.Logos.SplusObjects.DigitalInput( UPLOAD_TO_USB__DigitalInput__, this );
+            m_DigitalInputList.Add( UPLOAD_TO_USB__DigitalInput__, UPLOAD_TO_USB );
             
-            UPLOAD_TO_FTP = new Crestron.Logos.SplusObjects.DigitalInput( 129, this );
-            m_DigitalInputList.Add( 129, UPLOAD_TO_FTP );
+            UPLOAD_TO_FTP = new Crestron.Logos.SplusObjects.DigitalInput( UPLOAD_TO_FTP__DigitalInput__, this );
+            m_DigitalInputList.Add( UPLOAD_TO_FTP__DigitalInput__, UPLOAD_TO_FTP );
             
-            UPLOAD_TO_NETDRIVE0 = new Crestron.Logos.SplusObjects.DigitalInput( 130, this );
-            m_DigitalInputList.Add( 130, UPLOAD_TO_NETDRIVE0 );
+            UPLOAD_TO_NETDRIVE0 = new Crestron.Logos.SplusObjects.DigitalInput( UPLOAD_TO_NETDRIVE0__DigitalInput__, this );
+            m_DigitalInputList.Add( UPLOAD_TO_NETDRIVE0__DigitalInput__, UPLOAD_TO_NETDRIVE0 );
             
-            UPLOAD_TO_NETDRIVE1 = new Crestron.Logos.SplusObjects.DigitalInput( 131, this );
-            m_DigitalInputList.Add( 131, UPLOAD_TO_NETDRIVE1 );
+            UPLOAD_TO_NETDRIVE1 = new Crestron.Logos.SplusObjects.DigitalInput( UPLOAD_TO_NETDRIVE1__DigitalInput__, this );
+            m_DigitalInputList.Add( UPLOAD_TO_NETDRIVE1__DigitalInput__, UPLOAD_TO_NETDRIVE1 );
             
-            UPLOAD_TO_NETDRIVE2 = new Crestron.Logos.SplusObjects.DigitalInput( 132, this );
-            m_DigitalInputList.Add( 132, UPLOAD_TO_NETDRIVE2 );
+            UPLOAD_TO_NETDRIVE2 = new Crestron.Logos.SplusObjects.DigitalInput( UPLOAD_TO_NETDRIVE2__DigitalInput__, this );
+            m_DigitalInputList.Add( UPLOAD_TO_NETDRIVE2__DigitalInput__, UPLOAD_TO_NETDRIVE2 );
             
-            UPLOAD_TO_NETDRIVE3 = new Crestron.Logos.SplusObjects.DigitalInput( 133, this );
-            m_DigitalInputList.Add( 133, UPLOAD_TO_NETDRIVE3 );
+            UPLOAD_TO_NETDRIVE3 = new Crestron.Logos.SplusObjects.DigitalInput( UPLOAD_TO_NETDRIVE3__DigitalInput__, this );
+            m_DigitalInputList.Add( UPLOAD_TO_NETDRIVE3__DigitalInput__, UPLOAD_TO_NETDRIVE3 );
             
-            UPLOAD_TO_NETDRIVE4 = new Crestron.Logos.SplusObjects.DigitalInput( 134, this );
-            m_DigitalInputList.Add( 134, UPLOAD_TO_NETDRIVE4 );
+            UPLOAD_TO_NETDRIVE4 = new Crestron.Logos.SplusObjects.DigitalInput( UPLOAD_TO_NETDRIVE4__DigitalInput__, this );
+            m_DigitalInputList.Add( UPLOAD_TO_NETDRIVE4__DigitalInput__, UPLOAD_TO_NETDRIVE4 );
             
-            UPLOAD_TO_NETDRIVE5 = new Crestron.Logos.SplusObjects.DigitalInput( 135, this );
-            m_DigitalInputList.Add( 135, UPLOAD_TO_NETDRIVE5 );
+            UPLOAD_TO_NETDRIVE5 = new Crestron.Logos.SplusObjects.DigitalInput( UPLOAD_TO_NETDRIVE5__DigitalInput__, this );
+            m_DigitalInputList.Add( UPLOAD_TO_NETDRIVE5__DigitalInput__, UPLOAD_TO_NETDRIVE5 );
             
-            UPLOAD_TO_NETDRIVE6 = new Crestron.Logos.SplusObjects.DigitalInput( 136, this );
-            m_DigitalInputList.Add( 136, UPLOAD_TO_NETDRIVE6 );
+            UPLOAD_TO_NETDRIVE6 = new Crestron.Logos.SplusObjects.DigitalInput( UPLOAD_TO_NETDRIVE6__DigitalInput__, this );
+            m_DigitalInputList.Add( UPLOAD_TO_NETDRIVE6__DigitalInput__, UPLOAD_TO_NETDRIVE6 );
             
-            UPLOAD_TO_NETDRIVE7 = new Crestron.Logos.SplusObjects.DigitalInput( 137, this );
-            m_DigitalInputList.Add( 137, UPLOAD_TO_NETDRIVE7 );
+            UPLOAD_TO_NETDRIVE7 = new Crestron.Logos.SplusObjects.DigitalInput( UPLOAD_TO_NETDRIVE7__DigitalInput__, this );
+            m_DigitalInputList.Add( UPLOAD_TO_NETDRIVE7__DigitalInput__, UPLOAD_TO_NETDRIVE7 );
             
-            UPLOAD_TO_NETDRIVE8 = new Crestron.Logos.SplusObjects.DigitalInput( 138, this );
-            m_DigitalInputList.Add( 138, UPLOAD_TO_NETDRIVE8 );
+            UPLOAD_TO_NETDRIVE8 = new Crestron.Logos.SplusObjects.DigitalInput( UPLOAD_TO_NETDRIVE8__DigitalInput__, this );
+            m_DigitalInputList.Add( UPLOAD_TO_NETDRIVE8__DigitalInput__, UPLOAD_TO_NETDRIVE8 );
             
-            UPLOAD_TO_NETDRIVE9 = new Crestron.Logos.SplusObjects.DigitalInput( 139, this );
-            m_DigitalInputList.Add( 139, UPLOAD_TO_NETDRIVE9 );
+            UPLOAD_TO_NETDRIVE9 = new Crestron.Logos.SplusObjects.DigitalInput( UPLOAD_TO_NETDRIVE9__DigitalInput__, this );
+            m_DigitalInputList.Add( UPLOAD_TO_NETDRIVE9__DigitalInput__, UPLOAD_TO_NETDRIVE9 );
             
-            BOX_CANCEL = new Crestron.Logos.SplusObjects.DigitalInput( 140, this );
-            m_DigitalInputList.Add( 140, BOX_CANCEL );
+            BOX_CANCEL = new Crestron.Logos.SplusObjects.DigitalInput( BOX_CANCEL__DigitalInput__, this );
+            m_DigitalInputList.Add( BOX_CANCEL__DigitalInput__, BOX_CANCEL );
             
-            BOX_LOGIN = new Crestron.Logos.SplusObjects.DigitalInput( 141, this );
-            m_DigitalInputList.Add( 141, BOX_LOGIN );
+            BOX_LOGIN = new Crestron.Logos.SplusObjects.DigitalInput( BOX_LOGIN__DigitalInput__, this );
+            m_DigitalInputList.Add( BOX_LOGIN__DigitalInput__, BOX_LOGIN );
             
-            JIANGUOYUN_CANCEL = new Crestron.Logos.SplusObjects.DigitalInput( 142, this );
-            m_DigitalInputList.Add( 142, JIANGUOYUN_CANCEL );
+            JIANGUOYUN_CANCEL = new Crestron.Logos.SplusObjects.DigitalInput( JIANGUOYUN_CANCEL__DigitalInput__, this );
+            m_DigitalInputList.Add( JIANGUOYUN_CANCEL__DigitalInput__, JIANGUOYUN_CANCEL );
             
-            JIANGUOYUN_LOGIN = new Crestron.Logos.SplusObjects.DigitalInput( 143, this );
-            m_DigitalInputList.Add( 143, JIANGUOYUN_LOGIN );
+            JIANGUOYUN_LOGIN = new Crestron.Logos.SplusObjects.DigitalInput( JIANGUOYUN_LOGIN__DigitalInput__, this );
+            m_DigitalInputList.Add( JIANGUOYUN_LOGIN__DigitalInput__, JIANGUOYUN_LOGIN );
             
             // Array inputs are 1-based, which is why the loop writes [i+1]. The second constructor
             // argument is the first join of the array, so WINDOW_SELECT takes joins 144 to 147,
-            // straight after BROWSELINE_ABORT's single neighbour 143.
+            // straight after JIANGUOYUN_LOGIN's 143.
             WINDOW_SELECT = new InOutArray<DigitalInput>( 4, this );
             for( uint i = 0; i < 4; i++ )
             {
-                WINDOW_SELECT[i+1] = new Crestron.Logos.SplusObjects.DigitalInput( 144 + i, 144, this );
-                m_DigitalInputList.Add( 144 + i, WINDOW_SELECT[i+1] );
+                WINDOW_SELECT[i+1] = new Crestron.Logos.SplusObjects.DigitalInput( WINDOW_SELECT__DigitalInput__ + i, WINDOW_SELECT__DigitalInput__, this );
+                m_DigitalInputList.Add( WINDOW_SELECT__DigitalInput__ + i, WINDOW_SELECT[i+1] );
             }
             
             WINDOW_CLOSE = new InOutArray<DigitalInput>( 4, this );
             for( uint i = 0; i < 4; i++ )
             {
-                // The following input arrays use named base constants rather than literals. Each
-                // block of 4 or 12 must start right after the previous one ends, or two inputs end
-                // up on the same key.
+                // Each block of 4 or 12 must start right after the previous one ends, or two inputs
+                // end up on the same key.
                 WINDOW_CLOSE[i+1] = new Crestron.Logos.SplusObjects.DigitalInput( WINDOW_CLOSE__DigitalInput__ + i, WINDOW_CLOSE__DigitalInput__, this );
                 m_DigitalInputList.Add( WINDOW_CLOSE__DigitalInput__ + i, WINDOW_CLOSE[i+1] );
             }
@@ -688,443 +687,442 @@ namespace UserModule_CYNAP_CLIENT
             
             // Digital outputs also start at 0 and run without gaps through the single signals.
             // They use their own list, so these numbers may repeat digital input numbers.
-            LINK_ESTABLISHED_FB = new Crestron.Logos.SplusObjects.DigitalOutput( 0, this );
-            m_DigitalOutputList.Add( 0, LINK_ESTABLISHED_FB );
+            LINK_ESTABLISHED_FB = new Crestron.Logos.SplusObjects.DigitalOutput( LINK_ESTABLISHED_FB__DigitalOutput__, this );
+            m_DigitalOutputList.Add( LINK_ESTABLISHED_FB__DigitalOutput__, LINK_ESTABLISHED_FB );
             
-            VALID_LOGIN = new Crestron.Logos.SplusObjects.DigitalOutput( 1, this );
-            m_DigitalOutputList.Add( 1, VALID_LOGIN );
+            VALID_LOGIN = new Crestron.Logos.SplusObjects.DigitalOutput( VALID_LOGIN__DigitalOutput__, this );
+            m_DigitalOutputList.Add( VALID_LOGIN__DigitalOutput__, VALID_LOGIN );
             
-            SHOW_PIN_CODE = new Crestron.Logos.SplusObjects.DigitalOutput( 2, this );
-            m_DigitalOutputList.Add( 2, SHOW_PIN_CODE );
+            SHOW_PIN_CODE = new Crestron.Logos.SplusObjects.DigitalOutput( SHOW_PIN_CODE__DigitalOutput__, this );
+            m_DigitalOutputList.Add( SHOW_PIN_CODE__DigitalOutput__, SHOW_PIN_CODE );
             
-            SHOW_PIN_AIRPLAY = new Crestron.Logos.SplusObjects.DigitalOutput( 3, this );
-            m_DigitalOutputList.Add( 3, SHOW_PIN_AIRPLAY );
+            SHOW_PIN_AIRPLAY = new Crestron.Logos.SplusObjects.DigitalOutput( SHOW_PIN_AIRPLAY__DigitalOutput__, this );
+            m_DigitalOutputList.Add( SHOW_PIN_AIRPLAY__DigitalOutput__, SHOW_PIN_AIRPLAY );
             
-            POWER_ON_FB = new Crestron.Logos.SplusObjects.DigitalOutput( 4, this );
-            m_DigitalOutputList.Add( 4, POWER_ON_FB );
+            POWER_ON_FB = new Crestron.Logos.SplusObjects.DigitalOutput( POWER_ON_FB__DigitalOutput__, this );
+            m_DigitalOutputList.Add( POWER_ON_FB__DigitalOutput__, POWER_ON_FB );
             
-            POWER_OFF_FB = new Crestron.Logos.SplusObjects.DigitalOutput( 5, this );
-            m_DigitalOutputList.Add( 5, POWER_OFF_FB );
+            POWER_OFF_FB = new Crestron.Logos.SplusObjects.DigitalOutput( POWER_OFF_FB__DigitalOutput__, this );
+            m_DigitalOutputList.Add( POWER_OFF_FB__DigitalOutput__, POWER_OFF_FB );
             
-            SHOW_USER_SETTINGS_FB = new Crestron.Logos.SplusObjects.DigitalOutput( 6, this );
-            m_DigitalOutputList.Add( 6, SHOW_USER_SETTINGS_FB );
+            SHOW_USER_SETTINGS_FB = new Crestron.Logos.SplusObjects.DigitalOutput( SHOW_USER_SETTINGS_FB__DigitalOutput__, this );
+            m_DigitalOutputList.Add( SHOW_USER_SETTINGS_FB__DigitalOutput__, SHOW_USER_SETTINGS_FB );
             
-            DROPBOXUSERDATAPRESENT = new Crestron.Logos.SplusObjects.DigitalOutput( 7, this );
-            m_DigitalOutputList.Add( 7, DROPBOXUSERDATAPRESENT );
+            DROPBOXUSERDATAPRESENT = new Crestron.Logos.SplusObjects.DigitalOutput( DROPBOXUSERDATAPRESENT__DigitalOutput__, this );
+            m_DigitalOutputList.Add( DROPBOXUSERDATAPRESENT__DigitalOutput__, DROPBOXUSERDATAPRESENT );
             
-            GOOGLEDRIVEUSERDATAPRESENT = new Crestron.Logos.SplusObjects.DigitalOutput( 8, this );
-            m_DigitalOutputList.Add( 8, GOOGLEDRIVEUSERDATAPRESENT );
+            GOOGLEDRIVEUSERDATAPRESENT = new Crestron.Logos.SplusObjects.DigitalOutput( GOOGLEDRIVEUSERDATAPRESENT__DigitalOutput__, this );
+            m_DigitalOutputList.Add( GOOGLEDRIVEUSERDATAPRESENT__DigitalOutput__, GOOGLEDRIVEUSERDATAPRESENT );
             
-            BOXUSERDATAPRESENT = new Crestron.Logos.SplusObjects.DigitalOutput( 9, this );
-            m_DigitalOutputList.Add( 9, BOXUSERDATAPRESENT );
+            BOXUSERDATAPRESENT = new Crestron.Logos.SplusObjects.DigitalOutput( BOXUSERDATAPRESENT__DigitalOutput__, this );
+            m_DigitalOutputList.Add( BOXUSERDATAPRESENT__DigitalOutput__, BOXUSERDATAPRESENT );
             
-            JIANGUOYUNUSERDATAPRESENT = new Crestron.Logos.SplusObjects.DigitalOutput( 10, this );
-            m_DigitalOutputList.Add( 10, JIANGUOYUNUSERDATAPRESENT );
+            JIANGUOYUNUSERDATAPRESENT = new Crestron.Logos.SplusObjects.DigitalOutput( JIANGUOYUNUSERDATAPRESENT__DigitalOutput__, this );
+            m_DigitalOutputList.Add( JIANGUOYUNUSERDATAPRESENT__DigitalOutput__, JIANGUOYUNUSERDATAPRESENT );
             
-            PRESENTATION_MODE_OPEN_FB = new Crestron.Logos.SplusObjects.DigitalOutput( 11, this );
-            m_DigitalOutputList.Add( 11, PRESENTATION_MODE_OPEN_FB );
+            PRESENTATION_MODE_OPEN_FB = new Crestron.Logos.SplusObjects.DigitalOutput( PRESENTATION_MODE_OPEN_FB__DigitalOutput__, this );
+            m_DigitalOutputList.Add( PRESENTATION_MODE_OPEN_FB__DigitalOutput__, PRESENTATION_MODE_OPEN_FB );
             
-            PRESENTATION_MODE_PROTECTED_FB = new Crestron.Logos.SplusObjects.DigitalOutput( 12, this );
-            m_DigitalOutputList.Add( 12, PRESENTATION_MODE_PROTECTED_FB );
+            PRESENTATION_MODE_PROTECTED_FB = new Crestron.Logos.SplusObjects.DigitalOutput( PRESENTATION_MODE_PROTECTED_FB__DigitalOutput__, this );
+            m_DigitalOutputList.Add( PRESENTATION_MODE_PROTECTED_FB__DigitalOutput__, PRESENTATION_MODE_PROTECTED_FB );
             
-            PRESENTATION_SNAPSHOTS_FB = new Crestron.Logos.SplusObjects.DigitalOutput( 13, this );
-            m_DigitalOutputList.Add( 13, PRESENTATION_SNAPSHOTS_FB );
+            PRESENTATION_SNAPSHOTS_FB = new Crestron.Logos.SplusObjects.DigitalOutput( PRESENTATION_SNAPSHOTS_FB__DigitalOutput__, this );
+            m_DigitalOutputList.Add( PRESENTATION_SNAPSHOTS_FB__DigitalOutput__, PRESENTATION_SNAPSHOTS_FB );
             
-            PRESENTATION_RECORDINGS_FB = new Crestron.Logos.SplusObjects.DigitalOutput( 14, this );
-            m_DigitalOutputList.Add( 14, PRESENTATION_RECORDINGS_FB );
+            PRESENTATION_RECORDINGS_FB = new Crestron.Logos.SplusObjects.DigitalOutput( PRESENTATION_RECORDINGS_FB__DigitalOutput__, this );
+            m_DigitalOutputList.Add( PRESENTATION_RECORDINGS_FB__DigitalOutput__, PRESENTATION_RECORDINGS_FB );
             
-            SHOW_BUSY_SUBPAGE = new Crestron.Logos.SplusObjects.DigitalOutput( 15, this );
-            m_DigitalOutputList.Add( 15, SHOW_BUSY_SUBPAGE );
+            SHOW_BUSY_SUBPAGE = new Crestron.Logos.SplusObjects.DigitalOutput( SHOW_BUSY_SUBPAGE__DigitalOutput__, this );
+            m_DigitalOutputList.Add( SHOW_BUSY_SUBPAGE__DigitalOutput__, SHOW_BUSY_SUBPAGE );
             
-            SHOW_BOX_LOGIN = new Crestron.Logos.SplusObjects.DigitalOutput( 16, this );
-            m_DigitalOutputList.Add( 16, SHOW_BOX_LOGIN );
+            SHOW_BOX_LOGIN = new Crestron.Logos.SplusObjects.DigitalOutput( SHOW_BOX_LOGIN__DigitalOutput__, this );
+            m_DigitalOutputList.Add( SHOW_BOX_LOGIN__DigitalOutput__, SHOW_BOX_LOGIN );
             
-            SHOW_JIANGUOYUN_LOGIN = new Crestron.Logos.SplusObjects.DigitalOutput( 17, this );
-            m_DigitalOutputList.Add( 17, SHOW_JIANGUOYUN_LOGIN );
+            SHOW_JIANGUOYUN_LOGIN = new Crestron.Logos.SplusObjects.DigitalOutput( SHOW_JIANGUOYUN_LOGIN__DigitalOutput__, this );
+            m_DigitalOutputList.Add( SHOW_JIANGUOYUN_LOGIN__DigitalOutput__, SHOW_JIANGUOYUN_LOGIN );
             
-            INPUT1_ENABLED = new Crestron.Logos.SplusObjects.DigitalOutput( 18, this );
-            m_DigitalOutputList.Add( 18, INPUT1_ENABLED );
+            INPUT1_ENABLED = new Crestron.Logos.SplusObjects.DigitalOutput( INPUT1_ENABLED__DigitalOutput__, this );
+            m_DigitalOutputList.Add( INPUT1_ENABLED__DigitalOutput__, INPUT1_ENABLED );
             
-            INPUT2_ENABLED = new Crestron.Logos.SplusObjects.DigitalOutput( 19, this );
-            m_DigitalOutputList.Add( 19, INPUT2_ENABLED );
+            INPUT2_ENABLED = new Crestron.Logos.SplusObjects.DigitalOutput( INPUT2_ENABLED__DigitalOutput__, this );
+            m_DigitalOutputList.Add( INPUT2_ENABLED__DigitalOutput__, INPUT2_ENABLED );
             
-            SOURCE_MIRROR_WAITING = new Crestron.Logos.SplusObjects.DigitalOutput( 20, this );
-            m_DigitalOutputList.Add( 20, SOURCE_MIRROR_WAITING );
+            SOURCE_MIRROR_WAITING = new Crestron.Logos.SplusObjects.DigitalOutput( SOURCE_MIRROR_WAITING__DigitalOutput__, this );
+            m_DigitalOutputList.Add( SOURCE_MIRROR_WAITING__DigitalOutput__, SOURCE_MIRROR_WAITING );
             
-            SOURCE_WEBRTC_ENABLED = new Crestron.Logos.SplusObjects.DigitalOutput( 21, this );
-            m_DigitalOutputList.Add( 21, SOURCE_WEBRTC_ENABLED );
+            SOURCE_WEBRTC_ENABLED = new Crestron.Logos.SplusObjects.DigitalOutput( SOURCE_WEBRTC_ENABLED__DigitalOutput__, this );
+            m_DigitalOutputList.Add( SOURCE_WEBRTC_ENABLED__DigitalOutput__, SOURCE_WEBRTC_ENABLED );
             
-            SOURCE_STREAM1_ENABLED = new Crestron.Logos.SplusObjects.DigitalOutput( 22, this );
-            m_DigitalOutputList.Add( 22, SOURCE_STREAM1_ENABLED );
+            SOURCE_STREAM1_ENABLED = new Crestron.Logos.SplusObjects.DigitalOutput( SOURCE_STREAM1_ENABLED__DigitalOutput__, this );
+            m_DigitalOutputList.Add( SOURCE_STREAM1_ENABLED__DigitalOutput__, SOURCE_STREAM1_ENABLED );
             
-            SOURCE_STREAM2_ENABLED = new Crestron.Logos.SplusObjects.DigitalOutput( 23, this );
-            m_DigitalOutputList.Add( 23, SOURCE_STREAM2_ENABLED );
+            SOURCE_STREAM2_ENABLED = new Crestron.Logos.SplusObjects.DigitalOutput( SOURCE_STREAM2_ENABLED__DigitalOutput__, this );
+            m_DigitalOutputList.Add( SOURCE_STREAM2_ENABLED__DigitalOutput__, SOURCE_STREAM2_ENABLED );
             
-            SOURCE_STREAM3_ENABLED = new Crestron.Logos.SplusObjects.DigitalOutput( 24, this );
-            m_DigitalOutputList.Add( 24, SOURCE_STREAM3_ENABLED );
+            SOURCE_STREAM3_ENABLED = new Crestron.Logos.SplusObjects.DigitalOutput( SOURCE_STREAM3_ENABLED__DigitalOutput__, this );
+            m_DigitalOutputList.Add( SOURCE_STREAM3_ENABLED__DigitalOutput__, SOURCE_STREAM3_ENABLED );
             
-            SOURCE_STREAM4_ENABLED = new Crestron.Logos.SplusObjects.DigitalOutput( 25, this );
-            m_DigitalOutputList.Add( 25, SOURCE_STREAM4_ENABLED );
+            SOURCE_STREAM4_ENABLED = new Crestron.Logos.SplusObjects.DigitalOutput( SOURCE_STREAM4_ENABLED__DigitalOutput__, this );
+            m_DigitalOutputList.Add( SOURCE_STREAM4_ENABLED__DigitalOutput__, SOURCE_STREAM4_ENABLED );
             
-            SHOW_DROPBOX_ENABLED = new Crestron.Logos.SplusObjects.DigitalOutput( 26, this );
-            m_DigitalOutputList.Add( 26, SHOW_DROPBOX_ENABLED );
+            SHOW_DROPBOX_ENABLED = new Crestron.Logos.SplusObjects.DigitalOutput( SHOW_DROPBOX_ENABLED__DigitalOutput__, this );
+            m_DigitalOutputList.Add( SHOW_DROPBOX_ENABLED__DigitalOutput__, SHOW_DROPBOX_ENABLED );
             
-            SHOW_GOOGLEDRIVE_ENABLED = new Crestron.Logos.SplusObjects.DigitalOutput( 27, this );
-            m_DigitalOutputList.Add( 27, SHOW_GOOGLEDRIVE_ENABLED );
+            SHOW_GOOGLEDRIVE_ENABLED = new Crestron.Logos.SplusObjects.DigitalOutput( SHOW_GOOGLEDRIVE_ENABLED__DigitalOutput__, this );
+            m_DigitalOutputList.Add( SHOW_GOOGLEDRIVE_ENABLED__DigitalOutput__, SHOW_GOOGLEDRIVE_ENABLED );
             
-            SHOW_BOX_ENABLED = new Crestron.Logos.SplusObjects.DigitalOutput( 28, this );
-            m_DigitalOutputList.Add( 28, SHOW_BOX_ENABLED );
+            SHOW_BOX_ENABLED = new Crestron.Logos.SplusObjects.DigitalOutput( SHOW_BOX_ENABLED__DigitalOutput__, this );
+            m_DigitalOutputList.Add( SHOW_BOX_ENABLED__DigitalOutput__, SHOW_BOX_ENABLED );
             
-            SHOW_JIANGUOYUN_ENABLED = new Crestron.Logos.SplusObjects.DigitalOutput( 29, this );
-            m_DigitalOutputList.Add( 29, SHOW_JIANGUOYUN_ENABLED );
+            SHOW_JIANGUOYUN_ENABLED = new Crestron.Logos.SplusObjects.DigitalOutput( SHOW_JIANGUOYUN_ENABLED__DigitalOutput__, this );
+            m_DigitalOutputList.Add( SHOW_JIANGUOYUN_ENABLED__DigitalOutput__, SHOW_JIANGUOYUN_ENABLED );
             
-            SHOW_DISCONNECT_BUTTON = new Crestron.Logos.SplusObjects.DigitalOutput( 30, this );
-            m_DigitalOutputList.Add( 30, SHOW_DISCONNECT_BUTTON );
+            SHOW_DISCONNECT_BUTTON = new Crestron.Logos.SplusObjects.DigitalOutput( SHOW_DISCONNECT_BUTTON__DigitalOutput__, this );
+            m_DigitalOutputList.Add( SHOW_DISCONNECT_BUTTON__DigitalOutput__, SHOW_DISCONNECT_BUTTON );
             
-            SHOW_SOURCE_CLOUDFILE = new Crestron.Logos.SplusObjects.DigitalOutput( 31, this );
-            m_DigitalOutputList.Add( 31, SHOW_SOURCE_CLOUDFILE );
+            SHOW_SOURCE_CLOUDFILE = new Crestron.Logos.SplusObjects.DigitalOutput( SHOW_SOURCE_CLOUDFILE__DigitalOutput__, this );
+            m_DigitalOutputList.Add( SHOW_SOURCE_CLOUDFILE__DigitalOutput__, SHOW_SOURCE_CLOUDFILE );
             
-            RECORDING_ENABLED_FB = new Crestron.Logos.SplusObjects.DigitalOutput( 32, this );
-            m_DigitalOutputList.Add( 32, RECORDING_ENABLED_FB );
+            RECORDING_ENABLED_FB = new Crestron.Logos.SplusObjects.DigitalOutput( RECORDING_ENABLED_FB__DigitalOutput__, this );
+            m_DigitalOutputList.Add( RECORDING_ENABLED_FB__DigitalOutput__, RECORDING_ENABLED_FB );
             
-            RECORDING_DISABLED_FB = new Crestron.Logos.SplusObjects.DigitalOutput( 33, this );
-            m_DigitalOutputList.Add( 33, RECORDING_DISABLED_FB );
+            RECORDING_DISABLED_FB = new Crestron.Logos.SplusObjects.DigitalOutput( RECORDING_DISABLED_FB__DigitalOutput__, this );
+            m_DigitalOutputList.Add( RECORDING_DISABLED_FB__DigitalOutput__, RECORDING_DISABLED_FB );
             
-            RECORDING_ON_FB = new Crestron.Logos.SplusObjects.DigitalOutput( 34, this );
-            m_DigitalOutputList.Add( 34, RECORDING_ON_FB );
+            RECORDING_ON_FB = new Crestron.Logos.SplusObjects.DigitalOutput( RECORDING_ON_FB__DigitalOutput__, this );
+            m_DigitalOutputList.Add( RECORDING_ON_FB__DigitalOutput__, RECORDING_ON_FB );
             
-            RECORDING_PAUSE_FB = new Crestron.Logos.SplusObjects.DigitalOutput( 35, this );
-            m_DigitalOutputList.Add( 35, RECORDING_PAUSE_FB );
+            RECORDING_PAUSE_FB = new Crestron.Logos.SplusObjects.DigitalOutput( RECORDING_PAUSE_FB__DigitalOutput__, this );
+            m_DigitalOutputList.Add( RECORDING_PAUSE_FB__DigitalOutput__, RECORDING_PAUSE_FB );
             
-            RECORDING_OFF_FB = new Crestron.Logos.SplusObjects.DigitalOutput( 36, this );
-            m_DigitalOutputList.Add( 36, RECORDING_OFF_FB );
+            RECORDING_OFF_FB = new Crestron.Logos.SplusObjects.DigitalOutput( RECORDING_OFF_FB__DigitalOutput__, this );
+            m_DigitalOutputList.Add( RECORDING_OFF_FB__DigitalOutput__, RECORDING_OFF_FB );
             
-            STREAMING_ENABLED_FB = new Crestron.Logos.SplusObjects.DigitalOutput( 37, this );
-            m_DigitalOutputList.Add( 37, STREAMING_ENABLED_FB );
+            STREAMING_ENABLED_FB = new Crestron.Logos.SplusObjects.DigitalOutput( STREAMING_ENABLED_FB__DigitalOutput__, this );
+            m_DigitalOutputList.Add( STREAMING_ENABLED_FB__DigitalOutput__, STREAMING_ENABLED_FB );
             
-            STREAMING_DISABLED_FB = new Crestron.Logos.SplusObjects.DigitalOutput( 38, this );
-            m_DigitalOutputList.Add( 38, STREAMING_DISABLED_FB );
+            STREAMING_DISABLED_FB = new Crestron.Logos.SplusObjects.DigitalOutput( STREAMING_DISABLED_FB__DigitalOutput__, this );
+            m_DigitalOutputList.Add( STREAMING_DISABLED_FB__DigitalOutput__, STREAMING_DISABLED_FB );
             
-            STREAMING_ON_FB = new Crestron.Logos.SplusObjects.DigitalOutput( 39, this );
-            m_DigitalOutputList.Add( 39, STREAMING_ON_FB );
+            STREAMING_ON_FB = new Crestron.Logos.SplusObjects.DigitalOutput( STREAMING_ON_FB__DigitalOutput__, this );
+            m_DigitalOutputList.Add( STREAMING_ON_FB__DigitalOutput__, STREAMING_ON_FB );
             
-            STREAMING_OFF_FB = new Crestron.Logos.SplusObjects.DigitalOutput( 40, this );
-            m_DigitalOutputList.Add( 40, STREAMING_OFF_FB );
+            STREAMING_OFF_FB = new Crestron.Logos.SplusObjects.DigitalOutput( STREAMING_OFF_FB__DigitalOutput__, this );
+            m_DigitalOutputList.Add( STREAMING_OFF_FB__DigitalOutput__, STREAMING_OFF_FB );
             
-            QR_CODE_ON_FB = new Crestron.Logos.SplusObjects.DigitalOutput( 41, this );
-            m_DigitalOutputList.Add( 41, QR_CODE_ON_FB );
+            QR_CODE_ON_FB = new Crestron.Logos.SplusObjects.DigitalOutput( QR_CODE_ON_FB__DigitalOutput__, this );
+            m_DigitalOutputList.Add( QR_CODE_ON_FB__DigitalOutput__, QR_CODE_ON_FB );
             
-            QR_CODE_OFF_FB = new Crestron.Logos.SplusObjects.DigitalOutput( 42, this );
-            m_DigitalOutputList.Add( 42, QR_CODE_OFF_FB );
+            QR_CODE_OFF_FB = new Crestron.Logos.SplusObjects.DigitalOutput( QR_CODE_OFF_FB__DigitalOutput__, this );
+            m_DigitalOutputList.Add( QR_CODE_OFF_FB__DigitalOutput__, QR_CODE_OFF_FB );
             
-            APP_RECORD_ON_FB = new Crestron.Logos.SplusObjects.DigitalOutput( 43, this );
-            m_DigitalOutputList.Add( 43, APP_RECORD_ON_FB );
+            APP_RECORD_ON_FB = new Crestron.Logos.SplusObjects.DigitalOutput( APP_RECORD_ON_FB__DigitalOutput__, this );
+            m_DigitalOutputList.Add( APP_RECORD_ON_FB__DigitalOutput__, APP_RECORD_ON_FB );
             
-            APP_RECORD_OFF_FB = new Crestron.Logos.SplusObjects.DigitalOutput( 44, this );
-            m_DigitalOutputList.Add( 44, APP_RECORD_OFF_FB );
+            APP_RECORD_OFF_FB = new Crestron.Logos.SplusObjects.DigitalOutput( APP_RECORD_OFF_FB__DigitalOutput__, this );
+            m_DigitalOutputList.Add( APP_RECORD_OFF_FB__DigitalOutput__, APP_RECORD_OFF_FB );
             
-            GET_DOWNLOADS_AVAILABLE = new Crestron.Logos.SplusObjects.DigitalOutput( 45, this );
-            m_DigitalOutputList.Add( 45, GET_DOWNLOADS_AVAILABLE );
+            GET_DOWNLOADS_AVAILABLE = new Crestron.Logos.SplusObjects.DigitalOutput( GET_DOWNLOADS_AVAILABLE__DigitalOutput__, this );
+            m_DigitalOutputList.Add( GET_DOWNLOADS_AVAILABLE__DigitalOutput__, GET_DOWNLOADS_AVAILABLE );
             
-            GET_UPLOADS_AVAILABLE = new Crestron.Logos.SplusObjects.DigitalOutput( 46, this );
-            m_DigitalOutputList.Add( 46, GET_UPLOADS_AVAILABLE );
+            GET_UPLOADS_AVAILABLE = new Crestron.Logos.SplusObjects.DigitalOutput( GET_UPLOADS_AVAILABLE__DigitalOutput__, this );
+            m_DigitalOutputList.Add( GET_UPLOADS_AVAILABLE__DigitalOutput__, GET_UPLOADS_AVAILABLE );
             
-            MAIN_FREEZE_ON_FB = new Crestron.Logos.SplusObjects.DigitalOutput( 47, this );
-            m_DigitalOutputList.Add( 47, MAIN_FREEZE_ON_FB );
+            MAIN_FREEZE_ON_FB = new Crestron.Logos.SplusObjects.DigitalOutput( MAIN_FREEZE_ON_FB__DigitalOutput__, this );
+            m_DigitalOutputList.Add( MAIN_FREEZE_ON_FB__DigitalOutput__, MAIN_FREEZE_ON_FB );
             
-            MAIN_FREEZE_OFF_FB = new Crestron.Logos.SplusObjects.DigitalOutput( 48, this );
-            m_DigitalOutputList.Add( 48, MAIN_FREEZE_OFF_FB );
+            MAIN_FREEZE_OFF_FB = new Crestron.Logos.SplusObjects.DigitalOutput( MAIN_FREEZE_OFF_FB__DigitalOutput__, this );
+            m_DigitalOutputList.Add( MAIN_FREEZE_OFF_FB__DigitalOutput__, MAIN_FREEZE_OFF_FB );
             
-            MASTER_MUTE_ON_FB = new Crestron.Logos.SplusObjects.DigitalOutput( 49, this );
-            m_DigitalOutputList.Add( 49, MASTER_MUTE_ON_FB );
+            MASTER_MUTE_ON_FB = new Crestron.Logos.SplusObjects.DigitalOutput( MASTER_MUTE_ON_FB__DigitalOutput__, this );
+            m_DigitalOutputList.Add( MASTER_MUTE_ON_FB__DigitalOutput__, MASTER_MUTE_ON_FB );
             
-            MASTER_MUTE_OFF_FB = new Crestron.Logos.SplusObjects.DigitalOutput( 50, this );
-            m_DigitalOutputList.Add( 50, MASTER_MUTE_OFF_FB );
+            MASTER_MUTE_OFF_FB = new Crestron.Logos.SplusObjects.DigitalOutput( MASTER_MUTE_OFF_FB__DigitalOutput__, this );
+            m_DigitalOutputList.Add( MASTER_MUTE_OFF_FB__DigitalOutput__, MASTER_MUTE_OFF_FB );
             
-            MIC_MUTE_ON_FB = new Crestron.Logos.SplusObjects.DigitalOutput( 51, this );
-            m_DigitalOutputList.Add( 51, MIC_MUTE_ON_FB );
+            MIC_MUTE_ON_FB = new Crestron.Logos.SplusObjects.DigitalOutput( MIC_MUTE_ON_FB__DigitalOutput__, this );
+            m_DigitalOutputList.Add( MIC_MUTE_ON_FB__DigitalOutput__, MIC_MUTE_ON_FB );
             
-            MIC_MUTE_OFF_FB = new Crestron.Logos.SplusObjects.DigitalOutput( 52, this );
-            m_DigitalOutputList.Add( 52, MIC_MUTE_OFF_FB );
+            MIC_MUTE_OFF_FB = new Crestron.Logos.SplusObjects.DigitalOutput( MIC_MUTE_OFF_FB__DigitalOutput__, this );
+            m_DigitalOutputList.Add( MIC_MUTE_OFF_FB__DigitalOutput__, MIC_MUTE_OFF_FB );
             
-            MIRRORING_MODE_BUTTON_SHOW = new Crestron.Logos.SplusObjects.DigitalOutput( 53, this );
-            m_DigitalOutputList.Add( 53, MIRRORING_MODE_BUTTON_SHOW );
+            MIRRORING_MODE_BUTTON_SHOW = new Crestron.Logos.SplusObjects.DigitalOutput( MIRRORING_MODE_BUTTON_SHOW__DigitalOutput__, this );
+            m_DigitalOutputList.Add( MIRRORING_MODE_BUTTON_SHOW__DigitalOutput__, MIRRORING_MODE_BUTTON_SHOW );
             
-            MIRRORING_MODE_ON_FB = new Crestron.Logos.SplusObjects.DigitalOutput( 54, this );
-            m_DigitalOutputList.Add( 54, MIRRORING_MODE_ON_FB );
+            MIRRORING_MODE_ON_FB = new Crestron.Logos.SplusObjects.DigitalOutput( MIRRORING_MODE_ON_FB__DigitalOutput__, this );
+            m_DigitalOutputList.Add( MIRRORING_MODE_ON_FB__DigitalOutput__, MIRRORING_MODE_ON_FB );
             
-            MIRRORING_MODE_OFF_FB = new Crestron.Logos.SplusObjects.DigitalOutput( 55, this );
-            m_DigitalOutputList.Add( 55, MIRRORING_MODE_OFF_FB );
+            MIRRORING_MODE_OFF_FB = new Crestron.Logos.SplusObjects.DigitalOutput( MIRRORING_MODE_OFF_FB__DigitalOutput__, this );
+            m_DigitalOutputList.Add( MIRRORING_MODE_OFF_FB__DigitalOutput__, MIRRORING_MODE_OFF_FB );
             
-            NEW_WINDOW_IS_AVAILABLE = new Crestron.Logos.SplusObjects.DigitalOutput( 56, this );
-            m_DigitalOutputList.Add( 56, NEW_WINDOW_IS_AVAILABLE );
+            NEW_WINDOW_IS_AVAILABLE = new Crestron.Logos.SplusObjects.DigitalOutput( NEW_WINDOW_IS_AVAILABLE__DigitalOutput__, this );
+            m_DigitalOutputList.Add( NEW_WINDOW_IS_AVAILABLE__DigitalOutput__, NEW_WINDOW_IS_AVAILABLE );
             
-            ACTIVE_WINDOW_MODE_FULLSCREEN_FB = new Crestron.Logos.SplusObjects.DigitalOutput( 57, this );
-            m_DigitalOutputList.Add( 57, ACTIVE_WINDOW_MODE_FULLSCREEN_FB );
+            ACTIVE_WINDOW_MODE_FULLSCREEN_FB = new Crestron.Logos.SplusObjects.DigitalOutput( ACTIVE_WINDOW_MODE_FULLSCREEN_FB__DigitalOutput__, this );
+            m_DigitalOutputList.Add( ACTIVE_WINDOW_MODE_FULLSCREEN_FB__DigitalOutput__, ACTIVE_WINDOW_MODE_FULLSCREEN_FB );
             
-            ACTIVE_WINDOW_MODE_NORMAL_FB = new Crestron.Logos.SplusObjects.DigitalOutput( 58, this );
-            m_DigitalOutputList.Add( 58, ACTIVE_WINDOW_MODE_NORMAL_FB );
+            ACTIVE_WINDOW_MODE_NORMAL_FB = new Crestron.Logos.SplusObjects.DigitalOutput( ACTIVE_WINDOW_MODE_NORMAL_FB__DigitalOutput__, this );
+            m_DigitalOutputList.Add( ACTIVE_WINDOW_MODE_NORMAL_FB__DigitalOutput__, ACTIVE_WINDOW_MODE_NORMAL_FB );
             
-            ACTIVE_WINDOW_VOLUME_SUBPAGE = new Crestron.Logos.SplusObjects.DigitalOutput( 59, this );
-            m_DigitalOutputList.Add( 59, ACTIVE_WINDOW_VOLUME_SUBPAGE );
+            ACTIVE_WINDOW_VOLUME_SUBPAGE = new Crestron.Logos.SplusObjects.DigitalOutput( ACTIVE_WINDOW_VOLUME_SUBPAGE__DigitalOutput__, this );
+            m_DigitalOutputList.Add( ACTIVE_WINDOW_VOLUME_SUBPAGE__DigitalOutput__, ACTIVE_WINDOW_VOLUME_SUBPAGE );
             
-            ACTIVE_WINDOW_VOLUME_BUTTON_SHOW = new Crestron.Logos.SplusObjects.DigitalOutput( 60, this );
-            m_DigitalOutputList.Add( 60, ACTIVE_WINDOW_VOLUME_BUTTON_SHOW );
+            ACTIVE_WINDOW_VOLUME_BUTTON_SHOW = new Crestron.Logos.SplusObjects.DigitalOutput( ACTIVE_WINDOW_VOLUME_BUTTON_SHOW__DigitalOutput__, this );
+            m_DigitalOutputList.Add( ACTIVE_WINDOW_VOLUME_BUTTON_SHOW__DigitalOutput__, ACTIVE_WINDOW_VOLUME_BUTTON_SHOW );
             
-            ACTIVE_WINDOW_MUTE_BUTTON_SHOW = new Crestron.Logos.SplusObjects.DigitalOutput( 61, this );
-            m_DigitalOutputList.Add( 61, ACTIVE_WINDOW_MUTE_BUTTON_SHOW );
+            ACTIVE_WINDOW_MUTE_BUTTON_SHOW = new Crestron.Logos.SplusObjects.DigitalOutput( ACTIVE_WINDOW_MUTE_BUTTON_SHOW__DigitalOutput__, this );
+            m_DigitalOutputList.Add( ACTIVE_WINDOW_MUTE_BUTTON_SHOW__DigitalOutput__, ACTIVE_WINDOW_MUTE_BUTTON_SHOW );
             
-            ACTIVE_WINDOW_MUTE_ON_FB = new Crestron.Logos.SplusObjects.DigitalOutput( 62, this );
-            m_DigitalOutputList.Add( 62, ACTIVE_WINDOW_MUTE_ON_FB );
+            ACTIVE_WINDOW_MUTE_ON_FB = new Crestron.Logos.SplusObjects.DigitalOutput( ACTIVE_WINDOW_MUTE_ON_FB__DigitalOutput__, this );
+            m_DigitalOutputList.Add( ACTIVE_WINDOW_MUTE_ON_FB__DigitalOutput__, ACTIVE_WINDOW_MUTE_ON_FB );
             
-            ACTIVE_WINDOW_MUTE_OFF_FB = new Crestron.Logos.SplusObjects.DigitalOutput( 63, this );
-            m_DigitalOutputList.Add( 63, ACTIVE_WINDOW_MUTE_OFF_FB );
+            ACTIVE_WINDOW_MUTE_OFF_FB = new Crestron.Logos.SplusObjects.DigitalOutput( ACTIVE_WINDOW_MUTE_OFF_FB__DigitalOutput__, this );
+            m_DigitalOutputList.Add( ACTIVE_WINDOW_MUTE_OFF_FB__DigitalOutput__, ACTIVE_WINDOW_MUTE_OFF_FB );
             
-            ACTIVE_WINDOW_DUALSCREEN_MODE_BUTTON_SHOW = new Crestron.Logos.SplusObjects.DigitalOutput( 64, this );
-            m_DigitalOutputList.Add( 64, ACTIVE_WINDOW_DUALSCREEN_MODE_BUTTON_SHOW );
+            ACTIVE_WINDOW_DUALSCREEN_MODE_BUTTON_SHOW = new Crestron.Logos.SplusObjects.DigitalOutput( ACTIVE_WINDOW_DUALSCREEN_MODE_BUTTON_SHOW__DigitalOutput__, this );
+            m_DigitalOutputList.Add( ACTIVE_WINDOW_DUALSCREEN_MODE_BUTTON_SHOW__DigitalOutput__, ACTIVE_WINDOW_DUALSCREEN_MODE_BUTTON_SHOW );
             
-            ACTIVE_WINDOW_DUALSCREEN_MODE_ON_FB = new Crestron.Logos.SplusObjects.DigitalOutput( 65, this );
-            m_DigitalOutputList.Add( 65, ACTIVE_WINDOW_DUALSCREEN_MODE_ON_FB );
+            ACTIVE_WINDOW_DUALSCREEN_MODE_ON_FB = new Crestron.Logos.SplusObjects.DigitalOutput( ACTIVE_WINDOW_DUALSCREEN_MODE_ON_FB__DigitalOutput__, this );
+            m_DigitalOutputList.Add( ACTIVE_WINDOW_DUALSCREEN_MODE_ON_FB__DigitalOutput__, ACTIVE_WINDOW_DUALSCREEN_MODE_ON_FB );
             
-            ACTIVE_WINDOW_DUALSCREEN_MODE_OFF_FB = new Crestron.Logos.SplusObjects.DigitalOutput( 66, this );
-            m_DigitalOutputList.Add( 66, ACTIVE_WINDOW_DUALSCREEN_MODE_OFF_FB );
+            ACTIVE_WINDOW_DUALSCREEN_MODE_OFF_FB = new Crestron.Logos.SplusObjects.DigitalOutput( ACTIVE_WINDOW_DUALSCREEN_MODE_OFF_FB__DigitalOutput__, this );
+            m_DigitalOutputList.Add( ACTIVE_WINDOW_DUALSCREEN_MODE_OFF_FB__DigitalOutput__, ACTIVE_WINDOW_DUALSCREEN_MODE_OFF_FB );
             
-            EDITBAR_ACTIVE = new Crestron.Logos.SplusObjects.DigitalOutput( 67, this );
-            m_DigitalOutputList.Add( 67, EDITBAR_ACTIVE );
+            EDITBAR_ACTIVE = new Crestron.Logos.SplusObjects.DigitalOutput( EDITBAR_ACTIVE__DigitalOutput__, this );
+            m_DigitalOutputList.Add( EDITBAR_ACTIVE__DigitalOutput__, EDITBAR_ACTIVE );
             
-            POWER_SHOW = new Crestron.Logos.SplusObjects.DigitalOutput( 68, this );
-            m_DigitalOutputList.Add( 68, POWER_SHOW );
+            POWER_SHOW = new Crestron.Logos.SplusObjects.DigitalOutput( POWER_SHOW__DigitalOutput__, this );
+            m_DigitalOutputList.Add( POWER_SHOW__DigitalOutput__, POWER_SHOW );
             
-            LIGHT_SHOW = new Crestron.Logos.SplusObjects.DigitalOutput( 69, this );
-            m_DigitalOutputList.Add( 69, LIGHT_SHOW );
+            LIGHT_SHOW = new Crestron.Logos.SplusObjects.DigitalOutput( LIGHT_SHOW__DigitalOutput__, this );
+            m_DigitalOutputList.Add( LIGHT_SHOW__DigitalOutput__, LIGHT_SHOW );
             
-            ZOOM_OUT_SHOW = new Crestron.Logos.SplusObjects.DigitalOutput( 70, this );
-            m_DigitalOutputList.Add( 70, ZOOM_OUT_SHOW );
+            ZOOM_OUT_SHOW = new Crestron.Logos.SplusObjects.DigitalOutput( ZOOM_OUT_SHOW__DigitalOutput__, this );
+            m_DigitalOutputList.Add( ZOOM_OUT_SHOW__DigitalOutput__, ZOOM_OUT_SHOW );
             
-            ZOOM_IN_SHOW = new Crestron.Logos.SplusObjects.DigitalOutput( 71, this );
-            m_DigitalOutputList.Add( 71, ZOOM_IN_SHOW );
+            ZOOM_IN_SHOW = new Crestron.Logos.SplusObjects.DigitalOutput( ZOOM_IN_SHOW__DigitalOutput__, this );
+            m_DigitalOutputList.Add( ZOOM_IN_SHOW__DigitalOutput__, ZOOM_IN_SHOW );
             
-            BACK_SHOW = new Crestron.Logos.SplusObjects.DigitalOutput( 72, this );
-            m_DigitalOutputList.Add( 72, BACK_SHOW );
+            BACK_SHOW = new Crestron.Logos.SplusObjects.DigitalOutput( BACK_SHOW__DigitalOutput__, this );
+            m_DigitalOutputList.Add( BACK_SHOW__DigitalOutput__, BACK_SHOW );
             
-            FORWARD_SHOW = new Crestron.Logos.SplusObjects.DigitalOutput( 73, this );
-            m_DigitalOutputList.Add( 73, FORWARD_SHOW );
+            FORWARD_SHOW = new Crestron.Logos.SplusObjects.DigitalOutput( FORWARD_SHOW__DigitalOutput__, this );
+            m_DigitalOutputList.Add( FORWARD_SHOW__DigitalOutput__, FORWARD_SHOW );
             
-            FULLPAGE_SHOW = new Crestron.Logos.SplusObjects.DigitalOutput( 74, this );
-            m_DigitalOutputList.Add( 74, FULLPAGE_SHOW );
+            FULLPAGE_SHOW = new Crestron.Logos.SplusObjects.DigitalOutput( FULLPAGE_SHOW__DigitalOutput__, this );
+            m_DigitalOutputList.Add( FULLPAGE_SHOW__DigitalOutput__, FULLPAGE_SHOW );
             
-            FULLWIDTH_SHOW = new Crestron.Logos.SplusObjects.DigitalOutput( 75, this );
-            m_DigitalOutputList.Add( 75, FULLWIDTH_SHOW );
+            FULLWIDTH_SHOW = new Crestron.Logos.SplusObjects.DigitalOutput( FULLWIDTH_SHOW__DigitalOutput__, this );
+            m_DigitalOutputList.Add( FULLWIDTH_SHOW__DigitalOutput__, FULLWIDTH_SHOW );
             
-            FULLHEIGHT_SHOW = new Crestron.Logos.SplusObjects.DigitalOutput( 76, this );
-            m_DigitalOutputList.Add( 76, FULLHEIGHT_SHOW );
+            FULLHEIGHT_SHOW = new Crestron.Logos.SplusObjects.DigitalOutput( FULLHEIGHT_SHOW__DigitalOutput__, this );
+            m_DigitalOutputList.Add( FULLHEIGHT_SHOW__DigitalOutput__, FULLHEIGHT_SHOW );
             
-            ARROWDOWN_SHOW = new Crestron.Logos.SplusObjects.DigitalOutput( 77, this );
-            m_DigitalOutputList.Add( 77, ARROWDOWN_SHOW );
+            ARROWDOWN_SHOW = new Crestron.Logos.SplusObjects.DigitalOutput( ARROWDOWN_SHOW__DigitalOutput__, this );
+            m_DigitalOutputList.Add( ARROWDOWN_SHOW__DigitalOutput__, ARROWDOWN_SHOW );
             
-            ARROWUP_SHOW = new Crestron.Logos.SplusObjects.DigitalOutput( 78, this );
-            m_DigitalOutputList.Add( 78, ARROWUP_SHOW );
+            ARROWUP_SHOW = new Crestron.Logos.SplusObjects.DigitalOutput( ARROWUP_SHOW__DigitalOutput__, this );
+            m_DigitalOutputList.Add( ARROWUP_SHOW__DigitalOutput__, ARROWUP_SHOW );
             
-            ARROWLEFT_SHOW = new Crestron.Logos.SplusObjects.DigitalOutput( 79, this );
-            m_DigitalOutputList.Add( 79, ARROWLEFT_SHOW );
+            ARROWLEFT_SHOW = new Crestron.Logos.SplusObjects.DigitalOutput( ARROWLEFT_SHOW__DigitalOutput__, this );
+            m_DigitalOutputList.Add( ARROWLEFT_SHOW__DigitalOutput__, ARROWLEFT_SHOW );
             
-            ARROWRIGHT_SHOW = new Crestron.Logos.SplusObjects.DigitalOutput( 80, this );
-            m_DigitalOutputList.Add( 80, ARROWRIGHT_SHOW );
+            ARROWRIGHT_SHOW = new Crestron.Logos.SplusObjects.DigitalOutput( ARROWRIGHT_SHOW__DigitalOutput__, this );
+            m_DigitalOutputList.Add( ARROWRIGHT_SHOW__DigitalOutput__, ARROWRIGHT_SHOW );
             
-            PREVIOUS_SHOW = new Crestron.Logos.SplusObjects.DigitalOutput( 81, this );
-            m_DigitalOutputList.Add( 81, PREVIOUS_SHOW );
+            PREVIOUS_SHOW = new Crestron.Logos.SplusObjects.DigitalOutput( PREVIOUS_SHOW__DigitalOutput__, this );
+            m_DigitalOutputList.Add( PREVIOUS_SHOW__DigitalOutput__, PREVIOUS_SHOW );
             
-            REWIND_SHOW = new Crestron.Logos.SplusObjects.DigitalOutput( 82, this );
-            m_DigitalOutputList.Add( 82, REWIND_SHOW );
+            REWIND_SHOW = new Crestron.Logos.SplusObjects.DigitalOutput( REWIND_SHOW__DigitalOutput__, this );
+            m_DigitalOutputList.Add( REWIND_SHOW__DigitalOutput__, REWIND_SHOW );
             
-            STEPBACK_SHOW = new Crestron.Logos.SplusObjects.DigitalOutput( 83, this );
-            m_DigitalOutputList.Add( 83, STEPBACK_SHOW );
+            STEPBACK_SHOW = new Crestron.Logos.SplusObjects.DigitalOutput( STEPBACK_SHOW__DigitalOutput__, this );
+            m_DigitalOutputList.Add( STEPBACK_SHOW__DigitalOutput__, STEPBACK_SHOW );
             
-            STOP_SHOW = new Crestron.Logos.SplusObjects.DigitalOutput( 84, this );
-            m_DigitalOutputList.Add( 84, STOP_SHOW );
+            STOP_SHOW = new Crestron.Logos.SplusObjects.DigitalOutput( STOP_SHOW__DigitalOutput__, this );
+            m_DigitalOutputList.Add( STOP_SHOW__DigitalOutput__, STOP_SHOW );
             
-            PLAY_SHOW = new Crestron.Logos.SplusObjects.DigitalOutput( 85, this );
-            m_DigitalOutputList.Add( 85, PLAY_SHOW );
+            PLAY_SHOW = new Crestron.Logos.SplusObjects.DigitalOutput( PLAY_SHOW__DigitalOutput__, this );
+            m_DigitalOutputList.Add( PLAY_SHOW__DigitalOutput__, PLAY_SHOW );
             
-            PAUSE_SHOW = new Crestron.Logos.SplusObjects.DigitalOutput( 86, this );
-            m_DigitalOutputList.Add( 86, PAUSE_SHOW );
+            PAUSE_SHOW = new Crestron.Logos.SplusObjects.DigitalOutput( PAUSE_SHOW__DigitalOutput__, this );
+            m_DigitalOutputList.Add( PAUSE_SHOW__DigitalOutput__, PAUSE_SHOW );
             
-            STEPFORWARD_SHOW = new Crestron.Logos.SplusObjects.DigitalOutput( 87, this );
-            m_DigitalOutputList.Add( 87, STEPFORWARD_SHOW );
+            STEPFORWARD_SHOW = new Crestron.Logos.SplusObjects.DigitalOutput( STEPFORWARD_SHOW__DigitalOutput__, this );
+            m_DigitalOutputList.Add( STEPFORWARD_SHOW__DigitalOutput__, STEPFORWARD_SHOW );
             
-            FASTFORWARD_SHOW = new Crestron.Logos.SplusObjects.DigitalOutput( 88, this );
-            m_DigitalOutputList.Add( 88, FASTFORWARD_SHOW );
+            FASTFORWARD_SHOW = new Crestron.Logos.SplusObjects.DigitalOutput( FASTFORWARD_SHOW__DigitalOutput__, this );
+            m_DigitalOutputList.Add( FASTFORWARD_SHOW__DigitalOutput__, FASTFORWARD_SHOW );
             
-            NEXT_SHOW = new Crestron.Logos.SplusObjects.DigitalOutput( 89, this );
-            m_DigitalOutputList.Add( 89, NEXT_SHOW );
+            NEXT_SHOW = new Crestron.Logos.SplusObjects.DigitalOutput( NEXT_SHOW__DigitalOutput__, this );
+            m_DigitalOutputList.Add( NEXT_SHOW__DigitalOutput__, NEXT_SHOW );
             
-            RELOAD_SHOW = new Crestron.Logos.SplusObjects.DigitalOutput( 90, this );
-            m_DigitalOutputList.Add( 90, RELOAD_SHOW );
+            RELOAD_SHOW = new Crestron.Logos.SplusObjects.DigitalOutput( RELOAD_SHOW__DigitalOutput__, this );
+            m_DigitalOutputList.Add( RELOAD_SHOW__DigitalOutput__, RELOAD_SHOW );
             
-            WWW_SHOW = new Crestron.Logos.SplusObjects.DigitalOutput( 91, this );
-            m_DigitalOutputList.Add( 91, WWW_SHOW );
+            WWW_SHOW = new Crestron.Logos.SplusObjects.DigitalOutput( WWW_SHOW__DigitalOutput__, this );
+            m_DigitalOutputList.Add( WWW_SHOW__DigitalOutput__, WWW_SHOW );
             
-            FOCUS_NEAR_SHOW = new Crestron.Logos.SplusObjects.DigitalOutput( 92, this );
-            m_DigitalOutputList.Add( 92, FOCUS_NEAR_SHOW );
+            FOCUS_NEAR_SHOW = new Crestron.Logos.SplusObjects.DigitalOutput( FOCUS_NEAR_SHOW__DigitalOutput__, this );
+            m_DigitalOutputList.Add( FOCUS_NEAR_SHOW__DigitalOutput__, FOCUS_NEAR_SHOW );
             
-            FOCUS_FAR_SHOW = new Crestron.Logos.SplusObjects.DigitalOutput( 93, this );
-            m_DigitalOutputList.Add( 93, FOCUS_FAR_SHOW );
+            FOCUS_FAR_SHOW = new Crestron.Logos.SplusObjects.DigitalOutput( FOCUS_FAR_SHOW__DigitalOutput__, this );
+            m_DigitalOutputList.Add( FOCUS_FAR_SHOW__DigitalOutput__, FOCUS_FAR_SHOW );
             
-            AUTO_FOCUS_SHOW = new Crestron.Logos.SplusObjects.DigitalOutput( 94, this );
-            m_DigitalOutputList.Add( 94, AUTO_FOCUS_SHOW );
+            AUTO_FOCUS_SHOW = new Crestron.Logos.SplusObjects.DigitalOutput( AUTO_FOCUS_SHOW__DigitalOutput__, this );
+            m_DigitalOutputList.Add( AUTO_FOCUS_SHOW__DigitalOutput__, AUTO_FOCUS_SHOW );
             
-            FREEZE_SHOW = new Crestron.Logos.SplusObjects.DigitalOutput( 95, this );
-            m_DigitalOutputList.Add( 95, FREEZE_SHOW );
+            FREEZE_SHOW = new Crestron.Logos.SplusObjects.DigitalOutput( FREEZE_SHOW__DigitalOutput__, this );
+            m_DigitalOutputList.Add( FREEZE_SHOW__DigitalOutput__, FREEZE_SHOW );
             
-            PRESET_RECALL_SHOW = new Crestron.Logos.SplusObjects.DigitalOutput( 96, this );
-            m_DigitalOutputList.Add( 96, PRESET_RECALL_SHOW );
+            PRESET_RECALL_SHOW = new Crestron.Logos.SplusObjects.DigitalOutput( PRESET_RECALL_SHOW__DigitalOutput__, this );
+            m_DigitalOutputList.Add( PRESET_RECALL_SHOW__DigitalOutput__, PRESET_RECALL_SHOW );
             
-            PRESET_SAVE_SHOW = new Crestron.Logos.SplusObjects.DigitalOutput( 97, this );
-            m_DigitalOutputList.Add( 97, PRESET_SAVE_SHOW );
+            PRESET_SAVE_SHOW = new Crestron.Logos.SplusObjects.DigitalOutput( PRESET_SAVE_SHOW__DigitalOutput__, this );
+            m_DigitalOutputList.Add( PRESET_SAVE_SHOW__DigitalOutput__, PRESET_SAVE_SHOW );
             
-            LOOP_SHOW = new Crestron.Logos.SplusObjects.DigitalOutput( 98, this );
-            m_DigitalOutputList.Add( 98, LOOP_SHOW );
+            LOOP_SHOW = new Crestron.Logos.SplusObjects.DigitalOutput( LOOP_SHOW__DigitalOutput__, this );
+            m_DigitalOutputList.Add( LOOP_SHOW__DigitalOutput__, LOOP_SHOW );
             
-            CAPTURE_SHOW = new Crestron.Logos.SplusObjects.DigitalOutput( 99, this );
-            m_DigitalOutputList.Add( 99, CAPTURE_SHOW );
+            CAPTURE_SHOW = new Crestron.Logos.SplusObjects.DigitalOutput( CAPTURE_SHOW__DigitalOutput__, this );
+            m_DigitalOutputList.Add( CAPTURE_SHOW__DigitalOutput__, CAPTURE_SHOW );
             
-            BROWSER_KEYBOARD_SHOW = new Crestron.Logos.SplusObjects.DigitalOutput( 100, this );
-            m_DigitalOutputList.Add( 100, BROWSER_KEYBOARD_SHOW );
+            BROWSER_KEYBOARD_SHOW = new Crestron.Logos.SplusObjects.DigitalOutput( BROWSER_KEYBOARD_SHOW__DigitalOutput__, this );
+            m_DigitalOutputList.Add( BROWSER_KEYBOARD_SHOW__DigitalOutput__, BROWSER_KEYBOARD_SHOW );
             
-            WINDOW_DATA_SHOW = new Crestron.Logos.SplusObjects.DigitalOutput( 101, this );
-            m_DigitalOutputList.Add( 101, WINDOW_DATA_SHOW );
+            WINDOW_DATA_SHOW = new Crestron.Logos.SplusObjects.DigitalOutput( WINDOW_DATA_SHOW__DigitalOutput__, this );
+            m_DigitalOutputList.Add( WINDOW_DATA_SHOW__DigitalOutput__, WINDOW_DATA_SHOW );
             
-            BROWSE_LOCAL_DRIVES_SUBPAGE_FB = new Crestron.Logos.SplusObjects.DigitalOutput( 102, this );
-            m_DigitalOutputList.Add( 102, BROWSE_LOCAL_DRIVES_SUBPAGE_FB );
+            BROWSE_LOCAL_DRIVES_SUBPAGE_FB = new Crestron.Logos.SplusObjects.DigitalOutput( BROWSE_LOCAL_DRIVES_SUBPAGE_FB__DigitalOutput__, this );
+            m_DigitalOutputList.Add( BROWSE_LOCAL_DRIVES_SUBPAGE_FB__DigitalOutput__, BROWSE_LOCAL_DRIVES_SUBPAGE_FB );
             
-            BROWSE_CLOUD_DRIVES_SUBPAGE_FB = new Crestron.Logos.SplusObjects.DigitalOutput( 103, this );
-            m_DigitalOutputList.Add( 103, BROWSE_CLOUD_DRIVES_SUBPAGE_FB );
+            BROWSE_CLOUD_DRIVES_SUBPAGE_FB = new Crestron.Logos.SplusObjects.DigitalOutput( BROWSE_CLOUD_DRIVES_SUBPAGE_FB__DigitalOutput__, this );
+            m_DigitalOutputList.Add( BROWSE_CLOUD_DRIVES_SUBPAGE_FB__DigitalOutput__, BROWSE_CLOUD_DRIVES_SUBPAGE_FB );
             
-            BROWSE_FILES_SUBPAGE_FB = new Crestron.Logos.SplusObjects.DigitalOutput( 104, this );
-            m_DigitalOutputList.Add( 104, BROWSE_FILES_SUBPAGE_FB );
+            BROWSE_FILES_SUBPAGE_FB = new Crestron.Logos.SplusObjects.DigitalOutput( BROWSE_FILES_SUBPAGE_FB__DigitalOutput__, this );
+            m_DigitalOutputList.Add( BROWSE_FILES_SUBPAGE_FB__DigitalOutput__, BROWSE_FILES_SUBPAGE_FB );
             
-            DOWNLOAD_OPTIONS_SHOW = new Crestron.Logos.SplusObjects.DigitalOutput( 105, this );
-            m_DigitalOutputList.Add( 105, DOWNLOAD_OPTIONS_SHOW );
+            DOWNLOAD_OPTIONS_SHOW = new Crestron.Logos.SplusObjects.DigitalOutput( DOWNLOAD_OPTIONS_SHOW__DigitalOutput__, this );
+            m_DigitalOutputList.Add( DOWNLOAD_OPTIONS_SHOW__DigitalOutput__, DOWNLOAD_OPTIONS_SHOW );
             
-            DOWNLOAD_FILE_BUTTON_SHOW = new Crestron.Logos.SplusObjects.DigitalOutput( 106, this );
-            m_DigitalOutputList.Add( 106, DOWNLOAD_FILE_BUTTON_SHOW );
+            DOWNLOAD_FILE_BUTTON_SHOW = new Crestron.Logos.SplusObjects.DigitalOutput( DOWNLOAD_FILE_BUTTON_SHOW__DigitalOutput__, this );
+            m_DigitalOutputList.Add( DOWNLOAD_FILE_BUTTON_SHOW__DigitalOutput__, DOWNLOAD_FILE_BUTTON_SHOW );
             
-            OPEN_FILE_BUTTON_SHOW = new Crestron.Logos.SplusObjects.DigitalOutput( 107, this );
-            m_DigitalOutputList.Add( 107, OPEN_FILE_BUTTON_SHOW );
+            OPEN_FILE_BUTTON_SHOW = new Crestron.Logos.SplusObjects.DigitalOutput( OPEN_FILE_BUTTON_SHOW__DigitalOutput__, this );
+            m_DigitalOutputList.Add( OPEN_FILE_BUTTON_SHOW__DigitalOutput__, OPEN_FILE_BUTTON_SHOW );
             
-            UPLOAD_OPTIONS_SHOW = new Crestron.Logos.SplusObjects.DigitalOutput( 108, this );
-            m_DigitalOutputList.Add( 108, UPLOAD_OPTIONS_SHOW );
+            UPLOAD_OPTIONS_SHOW = new Crestron.Logos.SplusObjects.DigitalOutput( UPLOAD_OPTIONS_SHOW__DigitalOutput__, this );
+            m_DigitalOutputList.Add( UPLOAD_OPTIONS_SHOW__DigitalOutput__, UPLOAD_OPTIONS_SHOW );
             
-            UPLOAD_STATUS_SHOW = new Crestron.Logos.SplusObjects.DigitalOutput( 109, this );
-            m_DigitalOutputList.Add( 109, UPLOAD_STATUS_SHOW );
+            UPLOAD_STATUS_SHOW = new Crestron.Logos.SplusObjects.DigitalOutput( UPLOAD_STATUS_SHOW__DigitalOutput__, this );
+            m_DigitalOutputList.Add( UPLOAD_STATUS_SHOW__DigitalOutput__, UPLOAD_STATUS_SHOW );
             
-            DOWNLOAD_STATUS_SHOW = new Crestron.Logos.SplusObjects.DigitalOutput( 110, this );
-            m_DigitalOutputList.Add( 110, DOWNLOAD_STATUS_SHOW );
+            DOWNLOAD_STATUS_SHOW = new Crestron.Logos.SplusObjects.DigitalOutput( DOWNLOAD_STATUS_SHOW__DigitalOutput__, this );
+            m_DigitalOutputList.Add( DOWNLOAD_STATUS_SHOW__DigitalOutput__, DOWNLOAD_STATUS_SHOW );
             
-            BACK_BUTTON_SHOW = new Crestron.Logos.SplusObjects.DigitalOutput( 111, this );
-            m_DigitalOutputList.Add( 111, BACK_BUTTON_SHOW );
+            BACK_BUTTON_SHOW = new Crestron.Logos.SplusObjects.DigitalOutput( BACK_BUTTON_SHOW__DigitalOutput__, this );
+            m_DigitalOutputList.Add( BACK_BUTTON_SHOW__DigitalOutput__, BACK_BUTTON_SHOW );
             
-            DRIVE_INTERNAL_MOUNTED = new Crestron.Logos.SplusObjects.DigitalOutput( 112, this );
-            m_DigitalOutputList.Add( 112, DRIVE_INTERNAL_MOUNTED );
+            DRIVE_INTERNAL_MOUNTED = new Crestron.Logos.SplusObjects.DigitalOutput( DRIVE_INTERNAL_MOUNTED__DigitalOutput__, this );
+            m_DigitalOutputList.Add( DRIVE_INTERNAL_MOUNTED__DigitalOutput__, DRIVE_INTERNAL_MOUNTED );
             
-            DRIVE_SYSTEM_MOUNTED = new Crestron.Logos.SplusObjects.DigitalOutput( 113, this );
-            m_DigitalOutputList.Add( 113, DRIVE_SYSTEM_MOUNTED );
+            DRIVE_SYSTEM_MOUNTED = new Crestron.Logos.SplusObjects.DigitalOutput( DRIVE_SYSTEM_MOUNTED__DigitalOutput__, this );
+            m_DigitalOutputList.Add( DRIVE_SYSTEM_MOUNTED__DigitalOutput__, DRIVE_SYSTEM_MOUNTED );
             
-            DRIVE_DROPBOX_MOUNTED = new Crestron.Logos.SplusObjects.DigitalOutput( 114, this );
-            m_DigitalOutputList.Add( 114, DRIVE_DROPBOX_MOUNTED );
+            DRIVE_DROPBOX_MOUNTED = new Crestron.Logos.SplusObjects.DigitalOutput( DRIVE_DROPBOX_MOUNTED__DigitalOutput__, this );
+            m_DigitalOutputList.Add( DRIVE_DROPBOX_MOUNTED__DigitalOutput__, DRIVE_DROPBOX_MOUNTED );
             
-            DRIVE_GOOGLEDRIVE_MOUNTED = new Crestron.Logos.SplusObjects.DigitalOutput( 115, this );
-            m_DigitalOutputList.Add( 115, DRIVE_GOOGLEDRIVE_MOUNTED );
+            DRIVE_GOOGLEDRIVE_MOUNTED = new Crestron.Logos.SplusObjects.DigitalOutput( DRIVE_GOOGLEDRIVE_MOUNTED__DigitalOutput__, this );
+            m_DigitalOutputList.Add( DRIVE_GOOGLEDRIVE_MOUNTED__DigitalOutput__, DRIVE_GOOGLEDRIVE_MOUNTED );
             
-            DRIVE_BOX_MOUNTED = new Crestron.Logos.SplusObjects.DigitalOutput( 116, this );
-            m_DigitalOutputList.Add( 116, DRIVE_BOX_MOUNTED );
+            DRIVE_BOX_MOUNTED = new Crestron.Logos.SplusObjects.DigitalOutput( DRIVE_BOX_MOUNTED__DigitalOutput__, this );
+            m_DigitalOutputList.Add( DRIVE_BOX_MOUNTED__DigitalOutput__, DRIVE_BOX_MOUNTED );
             
-            DRIVE_JIANGUOYUN_MOUNTED = new Crestron.Logos.SplusObjects.DigitalOutput( 117, this );
-            m_DigitalOutputList.Add( 117, DRIVE_JIANGUOYUN_MOUNTED );
+            DRIVE_JIANGUOYUN_MOUNTED = new Crestron.Logos.SplusObjects.DigitalOutput( DRIVE_JIANGUOYUN_MOUNTED__DigitalOutput__, this );
+            m_DigitalOutputList.Add( DRIVE_JIANGUOYUN_MOUNTED__DigitalOutput__, DRIVE_JIANGUOYUN_MOUNTED );
             
-            DRIVE_USB_MOUNTED = new Crestron.Logos.SplusObjects.DigitalOutput( 118, this );
-            m_DigitalOutputList.Add( 118, DRIVE_USB_MOUNTED );
+            DRIVE_USB_MOUNTED = new Crestron.Logos.SplusObjects.DigitalOutput( DRIVE_USB_MOUNTED__DigitalOutput__, this );
+            m_DigitalOutputList.Add( DRIVE_USB_MOUNTED__DigitalOutput__, DRIVE_USB_MOUNTED );
             
-            DRIVE_FTP_MOUNTED = new Crestron.Logos.SplusObjects.DigitalOutput( 119, this );
-            m_DigitalOutputList.Add( 119, DRIVE_FTP_MOUNTED );
+            DRIVE_FTP_MOUNTED = new Crestron.Logos.SplusObjects.DigitalOutput( DRIVE_FTP_MOUNTED__DigitalOutput__, this );
+            m_DigitalOutputList.Add( DRIVE_FTP_MOUNTED__DigitalOutput__, DRIVE_FTP_MOUNTED );
             
-            DRIVE_NETDRIVE0_MOUNTED = new Crestron.Logos.SplusObjects.DigitalOutput( 120, this );
-            m_DigitalOutputList.Add( 120, DRIVE_NETDRIVE0_MOUNTED );
+            DRIVE_NETDRIVE0_MOUNTED = new Crestron.Logos.SplusObjects.DigitalOutput( DRIVE_NETDRIVE0_MOUNTED__DigitalOutput__, this );
+            m_DigitalOutputList.Add( DRIVE_NETDRIVE0_MOUNTED__DigitalOutput__, DRIVE_NETDRIVE0_MOUNTED );
             
-            DRIVE_NETDRIVE1_MOUNTED = new Crestron.Logos.SplusObjects.DigitalOutput( 121, this );
-            m_DigitalOutputList.Add( 121, DRIVE_NETDRIVE1_MOUNTED );
+            DRIVE_NETDRIVE1_MOUNTED = new Crestron.Logos.SplusObjects.DigitalOutput( DRIVE_NETDRIVE1_MOUNTED__DigitalOutput__, this );
+            m_DigitalOutputList.Add( DRIVE_NETDRIVE1_MOUNTED__DigitalOutput__, DRIVE_NETDRIVE1_MOUNTED );
             
-            DRIVE_NETDRIVE2_MOUNTED = new Crestron.Logos.SplusObjects.DigitalOutput( 122, this );
-            m_DigitalOutputList.Add( 122, DRIVE_NETDRIVE2_MOUNTED );
+            DRIVE_NETDRIVE2_MOUNTED = new Crestron.Logos.SplusObjects.DigitalOutput( DRIVE_NETDRIVE2_MOUNTED__DigitalOutput__, this );
+            m_DigitalOutputList.Add( DRIVE_NETDRIVE2_MOUNTED__DigitalOutput__, DRIVE_NETDRIVE2_MOUNTED );
             
-            DRIVE_NETDRIVE3_MOUNTED = new Crestron.Logos.SplusObjects.DigitalOutput( 123, this );
-            m_DigitalOutputList.Add( 123, DRIVE_NETDRIVE3_MOUNTED );
+            DRIVE_NETDRIVE3_MOUNTED = new Crestron.Logos.SplusObjects.DigitalOutput( DRIVE_NETDRIVE3_MOUNTED__DigitalOutput__, this );
+            m_DigitalOutputList.Add( DRIVE_NETDRIVE3_MOUNTED__DigitalOutput__, DRIVE_NETDRIVE3_MOUNTED );
             
-            DRIVE_NETDRIVE4_MOUNTED = new Crestron.Logos.SplusObjects.DigitalOutput( 124, this );
-            m_DigitalOutputList.Add( 124, DRIVE_NETDRIVE4_MOUNTED );
+            DRIVE_NETDRIVE4_MOUNTED = new Crestron.Logos.SplusObjects.DigitalOutput( DRIVE_NETDRIVE4_MOUNTED__DigitalOutput__, this );
+            m_DigitalOutputList.Add( DRIVE_NETDRIVE4_MOUNTED__DigitalOutput__, DRIVE_NETDRIVE4_MOUNTED );
             
-            DRIVE_NETDRIVE5_MOUNTED = new Crestron.Logos.SplusObjects.DigitalOutput( 125, this );
-            m_DigitalOutputList.Add( 125, DRIVE_NETDRIVE5_MOUNTED );
+            DRIVE_NETDRIVE5_MOUNTED = new Crestron.Logos.SplusObjects.DigitalOutput( DRIVE_NETDRIVE5_MOUNTED__DigitalOutput__, this );
+            m_DigitalOutputList.Add( DRIVE_NETDRIVE5_MOUNTED__DigitalOutput__, DRIVE_NETDRIVE5_MOUNTED );
             
-            DRIVE_NETDRIVE6_MOUNTED = new Crestron.Logos.SplusObjects.DigitalOutput( 126, this );
-            m_DigitalOutputList.Add( 126, DRIVE_NETDRIVE6_MOUNTED );
+            DRIVE_NETDRIVE6_MOUNTED = new Crestron.Logos.SplusObjects.DigitalOutput( DRIVE_NETDRIVE6_MOUNTED__DigitalOutput__, this );
+            m_DigitalOutputList.Add( DRIVE_NETDRIVE6_MOUNTED__DigitalOutput__, DRIVE_NETDRIVE6_MOUNTED );
             
-            DRIVE_NETDRIVE7_MOUNTED = new Crestron.Logos.SplusObjects.DigitalOutput( 127, this );
-            m_DigitalOutputList.Add( 127, DRIVE_NETDRIVE7_MOUNTED );
+            DRIVE_NETDRIVE7_MOUNTED = new Crestron.Logos.SplusObjects.DigitalOutput( DRIVE_NETDRIVE7_MOUNTED__DigitalOutput__, this );
+            m_DigitalOutputList.Add( DRIVE_NETDRIVE7_MOUNTED__DigitalOutput__, DRIVE_NETDRIVE7_MOUNTED );
             
-            DRIVE_NETDRIVE8_MOUNTED = new Crestron.Logos.SplusObjects.DigitalOutput( 128, this );
-            m_DigitalOutputList.Add( 128, DRIVE_NETDRIVE8_MOUNTED );
+            DRIVE_NETDRIVE8_MOUNTED = new Crestron.Logos.SplusObjects.DigitalOutput( DRIVE_NETDRIVE8_MOUNTED__DigitalOutput__, this );
+            m_DigitalOutputList.Add( DRIVE_NETDRIVE8_MOUNTED__DigitalOutput__, DRIVE_NETDRIVE8_MOUNTED );
             
-            DRIVE_NETDRIVE9_MOUNTED = new Crestron.Logos.SplusObjects.DigitalOutput( 129, this );
-            m_DigitalOutputList.Add( 129, DRIVE_NETDRIVE9_MOUNTED );
+            DRIVE_NETDRIVE9_MOUNTED = new Crestron.Logos.SplusObjects.DigitalOutput( DRIVE_NETDRIVE9_MOUNTED__DigitalOutput__, this );
+            m_DigitalOutputList.Add( DRIVE_NETDRIVE9_MOUNTED__DigitalOutput__, DRIVE_NETDRIVE9_MOUNTED );
             
-            UPLOAD_TO_DROPBOX_SHOW = new Crestron.Logos.SplusObjects.DigitalOutput( 130, this );
-            m_DigitalOutputList.Add( 130, UPLOAD_TO_DROPBOX_SHOW );
+            UPLOAD_TO_DROPBOX_SHOW = new Crestron.Logos.SplusObjects.DigitalOutput( UPLOAD_TO_DROPBOX_SHOW__DigitalOutput__, this );
+            m_DigitalOutputList.Add( UPLOAD_TO_DROPBOX_SHOW__DigitalOutput__, UPLOAD_TO_DROPBOX_SHOW );
             
-            UPLOAD_TO_GOOGLEDRIVE_SHOW = new Crestron.Logos.SplusObjects.DigitalOutput( 131, this );
-            m_DigitalOutputList.Add( 131, UPLOAD_TO_GOOGLEDRIVE_SHOW );
+            UPLOAD_TO_GOOGLEDRIVE_SHOW = new Crestron.Logos.SplusObjects.DigitalOutput( UPLOAD_TO_GOOGLEDRIVE_SHOW__DigitalOutput__, this );
+            m_DigitalOutputList.Add( UPLOAD_TO_GOOGLEDRIVE_SHOW__DigitalOutput__, UPLOAD_TO_GOOGLEDRIVE_SHOW );
             
-            UPLOAD_TO_BOX_SHOW = new Crestron.Logos.SplusObjects.DigitalOutput( 132, this );
-            m_DigitalOutputList.Add( 132, UPLOAD_TO_BOX_SHOW );
+            UPLOAD_TO_BOX_SHOW = new Crestron.Logos.SplusObjects.DigitalOutput( UPLOAD_TO_BOX_SHOW__DigitalOutput__, this );
+            m_DigitalOutputList.Add( UPLOAD_TO_BOX_SHOW__DigitalOutput__, UPLOAD_TO_BOX_SHOW );
             
-            UPLOAD_TO_JIANGUOYUN_SHOW = new Crestron.Logos.SplusObjects.DigitalOutput( 133, this );
-            m_DigitalOutputList.Add( 133, UPLOAD_TO_JIANGUOYUN_SHOW );
+            UPLOAD_TO_JIANGUOYUN_SHOW = new Crestron.Logos.SplusObjects.DigitalOutput( UPLOAD_TO_JIANGUOYUN_SHOW__DigitalOutput__, this );
+            m_DigitalOutputList.Add( UPLOAD_TO_JIANGUOYUN_SHOW__DigitalOutput__, UPLOAD_TO_JIANGUOYUN_SHOW );
             
-            UPLOAD_TO_USB_SHOW = new Crestron.Logos.SplusObjects.DigitalOutput( 134, this );
-            m_DigitalOutputList.Add( 134, UPLOAD_TO_USB_SHOW );
+            UPLOAD_TO_USB_SHOW = new Crestron.Logos.SplusObjects.DigitalOutput( UPLOAD_TO_USB_SHOW__DigitalOutput__, this );
+            m_DigitalOutputList.Add( UPLOAD_TO_USB_SHOW__DigitalOutput__, UPLOAD_TO_USB_SHOW );
             
-            UPLOAD_TO_FTP_SHOW = new Crestron.Logos.SplusObjects.DigitalOutput( 135, this );
-            m_DigitalOutputList.Add( 135, UPLOAD_TO_FTP_SHOW );
+            UPLOAD_TO_FTP_SHOW = new Crestron.Logos.SplusObjects.DigitalOutput( UPLOAD_TO_FTP_SHOW__DigitalOutput__, this );
+            m_DigitalOutputList.Add( UPLOAD_TO_FTP_SHOW__DigitalOutput__, UPLOAD_TO_FTP_SHOW );
             
-            UPLOAD_TO_NETDRIVE0_SHOW = new Crestron.Logos.SplusObjects.DigitalOutput( 136, this );
-            m_DigitalOutputList.Add( 136, UPLOAD_TO_NETDRIVE0_SHOW );
+            UPLOAD_TO_NETDRIVE0_SHOW = new Crestron.Logos.SplusObjects.DigitalOutput( UPLOAD_TO_NETDRIVE0_SHOW__DigitalOutput__, this );
+            m_DigitalOutputList.Add( UPLOAD_TO_NETDRIVE0_SHOW__DigitalOutput__, UPLOAD_TO_NETDRIVE0_SHOW );
             
-            UPLOAD_TO_NETDRIVE1_SHOW = new Crestron.Logos.SplusObjects.DigitalOutput( 137, this );
-            m_DigitalOutputList.Add( 137, UPLOAD_TO_NETDRIVE1_SHOW );
+            UPLOAD_TO_NETDRIVE1_SHOW = new Crestron.Logos.SplusObjects.DigitalOutput( UPLOAD_TO_NETDRIVE1_SHOW__DigitalOutput__, this );
+            m_DigitalOutputList.Add( UPLOAD_TO_NETDRIVE1_SHOW__DigitalOutput__, UPLOAD_TO_NETDRIVE1_SHOW );
             
-            UPLOAD_TO_NETDRIVE2_SHOW = new Crestron.Logos.SplusObjects.DigitalOutput( 138, this );
-            m_DigitalOutputList.Add( 138, UPLOAD_TO_NETDRIVE2_SHOW );
+            UPLOAD_TO_NETDRIVE2_SHOW = new Crestron.Logos.SplusObjects.DigitalOutput( UPLOAD_TO_NETDRIVE2_SHOW__DigitalOutput__, this );
+            m_DigitalOutputList.Add( UPLOAD_TO_NETDRIVE2_SHOW__DigitalOutput__, UPLOAD_TO_NETDRIVE2_SHOW );
             
-            UPLOAD_TO_NETDRIVE3_SHOW = new Crestron.Logos.SplusObjects.DigitalOutput( 139, this );
-            m_DigitalOutputList.Add( 139, UPLOAD_TO_NETDRIVE3_SHOW );
+            UPLOAD_TO_NETDRIVE3_SHOW = new Crestron.Logos.SplusObjects.DigitalOutput( UPLOAD_TO_NETDRIVE3_SHOW__DigitalOutput__, this );
+            m_DigitalOutputList.Add( UPLOAD_TO_NETDRIVE3_SHOW__DigitalOutput__, UPLOAD_TO_NETDRIVE3_SHOW );
             
-            UPLOAD_TO_NETDRIVE4_SHOW = new Crestron.Logos.SplusObjects.DigitalOutput( 140, this );
-            m_DigitalOutputList.Add( 140, UPLOAD_TO_NETDRIVE4_SHOW );
+            UPLOAD_TO_NETDRIVE4_SHOW = new Crestron.Logos.SplusObjects.DigitalOutput( UPLOAD_TO_NETDRIVE4_SHOW__DigitalOutput__, this );
+            m_DigitalOutputList.Add( UPLOAD_TO_NETDRIVE4_SHOW__DigitalOutput__, UPLOAD_TO_NETDRIVE4_SHOW );
             
-            UPLOAD_TO_NETDRIVE5_SHOW = new Crestron.Logos.SplusObjects.DigitalOutput( 141, this );
-            m_DigitalOutputList.Add( 141, UPLOAD_TO_NETDRIVE5_SHOW );
+            UPLOAD_TO_NETDRIVE5_SHOW = new Crestron.Logos.SplusObjects.DigitalOutput( UPLOAD_TO_NETDRIVE5_SHOW__DigitalOutput__, this );
+            m_DigitalOutputList.Add( UPLOAD_TO_NETDRIVE5_SHOW__DigitalOutput__, UPLOAD_TO_NETDRIVE5_SHOW );
             
-            UPLOAD_TO_NETDRIVE6_SHOW = new Crestron.Logos.SplusObjects.DigitalOutput( 142, this );
-            m_DigitalOutputList.Add( 142, UPLOAD_TO_NETDRIVE6_SHOW );
+            UPLOAD_TO_NETDRIVE6_SHOW = new Crestron.Logos.SplusObjects.DigitalOutput( UPLOAD_TO_NETDRIVE6_SHOW__DigitalOutput__, this );
+            m_DigitalOutputList.Add( UPLOAD_TO_NETDRIVE6_SHOW__DigitalOutput__, UPLOAD_TO_NETDRIVE6_SHOW );
             
-            UPLOAD_TO_NETDRIVE7_SHOW = new Crestron.Logos.SplusObjects.DigitalOutput( 143, this );
-            m_DigitalOutputList.Add( 143, UPLOAD_TO_NETDRIVE7_SHOW );
+            UPLOAD_TO_NETDRIVE7_SHOW = new Crestron.Logos.SplusObjects.DigitalOutput( UPLOAD_TO_NETDRIVE7_SHOW__DigitalOutput__, this );
+            m_DigitalOutputList.Add( UPLOAD_TO_NETDRIVE7_SHOW__DigitalOutput__, UPLOAD_TO_NETDRIVE7_SHOW );
             
-            UPLOAD_TO_NETDRIVE8_SHOW = new Crestron.Logos.SplusObjects.DigitalOutput( 144, this );
-            m_DigitalOutputList.Add( 144, UPLOAD_TO_NETDRIVE8_SHOW );
+            UPLOAD_TO_NETDRIVE8_SHOW = new Crestron.Logos.SplusObjects.DigitalOutput( UPLOAD_TO_NETDRIVE8_SHOW__DigitalOutput__, this );
+            m_DigitalOutputList.Add( UPLOAD_TO_NETDRIVE8_SHOW__DigitalOutput__, UPLOAD_TO_NETDRIVE8_SHOW );
             
-            // The last single output uses a named constant instead of a literal, and the output
-            // arrays that follow are based on further constants. Any output inserted before it
+            // The output arrays follow the last single output: any output inserted before it
             // shifts everything after it.
             UPLOAD_TO_NETDRIVE9_SHOW = new Crestron.Logos.SplusObjects.DigitalOutput( UPLOAD_TO_NETDRIVE9_SHOW__DigitalOutput__, this );
             m_DigitalOutputList.Add( UPLOAD_TO_NETDRIVE9_SHOW__DigitalOutput__, UPLOAD_TO_NETDRIVE9_SHOW );
@@ -1211,100 +1209,100 @@ namespace UserModule_CYNAP_CLIENT
             // Analog inputs 0 to 5 and string inputs 6 to 11 never share a number, and
             // WINDOW_VOLUME_IN begins at 12 right after them. A new analog or string input must
             // take a number unused in both lists.
-            ACTIVE_WINDOW_VOLUME_IN = new Crestron.Logos.SplusObjects.AnalogInput( 0, this );
-            m_AnalogInputList.Add( 0, ACTIVE_WINDOW_VOLUME_IN );
+            ACTIVE_WINDOW_VOLUME_IN = new Crestron.Logos.SplusObjects.AnalogInput( ACTIVE_WINDOW_VOLUME_IN__AnalogSerialInput__, this );
+            m_AnalogInputList.Add( ACTIVE_WINDOW_VOLUME_IN__AnalogSerialInput__, ACTIVE_WINDOW_VOLUME_IN );
             
-            MASTER_VOLUME_IN = new Crestron.Logos.SplusObjects.AnalogInput( 1, this );
-            m_AnalogInputList.Add( 1, MASTER_VOLUME_IN );
+            MASTER_VOLUME_IN = new Crestron.Logos.SplusObjects.AnalogInput( MASTER_VOLUME_IN__AnalogSerialInput__, this );
+            m_AnalogInputList.Add( MASTER_VOLUME_IN__AnalogSerialInput__, MASTER_VOLUME_IN );
             
-            NUMBER_OF_FILE_LINES = new Crestron.Logos.SplusObjects.AnalogInput( 2, this );
-            m_AnalogInputList.Add( 2, NUMBER_OF_FILE_LINES );
+            NUMBER_OF_FILE_LINES = new Crestron.Logos.SplusObjects.AnalogInput( NUMBER_OF_FILE_LINES__AnalogSerialInput__, this );
+            m_AnalogInputList.Add( NUMBER_OF_FILE_LINES__AnalogSerialInput__, NUMBER_OF_FILE_LINES );
             
-            LIST_LEVEL_IN = new Crestron.Logos.SplusObjects.AnalogInput( 3, this );
-            m_AnalogInputList.Add( 3, LIST_LEVEL_IN );
+            LIST_LEVEL_IN = new Crestron.Logos.SplusObjects.AnalogInput( LIST_LEVEL_IN__AnalogSerialInput__, this );
+            m_AnalogInputList.Add( LIST_LEVEL_IN__AnalogSerialInput__, LIST_LEVEL_IN );
             
-            SELECT_PATH = new Crestron.Logos.SplusObjects.AnalogInput( 4, this );
-            m_AnalogInputList.Add( 4, SELECT_PATH );
+            SELECT_PATH = new Crestron.Logos.SplusObjects.AnalogInput( SELECT_PATH__AnalogSerialInput__, this );
+            m_AnalogInputList.Add( SELECT_PATH__AnalogSerialInput__, SELECT_PATH );
             
-            SELECT_DOWNLOAD_PATH = new Crestron.Logos.SplusObjects.AnalogInput( 5, this );
-            m_AnalogInputList.Add( 5, SELECT_DOWNLOAD_PATH );
+            SELECT_DOWNLOAD_PATH = new Crestron.Logos.SplusObjects.AnalogInput( SELECT_DOWNLOAD_PATH__AnalogSerialInput__, this );
+            m_AnalogInputList.Add( SELECT_DOWNLOAD_PATH__AnalogSerialInput__, SELECT_DOWNLOAD_PATH );
             
             WINDOW_VOLUME_IN = new InOutArray<AnalogInput>( 4, this );
             for( uint i = 0; i < 4; i++ )
             {
                 // The window volume inputs take joins 12 to 15, with 12 passed as the array base.
-                WINDOW_VOLUME_IN[i+1] = new Crestron.Logos.SplusObjects.AnalogInput( 12 + i, 12, this );
-                m_AnalogInputList.Add( 12 + i, WINDOW_VOLUME_IN[i+1] );
+                WINDOW_VOLUME_IN[i+1] = new Crestron.Logos.SplusObjects.AnalogInput( WINDOW_VOLUME_IN__AnalogSerialInput__ + i, WINDOW_VOLUME_IN__AnalogSerialInput__, this );
+                m_AnalogInputList.Add( WINDOW_VOLUME_IN__AnalogSerialInput__ + i, WINDOW_VOLUME_IN[i+1] );
             }
             
-            // Analog and string outputs interleave the same way: analog uses 3, 6, 8, 10 to 26, 49
-            // to 56, 69 to 92, while string uses 0 to 2, 4, 5, 7, 9, 15, 16, 19, 27 to 48, 57 to
-            // 68, 93 to 96. Pick a free number across both lists when adding an output.
-            LINK_STATUS = new Crestron.Logos.SplusObjects.AnalogOutput( 3, this );
-            m_AnalogOutputList.Add( 3, LINK_STATUS );
+            // Analog and string outputs interleave the same way: analog uses 3, 6, 8, 10 to 14, 17,
+            // 18, 20 to 26, 49 to 56, 69 to 92, while string uses 0 to 2, 4, 5, 7, 9, 15, 16, 19, 27
+            // to 48, 57 to 68, 93 to 96. Pick a free number across both lists when adding an output.
+            LINK_STATUS = new Crestron.Logos.SplusObjects.AnalogOutput( LINK_STATUS__AnalogSerialOutput__, this );
+            m_AnalogOutputList.Add( LINK_STATUS__AnalogSerialOutput__, LINK_STATUS );
             
-            INPUT1_TYPE = new Crestron.Logos.SplusObjects.AnalogOutput( 6, this );
-            m_AnalogOutputList.Add( 6, INPUT1_TYPE );
+            INPUT1_TYPE = new Crestron.Logos.SplusObjects.AnalogOutput( INPUT1_TYPE__AnalogSerialOutput__, this );
+            m_AnalogOutputList.Add( INPUT1_TYPE__AnalogSerialOutput__, INPUT1_TYPE );
             
-            INPUT2_TYPE = new Crestron.Logos.SplusObjects.AnalogOutput( 8, this );
-            m_AnalogOutputList.Add( 8, INPUT2_TYPE );
+            INPUT2_TYPE = new Crestron.Logos.SplusObjects.AnalogOutput( INPUT2_TYPE__AnalogSerialOutput__, this );
+            m_AnalogOutputList.Add( INPUT2_TYPE__AnalogSerialOutput__, INPUT2_TYPE );
             
-            DROPBOXSTATUS = new Crestron.Logos.SplusObjects.AnalogOutput( 10, this );
-            m_AnalogOutputList.Add( 10, DROPBOXSTATUS );
+            DROPBOXSTATUS = new Crestron.Logos.SplusObjects.AnalogOutput( DROPBOXSTATUS__AnalogSerialOutput__, this );
+            m_AnalogOutputList.Add( DROPBOXSTATUS__AnalogSerialOutput__, DROPBOXSTATUS );
             
-            GOOGLEDRIVESTATUS = new Crestron.Logos.SplusObjects.AnalogOutput( 11, this );
-            m_AnalogOutputList.Add( 11, GOOGLEDRIVESTATUS );
+            GOOGLEDRIVESTATUS = new Crestron.Logos.SplusObjects.AnalogOutput( GOOGLEDRIVESTATUS__AnalogSerialOutput__, this );
+            m_AnalogOutputList.Add( GOOGLEDRIVESTATUS__AnalogSerialOutput__, GOOGLEDRIVESTATUS );
             
-            BOXSTATUS = new Crestron.Logos.SplusObjects.AnalogOutput( 12, this );
-            m_AnalogOutputList.Add( 12, BOXSTATUS );
+            BOXSTATUS = new Crestron.Logos.SplusObjects.AnalogOutput( BOXSTATUS__AnalogSerialOutput__, this );
+            m_AnalogOutputList.Add( BOXSTATUS__AnalogSerialOutput__, BOXSTATUS );
             
-            JIANGUOYUNSTATUS = new Crestron.Logos.SplusObjects.AnalogOutput( 13, this );
-            m_AnalogOutputList.Add( 13, JIANGUOYUNSTATUS );
+            JIANGUOYUNSTATUS = new Crestron.Logos.SplusObjects.AnalogOutput( JIANGUOYUNSTATUS__AnalogSerialOutput__, this );
+            m_AnalogOutputList.Add( JIANGUOYUNSTATUS__AnalogSerialOutput__, JIANGUOYUNSTATUS );
             
-            BROWSE_LIST_DRIVE_TYPE = new Crestron.Logos.SplusObjects.AnalogOutput( 14, this );
-            m_AnalogOutputList.Add( 14, BROWSE_LIST_DRIVE_TYPE );
+            BROWSE_LIST_DRIVE_TYPE = new Crestron.Logos.SplusObjects.AnalogOutput( BROWSE_LIST_DRIVE_TYPE__AnalogSerialOutput__, this );
+            m_AnalogOutputList.Add( BROWSE_LIST_DRIVE_TYPE__AnalogSerialOutput__, BROWSE_LIST_DRIVE_TYPE );
             
-            LIST_LEVEL_OUT = new Crestron.Logos.SplusObjects.AnalogOutput( 17, this );
-            m_AnalogOutputList.Add( 17, LIST_LEVEL_OUT );
+            LIST_LEVEL_OUT = new Crestron.Logos.SplusObjects.AnalogOutput( LIST_LEVEL_OUT__AnalogSerialOutput__, this );
+            m_AnalogOutputList.Add( LIST_LEVEL_OUT__AnalogSerialOutput__, LIST_LEVEL_OUT );
             
-            NUMBER_OF_PATHS = new Crestron.Logos.SplusObjects.AnalogOutput( 18, this );
-            m_AnalogOutputList.Add( 18, NUMBER_OF_PATHS );
+            NUMBER_OF_PATHS = new Crestron.Logos.SplusObjects.AnalogOutput( NUMBER_OF_PATHS__AnalogSerialOutput__, this );
+            m_AnalogOutputList.Add( NUMBER_OF_PATHS__AnalogSerialOutput__, NUMBER_OF_PATHS );
             
-            NUMBER_OF_ACTIVE_WINDOWS = new Crestron.Logos.SplusObjects.AnalogOutput( 20, this );
-            m_AnalogOutputList.Add( 20, NUMBER_OF_ACTIVE_WINDOWS );
+            NUMBER_OF_ACTIVE_WINDOWS = new Crestron.Logos.SplusObjects.AnalogOutput( NUMBER_OF_ACTIVE_WINDOWS__AnalogSerialOutput__, this );
+            m_AnalogOutputList.Add( NUMBER_OF_ACTIVE_WINDOWS__AnalogSerialOutput__, NUMBER_OF_ACTIVE_WINDOWS );
             
-            ACTIVE_WINDOW = new Crestron.Logos.SplusObjects.AnalogOutput( 21, this );
-            m_AnalogOutputList.Add( 21, ACTIVE_WINDOW );
+            ACTIVE_WINDOW = new Crestron.Logos.SplusObjects.AnalogOutput( ACTIVE_WINDOW__AnalogSerialOutput__, this );
+            m_AnalogOutputList.Add( ACTIVE_WINDOW__AnalogSerialOutput__, ACTIVE_WINDOW );
             
-            ACTIVE_WINDOW_VOLUME_OUT = new Crestron.Logos.SplusObjects.AnalogOutput( 22, this );
-            m_AnalogOutputList.Add( 22, ACTIVE_WINDOW_VOLUME_OUT );
+            ACTIVE_WINDOW_VOLUME_OUT = new Crestron.Logos.SplusObjects.AnalogOutput( ACTIVE_WINDOW_VOLUME_OUT__AnalogSerialOutput__, this );
+            m_AnalogOutputList.Add( ACTIVE_WINDOW_VOLUME_OUT__AnalogSerialOutput__, ACTIVE_WINDOW_VOLUME_OUT );
             
-            MASTER_VOLUME_OUT = new Crestron.Logos.SplusObjects.AnalogOutput( 23, this );
-            m_AnalogOutputList.Add( 23, MASTER_VOLUME_OUT );
+            MASTER_VOLUME_OUT = new Crestron.Logos.SplusObjects.AnalogOutput( MASTER_VOLUME_OUT__AnalogSerialOutput__, this );
+            m_AnalogOutputList.Add( MASTER_VOLUME_OUT__AnalogSerialOutput__, MASTER_VOLUME_OUT );
             
-            MIC_STATUS_LEVEL = new Crestron.Logos.SplusObjects.AnalogOutput( 24, this );
-            m_AnalogOutputList.Add( 24, MIC_STATUS_LEVEL );
+            MIC_STATUS_LEVEL = new Crestron.Logos.SplusObjects.AnalogOutput( MIC_STATUS_LEVEL__AnalogSerialOutput__, this );
+            m_AnalogOutputList.Add( MIC_STATUS_LEVEL__AnalogSerialOutput__, MIC_STATUS_LEVEL );
             
-            LOOP_STATUS = new Crestron.Logos.SplusObjects.AnalogOutput( 25, this );
-            m_AnalogOutputList.Add( 25, LOOP_STATUS );
+            LOOP_STATUS = new Crestron.Logos.SplusObjects.AnalogOutput( LOOP_STATUS__AnalogSerialOutput__, this );
+            m_AnalogOutputList.Add( LOOP_STATUS__AnalogSerialOutput__, LOOP_STATUS );
             
-            MIRRORING_MODE = new Crestron.Logos.SplusObjects.AnalogOutput( 26, this );
-            m_AnalogOutputList.Add( 26, MIRRORING_MODE );
+            MIRRORING_MODE = new Crestron.Logos.SplusObjects.AnalogOutput( MIRRORING_MODE__AnalogSerialOutput__, this );
+            m_AnalogOutputList.Add( MIRRORING_MODE__AnalogSerialOutput__, MIRRORING_MODE );
             
             WINDOW_SOURCE_TYPE = new InOutArray<AnalogOutput>( 4, this );
             for( uint i = 0; i < 4; i++ )
             {
                 // WINDOW_SOURCE_TYPE takes 49 to 52 and WINDOW_VOLUME_OUT takes 53 to 56, directly
                 // after WINDOW_SOURCE_TEXT's 45 to 48.
-                WINDOW_SOURCE_TYPE[i+1] = new Crestron.Logos.SplusObjects.AnalogOutput( 49 + i, this );
-                m_AnalogOutputList.Add( 49 + i, WINDOW_SOURCE_TYPE[i+1] );
+                WINDOW_SOURCE_TYPE[i+1] = new Crestron.Logos.SplusObjects.AnalogOutput( WINDOW_SOURCE_TYPE__AnalogSerialOutput__ + i, this );
+                m_AnalogOutputList.Add( WINDOW_SOURCE_TYPE__AnalogSerialOutput__ + i, WINDOW_SOURCE_TYPE[i+1] );
             }
             
             WINDOW_VOLUME_OUT = new InOutArray<AnalogOutput>( 4, this );
             for( uint i = 0; i < 4; i++ )
             {
-                WINDOW_VOLUME_OUT[i+1] = new Crestron.Logos.SplusObjects.AnalogOutput( 53 + i, this );
-                m_AnalogOutputList.Add( 53 + i, WINDOW_VOLUME_OUT[i+1] );
+                WINDOW_VOLUME_OUT[i+1] = new Crestron.Logos.SplusObjects.AnalogOutput( WINDOW_VOLUME_OUT__AnalogSerialOutput__ + i, this );
+                m_AnalogOutputList.Add( WINDOW_VOLUME_OUT__AnalogSerialOutput__ + i, WINDOW_VOLUME_OUT[i+1] );
             }
             
             PATH_TYPE = new InOutArray<AnalogOutput>( 12, this );
@@ -1312,151 +1310,151 @@ namespace UserModule_CYNAP_CLIENT
             {
                 // PATH_TYPE uses 69 to 80 and PATH_STATUS uses 81 to 92, following PATH_NAME's 57
                 // to 68.
-                PATH_TYPE[i+1] = new Crestron.Logos.SplusObjects.AnalogOutput( 69 + i, this );
-                m_AnalogOutputList.Add( 69 + i, PATH_TYPE[i+1] );
+                PATH_TYPE[i+1] = new Crestron.Logos.SplusObjects.AnalogOutput( PATH_TYPE__AnalogSerialOutput__ + i, this );
+                m_AnalogOutputList.Add( PATH_TYPE__AnalogSerialOutput__ + i, PATH_TYPE[i+1] );
             }
             
             PATH_STATUS = new InOutArray<AnalogOutput>( 12, this );
             for( uint i = 0; i < 12; i++ )
             {
-                PATH_STATUS[i+1] = new Crestron.Logos.SplusObjects.AnalogOutput( 81 + i, this );
-                m_AnalogOutputList.Add( 81 + i, PATH_STATUS[i+1] );
+                PATH_STATUS[i+1] = new Crestron.Logos.SplusObjects.AnalogOutput( PATH_STATUS__AnalogSerialOutput__ + i, this );
+                m_AnalogOutputList.Add( PATH_STATUS__AnalogSerialOutput__ + i, PATH_STATUS[i+1] );
             }
             
             // Every string input accepts up to 1024 characters. Longer input is limited by that
             // size before any handler sees it.
-            BROWSERURL = new Crestron.Logos.SplusObjects.StringInput( 6, 1024, this );
-            m_StringInputList.Add( 6, BROWSERURL );
+            BROWSERURL = new Crestron.Logos.SplusObjects.StringInput( BROWSERURL__AnalogSerialInput__, 1024, this );
+            m_StringInputList.Add( BROWSERURL__AnalogSerialInput__, BROWSERURL );
             
-            BOXUSER = new Crestron.Logos.SplusObjects.StringInput( 7, 1024, this );
-            m_StringInputList.Add( 7, BOXUSER );
+            BOXUSER = new Crestron.Logos.SplusObjects.StringInput( BOXUSER__AnalogSerialInput__, 1024, this );
+            m_StringInputList.Add( BOXUSER__AnalogSerialInput__, BOXUSER );
             
-            BOXPASSWORD = new Crestron.Logos.SplusObjects.StringInput( 8, 1024, this );
-            m_StringInputList.Add( 8, BOXPASSWORD );
+            BOXPASSWORD = new Crestron.Logos.SplusObjects.StringInput( BOXPASSWORD__AnalogSerialInput__, 1024, this );
+            m_StringInputList.Add( BOXPASSWORD__AnalogSerialInput__, BOXPASSWORD );
             
-            JIANGUOYUNUSER = new Crestron.Logos.SplusObjects.StringInput( 9, 1024, this );
-            m_StringInputList.Add( 9, JIANGUOYUNUSER );
+            JIANGUOYUNUSER = new Crestron.Logos.SplusObjects.StringInput( JIANGUOYUNUSER__AnalogSerialInput__, 1024, this );
+            m_StringInputList.Add( JIANGUOYUNUSER__AnalogSerialInput__, JIANGUOYUNUSER );
             
-            JIANGUOYUNPASSWORD = new Crestron.Logos.SplusObjects.StringInput( 10, 1024, this );
-            m_StringInputList.Add( 10, JIANGUOYUNPASSWORD );
+            JIANGUOYUNPASSWORD = new Crestron.Logos.SplusObjects.StringInput( JIANGUOYUNPASSWORD__AnalogSerialInput__, 1024, this );
+            m_StringInputList.Add( JIANGUOYUNPASSWORD__AnalogSerialInput__, JIANGUOYUNPASSWORD );
             
-            SENDCOMMAND = new Crestron.Logos.SplusObjects.StringInput( 11, 1024, this );
-            m_StringInputList.Add( 11, SENDCOMMAND );
+            SENDCOMMAND = new Crestron.Logos.SplusObjects.StringInput( SENDCOMMAND__AnalogSerialInput__, 1024, this );
+            m_StringInputList.Add( SENDCOMMAND__AnalogSerialInput__, SENDCOMMAND );
             
-            BOX_NAME = new Crestron.Logos.SplusObjects.StringOutput( 0, this );
-            m_StringOutputList.Add( 0, BOX_NAME );
+            BOX_NAME = new Crestron.Logos.SplusObjects.StringOutput( BOX_NAME__AnalogSerialOutput__, this );
+            m_StringOutputList.Add( BOX_NAME__AnalogSerialOutput__, BOX_NAME );
             
-            PIN_CODE = new Crestron.Logos.SplusObjects.StringOutput( 1, this );
-            m_StringOutputList.Add( 1, PIN_CODE );
+            PIN_CODE = new Crestron.Logos.SplusObjects.StringOutput( PIN_CODE__AnalogSerialOutput__, this );
+            m_StringOutputList.Add( PIN_CODE__AnalogSerialOutput__, PIN_CODE );
             
-            AIRPLAY_PIN = new Crestron.Logos.SplusObjects.StringOutput( 2, this );
-            m_StringOutputList.Add( 2, AIRPLAY_PIN );
+            AIRPLAY_PIN = new Crestron.Logos.SplusObjects.StringOutput( AIRPLAY_PIN__AnalogSerialOutput__, this );
+            m_StringOutputList.Add( AIRPLAY_PIN__AnalogSerialOutput__, AIRPLAY_PIN );
             
-            ERROR = new Crestron.Logos.SplusObjects.StringOutput( 4, this );
-            m_StringOutputList.Add( 4, ERROR );
+            ERROR = new Crestron.Logos.SplusObjects.StringOutput( ERROR__AnalogSerialOutput__, this );
+            m_StringOutputList.Add( ERROR__AnalogSerialOutput__, ERROR );
             
-            DEBUG_OUT = new Crestron.Logos.SplusObjects.StringOutput( 5, this );
-            m_StringOutputList.Add( 5, DEBUG_OUT );
+            DEBUG_OUT = new Crestron.Logos.SplusObjects.StringOutput( DEBUG_OUT__AnalogSerialOutput__, this );
+            m_StringOutputList.Add( DEBUG_OUT__AnalogSerialOutput__, DEBUG_OUT );
             
-            INPUT1_NAME = new Crestron.Logos.SplusObjects.StringOutput( 7, this );
-            m_StringOutputList.Add( 7, INPUT1_NAME );
+            INPUT1_NAME = new Crestron.Logos.SplusObjects.StringOutput( INPUT1_NAME__AnalogSerialOutput__, this );
+            m_StringOutputList.Add( INPUT1_NAME__AnalogSerialOutput__, INPUT1_NAME );
             
-            INPUT2_NAME = new Crestron.Logos.SplusObjects.StringOutput( 9, this );
-            m_StringOutputList.Add( 9, INPUT2_NAME );
+            INPUT2_NAME = new Crestron.Logos.SplusObjects.StringOutput( INPUT2_NAME__AnalogSerialOutput__, this );
+            m_StringOutputList.Add( INPUT2_NAME__AnalogSerialOutput__, INPUT2_NAME );
             
-            BROWSE_LIST_HEADER_TEXT = new Crestron.Logos.SplusObjects.StringOutput( 15, this );
-            m_StringOutputList.Add( 15, BROWSE_LIST_HEADER_TEXT );
+            BROWSE_LIST_HEADER_TEXT = new Crestron.Logos.SplusObjects.StringOutput( BROWSE_LIST_HEADER_TEXT__AnalogSerialOutput__, this );
+            m_StringOutputList.Add( BROWSE_LIST_HEADER_TEXT__AnalogSerialOutput__, BROWSE_LIST_HEADER_TEXT );
             
-            BACK_BUTTON_TEXT = new Crestron.Logos.SplusObjects.StringOutput( 16, this );
-            m_StringOutputList.Add( 16, BACK_BUTTON_TEXT );
+            BACK_BUTTON_TEXT = new Crestron.Logos.SplusObjects.StringOutput( BACK_BUTTON_TEXT__AnalogSerialOutput__, this );
+            m_StringOutputList.Add( BACK_BUTTON_TEXT__AnalogSerialOutput__, BACK_BUTTON_TEXT );
             
-            WINDOW_DATA = new Crestron.Logos.SplusObjects.StringOutput( 19, this );
-            m_StringOutputList.Add( 19, WINDOW_DATA );
+            WINDOW_DATA = new Crestron.Logos.SplusObjects.StringOutput( WINDOW_DATA__AnalogSerialOutput__, this );
+            m_StringOutputList.Add( WINDOW_DATA__AnalogSerialOutput__, WINDOW_DATA );
             
-            DRIVE_INTERNAL_NAME = new Crestron.Logos.SplusObjects.StringOutput( 27, this );
-            m_StringOutputList.Add( 27, DRIVE_INTERNAL_NAME );
+            DRIVE_INTERNAL_NAME = new Crestron.Logos.SplusObjects.StringOutput( DRIVE_INTERNAL_NAME__AnalogSerialOutput__, this );
+            m_StringOutputList.Add( DRIVE_INTERNAL_NAME__AnalogSerialOutput__, DRIVE_INTERNAL_NAME );
             
-            DRIVE_SYSTEM_NAME = new Crestron.Logos.SplusObjects.StringOutput( 28, this );
-            m_StringOutputList.Add( 28, DRIVE_SYSTEM_NAME );
+            DRIVE_SYSTEM_NAME = new Crestron.Logos.SplusObjects.StringOutput( DRIVE_SYSTEM_NAME__AnalogSerialOutput__, this );
+            m_StringOutputList.Add( DRIVE_SYSTEM_NAME__AnalogSerialOutput__, DRIVE_SYSTEM_NAME );
             
-            DRIVE_DROPBOX_NAME = new Crestron.Logos.SplusObjects.StringOutput( 29, this );
-            m_StringOutputList.Add( 29, DRIVE_DROPBOX_NAME );
+            DRIVE_DROPBOX_NAME = new Crestron.Logos.SplusObjects.StringOutput( DRIVE_DROPBOX_NAME__AnalogSerialOutput__, this );
+            m_StringOutputList.Add( DRIVE_DROPBOX_NAME__AnalogSerialOutput__, DRIVE_DROPBOX_NAME );
             
-            DRIVE_GOOGLEDRIVE_NAME = new Crestron.Logos.SplusObjects.StringOutput( 30, this );
-            m_StringOutputList.Add( 30, DRIVE_GOOGLEDRIVE_NAME );
+            DRIVE_GOOGLEDRIVE_NAME = new Crestron.Logos.SplusObjects.StringOutput( DRIVE_GOOGLEDRIVE_NAME__AnalogSerialOutput__, this );
+            m_StringOutputList.Add( DRIVE_GOOGLEDRIVE_NAME__AnalogSerialOutput__, DRIVE_GOOGLEDRIVE_NAME );
             
-            DRIVE_BOX_NAME = new Crestron.Logos.SplusObjects.StringOutput( 31, this );
-            m_StringOutputList.Add( 31, DRIVE_BOX_NAME );
+            DRIVE_BOX_NAME = new Crestron.Logos.SplusObjects.StringOutput( DRIVE_BOX_NAME__AnalogSerialOutput__, this );
+            m_StringOutputList.Add( DRIVE_BOX_NAME__AnalogSerialOutput__, DRIVE_BOX_NAME );
             
-            DRIVE_JIANGUOYUN_NAME = new Crestron.Logos.SplusObjects.StringOutput( 32, this );
-            m_StringOutputList.Add( 32, DRIVE_JIANGUOYUN_NAME );
+            DRIVE_JIANGUOYUN_NAME = new Crestron.Logos.SplusObjects.StringOutput( DRIVE_JIANGUOYUN_NAME__AnalogSerialOutput__, this );
+            m_StringOutputList.Add( DRIVE_JIANGUOYUN_NAME__AnalogSerialOutput__, DRIVE_JIANGUOYUN_NAME );
             
-            DRIVE_USB_NAME = new Crestron.Logos.SplusObjects.StringOutput( 33, this );
-            m_StringOutputList.Add( 33, DRIVE_USB_NAME );
+            DRIVE_USB_NAME = new Crestron.Logos.SplusObjects.StringOutput( DRIVE_USB_NAME__AnalogSerialOutput__, this );
+            m_StringOutputList.Add( DRIVE_USB_NAME__AnalogSerialOutput__, DRIVE_USB_NAME );
             
-            DRIVE_FTP_NAME = new Crestron.Logos.SplusObjects.StringOutput( 34, this );
-            m_StringOutputList.Add( 34, DRIVE_FTP_NAME );
+            DRIVE_FTP_NAME = new Crestron.Logos.SplusObjects.StringOutput( DRIVE_FTP_NAME__AnalogSerialOutput__, this );
+            m_StringOutputList.Add( DRIVE_FTP_NAME__AnalogSerialOutput__, DRIVE_FTP_NAME );
             
-            DRIVE_NETDRIVE0_NAME = new Crestron.Logos.SplusObjects.StringOutput( 35, this );
-            m_StringOutputList.Add( 35, DRIVE_NETDRIVE0_NAME );
+            DRIVE_NETDRIVE0_NAME = new Crestron.Logos.SplusObjects.StringOutput( DRIVE_NETDRIVE0_NAME__AnalogSerialOutput__, this );
+            m_StringOutputList.Add( DRIVE_NETDRIVE0_NAME__AnalogSerialOutput__, DRIVE_NETDRIVE0_NAME );
             
-            DRIVE_NETDRIVE1_NAME = new Crestron.Logos.SplusObjects.StringOutput( 36, this );
-            m_StringOutputList.Add( 36, DRIVE_NETDRIVE1_NAME );
+            DRIVE_NETDRIVE1_NAME = new Crestron.Logos.SplusObjects.StringOutput( DRIVE_NETDRIVE1_NAME__AnalogSerialOutput__, this );
+            m_StringOutputList.Add( DRIVE_NETDRIVE1_NAME__AnalogSerialOutput__, DRIVE_NETDRIVE1_NAME );
             
-            DRIVE_NETDRIVE2_NAME = new Crestron.Logos.SplusObjects.StringOutput( 37, this );
-            m_StringOutputList.Add( 37, DRIVE_NETDRIVE2_NAME );
+            DRIVE_NETDRIVE2_NAME = new Crestron.Logos.SplusObjects.StringOutput( DRIVE_NETDRIVE2_NAME__AnalogSerialOutput__, this );
+            m_StringOutputList.Add( DRIVE_NETDRIVE2_NAME__AnalogSerialOutput__, DRIVE_NETDRIVE2_NAME );
             
-            DRIVE_NETDRIVE3_NAME = new Crestron.Logos.SplusObjects.StringOutput( 38, this );
-            m_StringOutputList.Add( 38, DRIVE_NETDRIVE3_NAME );
+            DRIVE_NETDRIVE3_NAME = new Crestron.Logos.SplusObjects.StringOutput( DRIVE_NETDRIVE3_NAME__AnalogSerialOutput__, this );
+            m_StringOutputList.Add( DRIVE_NETDRIVE3_NAME__AnalogSerialOutput__, DRIVE_NETDRIVE3_NAME );
             
-            DRIVE_NETDRIVE4_NAME = new Crestron.Logos.SplusObjects.StringOutput( 39, this );
-            m_StringOutputList.Add( 39, DRIVE_NETDRIVE4_NAME );
+            DRIVE_NETDRIVE4_NAME = new Crestron.Logos.SplusObjects.StringOutput( DRIVE_NETDRIVE4_NAME__AnalogSerialOutput__, this );
+            m_StringOutputList.Add( DRIVE_NETDRIVE4_NAME__AnalogSerialOutput__, DRIVE_NETDRIVE4_NAME );
             
-            DRIVE_NETDRIVE5_NAME = new Crestron.Logos.SplusObjects.StringOutput( 40, this );
-            m_StringOutputList.Add( 40, DRIVE_NETDRIVE5_NAME );
+            DRIVE_NETDRIVE5_NAME = new Crestron.Logos.SplusObjects.StringOutput( DRIVE_NETDRIVE5_NAME__AnalogSerialOutput__, this );
+            m_StringOutputList.Add( DRIVE_NETDRIVE5_NAME__AnalogSerialOutput__, DRIVE_NETDRIVE5_NAME );
             
-            DRIVE_NETDRIVE6_NAME = new Crestron.Logos.SplusObjects.StringOutput( 41, this );
-            m_StringOutputList.Add( 41, DRIVE_NETDRIVE6_NAME );
+            DRIVE_NETDRIVE6_NAME = new Crestron.Logos.SplusObjects.StringOutput( DRIVE_NETDRIVE6_NAME__AnalogSerialOutput__, this );
+            m_StringOutputList.Add( DRIVE_NETDRIVE6_NAME__AnalogSerialOutput__, DRIVE_NETDRIVE6_NAME );
             
-            DRIVE_NETDRIVE7_NAME = new Crestron.Logos.SplusObjects.StringOutput( 42, this );
-            m_StringOutputList.Add( 42, DRIVE_NETDRIVE7_NAME );
+            DRIVE_NETDRIVE7_NAME = new Crestron.Logos.SplusObjects.StringOutput( DRIVE_NETDRIVE7_NAME__AnalogSerialOutput__, this );
+            m_StringOutputList.Add( DRIVE_NETDRIVE7_NAME__AnalogSerialOutput__, DRIVE_NETDRIVE7_NAME );
             
-            DRIVE_NETDRIVE8_NAME = new Crestron.Logos.SplusObjects.StringOutput( 43, this );
-            m_StringOutputList.Add( 43, DRIVE_NETDRIVE8_NAME );
+            DRIVE_NETDRIVE8_NAME = new Crestron.Logos.SplusObjects.StringOutput( DRIVE_NETDRIVE8_NAME__AnalogSerialOutput__, this );
+            m_StringOutputList.Add( DRIVE_NETDRIVE8_NAME__AnalogSerialOutput__, DRIVE_NETDRIVE8_NAME );
             
-            DRIVE_NETDRIVE9_NAME = new Crestron.Logos.SplusObjects.StringOutput( 44, this );
-            m_StringOutputList.Add( 44, DRIVE_NETDRIVE9_NAME );
+            DRIVE_NETDRIVE9_NAME = new Crestron.Logos.SplusObjects.StringOutput( DRIVE_NETDRIVE9_NAME__AnalogSerialOutput__, this );
+            m_StringOutputList.Add( DRIVE_NETDRIVE9_NAME__AnalogSerialOutput__, DRIVE_NETDRIVE9_NAME );
             
             WINDOW_SOURCE_TEXT = new InOutArray<StringOutput>( 4, this );
             for( uint i = 0; i < 4; i++ )
             {
-                WINDOW_SOURCE_TEXT[i+1] = new Crestron.Logos.SplusObjects.StringOutput( 45 + i, this );
-                m_StringOutputList.Add( 45 + i, WINDOW_SOURCE_TEXT[i+1] );
+                WINDOW_SOURCE_TEXT[i+1] = new Crestron.Logos.SplusObjects.StringOutput( WINDOW_SOURCE_TEXT__AnalogSerialOutput__ + i, this );
+                m_StringOutputList.Add( WINDOW_SOURCE_TEXT__AnalogSerialOutput__ + i, WINDOW_SOURCE_TEXT[i+1] );
             }
             
             PATH_NAME = new InOutArray<StringOutput>( 12, this );
             for( uint i = 0; i < 12; i++ )
             {
-                PATH_NAME[i+1] = new Crestron.Logos.SplusObjects.StringOutput( 57 + i, this );
-                m_StringOutputList.Add( 57 + i, PATH_NAME[i+1] );
+                PATH_NAME[i+1] = new Crestron.Logos.SplusObjects.StringOutput( PATH_NAME__AnalogSerialOutput__ + i, this );
+                m_StringOutputList.Add( PATH_NAME__AnalogSerialOutput__ + i, PATH_NAME[i+1] );
             }
             
             STREAM_NAME = new InOutArray<StringOutput>( 4, this );
             for( uint i = 0; i < 4; i++ )
             {
-                STREAM_NAME[i+1] = new Crestron.Logos.SplusObjects.StringOutput( 93 + i, this );
-                m_StringOutputList.Add( 93 + i, STREAM_NAME[i+1] );
+                STREAM_NAME[i+1] = new Crestron.Logos.SplusObjects.StringOutput( STREAM_NAME__AnalogSerialOutput__ + i, this );
+                m_StringOutputList.Add( STREAM_NAME__AnalogSerialOutput__ + i, STREAM_NAME[i+1] );
             }
             
             // Parameters are numbered 10 to 12 in their own list.
-            SERVER_IP = new Crestron.Logos.SplusObjects.StringParameter( 10, this );
-            m_ParameterList.Add( 10, SERVER_IP );
+            SERVER_IP = new Crestron.Logos.SplusObjects.StringParameter( SERVER_IP__Parameter__, this );
+            m_ParameterList.Add( SERVER_IP__Parameter__, SERVER_IP );
             
-            CYNAP_RMS_PASSWORD = new Crestron.Logos.SplusObjects.StringParameter( 11, this );
-            m_ParameterList.Add( 11, CYNAP_RMS_PASSWORD );
+            CYNAP_RMS_PASSWORD = new Crestron.Logos.SplusObjects.StringParameter( CYNAP_RMS_PASSWORD__Parameter__, this );
+            m_ParameterList.Add( CYNAP_RMS_PASSWORD__Parameter__, CYNAP_RMS_PASSWORD );
             
-            MAC_ADDRESS = new Crestron.Logos.SplusObjects.StringParameter( 12, this );
-            m_ParameterList.Add( 12, MAC_ADDRESS );
+            MAC_ADDRESS = new Crestron.Logos.SplusObjects.StringParameter( MAC_ADDRESS__Parameter__, this );
+            m_ParameterList.Add( MAC_ADDRESS__Parameter__, MAC_ADDRESS );
             
             // Each wait callback is created before any event handler is attached, so a handler
             // that starts a wait never finds the callback missing.

@@ -142,27 +142,27 @@ namespace UserModule_CYNAP_CLIENT
         private const uint UPLOAD_TO_NETDRIVE1__DigitalInput__ = 131u;
         private const uint UPLOAD_TO_NETDRIVE2__DigitalInput__ = 132u;
         private const uint UPLOAD_TO_NETDRIVE3__DigitalInput__ = 133u;
-        /// <summary>
-        /// Window array inputs start here and each one takes four consecutive joins. WINDOW_SELECT
-        /// covers 144 to 147, and the next array begins at 148. Changing any array's size means
-        /// moving every later base by the same amount.
-        /// </summary>
         private const uint UPLOAD_TO_NETDRIVE4__DigitalInput__ = 134u;
         private const uint UPLOAD_TO_NETDRIVE5__DigitalInput__ = 135u;
         private const uint UPLOAD_TO_NETDRIVE6__DigitalInput__ = 136u;
         private const uint UPLOAD_TO_NETDRIVE7__DigitalInput__ = 137u;
-        /// <summary>
-        /// Same stride of four as WINDOW_SELECT: 148 + 4 = 152 is the base of
-        /// WINDOW_MODE_FULLSCREEN.
-        /// </summary>
         private const uint UPLOAD_TO_NETDRIVE8__DigitalInput__ = 138u;
         private const uint UPLOAD_TO_NETDRIVE9__DigitalInput__ = 139u;
         private const uint BOX_CANCEL__DigitalInput__ = 140u;
         private const uint BOX_LOGIN__DigitalInput__ = 141u;
         private const uint JIANGUOYUN_CANCEL__DigitalInput__ = 142u;
         private const uint JIANGUOYUN_LOGIN__DigitalInput__ = 143u;
+        /// <summary>
+        /// Window array inputs start here and each one takes four consecutive joins. WINDOW_SELECT
+        /// covers 144 to 147, and the next array begins at 148. Changing any array's size means
+        /// moving every later base by the same amount.
+        /// </summary>
         private const uint WINDOW_SELECT__DigitalInput__ = 144u;
         private const uint WINDOW_CLOSE__DigitalInput__ = 148u;
+        /// <summary>
+        /// Same stride of four as WINDOW_SELECT: 148 + 4 = 152 is the base of
+        /// WINDOW_MODE_FULLSCREEN.
+        /// </summary>
         private const uint WINDOW_MODE_FULLSCREEN__DigitalInput__ = 152u;
         private const uint WINDOW_MODE_NORMAL__DigitalInput__ = 156u;
         private const uint WINDOW_MODE_TOGGLE__DigitalInput__ = 160u;
