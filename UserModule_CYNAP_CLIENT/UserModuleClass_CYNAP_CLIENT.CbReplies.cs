@@ -26,7 +26,7 @@ namespace UserModule_CYNAP_CLIENT
             // GNTOTALDOWNLOADS and GNTOTALUPLOADS, is kept in class fields.
             ushort GNCMD = 0;
             ushort GNSTRLEN = 0;
-            ushort GNDRIVES = 0;
+            ushort GNPINSELECTOR = 0;
             ushort GNDOWNLOADS_TOTAL_COUNT = 0;
             ushort GNUPLOADS_TOTAL_COUNT = 0;
             CrestronString GSTEMPCHECK;
@@ -202,9 +202,9 @@ namespace UserModule_CYNAP_CLIENT
                                 // 6 to 9.
                                 GNSTRLEN = (ushort) ( Byte( GSBUFFER , (int)( 4 ) ) ) ; 
                                 __context__.SourceCodeLine = 4437;
-                                GNDRIVES = (ushort) ( Byte( GSBUFFER , (int)( 5 ) ) ) ; 
+                                GNPINSELECTOR = (ushort) ( Byte( GSBUFFER , (int)( 5 ) ) ) ; 
                                 __context__.SourceCodeLine = 4439;
-                                if ( Functions.TestForTrue ( Functions.BoolToInt ( Functions.TestForTrue ( Functions.BoolToInt(GNDRIVES == 1) ) || Functions.TestForTrue ( Functions.BoolToInt(GNDRIVES == 2) ) ) ) ) 
+                                if ( Functions.TestForTrue ( Functions.BoolToInt ( Functions.TestForTrue ( Functions.BoolToInt(GNPINSELECTOR == 1) ) || Functions.TestForTrue ( Functions.BoolToInt(GNPINSELECTOR == 2) ) ) ) ) 
                                     { 
                                     __context__.SourceCodeLine = 4441;
                                     GSTEMPCHECK  .UpdateValue ( Functions.Mid ( GSBUFFER ,  (int) ( 6 ) ,  (int) ( (GNSTRLEN - 1) ) )  ) ; 

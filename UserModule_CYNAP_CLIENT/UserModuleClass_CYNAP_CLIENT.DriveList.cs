@@ -24,7 +24,7 @@ namespace UserModule_CYNAP_CLIENT
         {
             // Drive indices are 1-based: MountRefresh receives the values 1 through the count and
             // never 0.
-            ushort GNNUDRIVEINDEX = 0;
+            ushort NDRIVEINDEX = 0;
             
             CrestronString GSNAME;
             CrestronString GSID;
@@ -71,7 +71,7 @@ namespace UserModule_CYNAP_CLIENT
             // index must stay between 1 and the end. The lower-bound test also ends the loop when
             // the count is 65535. After that index the ushort addition wraps to 0, which fails the
             // test, so the loop stops instead of running forever.
-            for (GNNUDRIVEINDEX  = (ushort) ( __FN_FORSTART_VAL__1) ; (__FN_FORSTEP_VAL__1 > 0)  ? ( (GNNUDRIVEINDEX  >= __FN_FORSTART_VAL__1) && (GNNUDRIVEINDEX  <= __FN_FOREND_VAL__1) ) : ( (GNNUDRIVEINDEX  <= __FN_FORSTART_VAL__1) && (GNNUDRIVEINDEX  >= __FN_FOREND_VAL__1) ) ; GNNUDRIVEINDEX  += (ushort)__FN_FORSTEP_VAL__1) 
+            for (NDRIVEINDEX  = (ushort) ( __FN_FORSTART_VAL__1) ; (__FN_FORSTEP_VAL__1 > 0)  ? ( (NDRIVEINDEX  >= __FN_FORSTART_VAL__1) && (NDRIVEINDEX  <= __FN_FOREND_VAL__1) ) : ( (NDRIVEINDEX  <= __FN_FORSTART_VAL__1) && (NDRIVEINDEX  >= __FN_FOREND_VAL__1) ) ; NDRIVEINDEX  += (ushort)__FN_FORSTEP_VAL__1) 
                 { 
                 // The refresh must come before the reads below, because the Mount properties read
                 // straight after it are taken to describe the drive at this index. Moving the
@@ -79,7 +79,7 @@ namespace UserModule_CYNAP_CLIENT
                 // drive's data under another drive's ID.
                 __context__.SourceCodeLine = 1866;
                 // Refresh the data for the current drive
-                @CYNAP . MountRefresh( (int)( GNNUDRIVEINDEX )) ; 
+                @CYNAP . MountRefresh( (int)( NDRIVEINDEX )) ; 
                 // The branches below test only these local buffers, which are filled once per
                 // drive, and never read the device properties again within the iteration.
                 __context__.SourceCodeLine = 1868;

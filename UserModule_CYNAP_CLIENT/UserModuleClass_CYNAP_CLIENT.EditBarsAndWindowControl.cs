@@ -662,16 +662,16 @@ namespace UserModule_CYNAP_CLIENT
         /// </summary>
         private void PROCESSWINDOWINPUT (SplusExecutionContext __context__, CrestronString SPACKET , ushort NWINDOW ) 
             { 
-            uint NIPIT = 0;
+            uint NINPUT = 0;
             
             
             __context__.SourceCodeLine = 3484;
             __context__.SourceCodeLine = 3488;
             // Combines four bytes big-endian into a 32-bit input number; for example, 00 00 00 01
             // gives 1. Only 0 and 1 are acted on, and any other value leaves the window unchanged.
-            NIPIT = (uint) ( (((uint)Byte( SPACKET , (int)( (int)(1) ) ) << 24) + ((uint)Byte( SPACKET , (int)( (int)(2) ) ) << 16) + ((uint)Byte( SPACKET , (int)( (int)(3) ) ) << 8) + (uint)Byte( SPACKET , (int)( (int)(4) ) )) ) ; 
+            NINPUT = (uint) ( (((uint)Byte( SPACKET , (int)( (int)(1) ) ) << 24) + ((uint)Byte( SPACKET , (int)( (int)(2) ) ) << 16) + ((uint)Byte( SPACKET , (int)( (int)(3) ) ) << 8) + (uint)Byte( SPACKET , (int)( (int)(4) ) )) ) ; 
             __context__.SourceCodeLine = 3490;
-            if ( Functions.TestForTrue  ( ( Functions.BoolToInt( NIPIT  == 0 ))  ) ) 
+            if ( Functions.TestForTrue  ( ( Functions.BoolToInt( NINPUT  == 0 ))  ) ) 
                 { 
                 __context__.SourceCodeLine = 3494;
                 // INPUT1_TYPE maps to window type as follows: 0 to 1, 1 to 18, 2 to 2, and 3 to
@@ -735,7 +735,7 @@ namespace UserModule_CYNAP_CLIENT
             else 
                 { 
                 __context__.SourceCodeLine = 3509;
-                if ( Functions.TestForTrue  ( ( Functions.BoolToInt( NIPIT  == 1 ))  ) ) 
+                if ( Functions.TestForTrue  ( ( Functions.BoolToInt( NINPUT  == 1 ))  ) ) 
                     { 
                     __context__.SourceCodeLine = 3513;
                     // Same mapping as input 1, driven by INPUT2_TYPE, with its own wait label.

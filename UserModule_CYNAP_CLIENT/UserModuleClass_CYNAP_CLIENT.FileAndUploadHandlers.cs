@@ -160,7 +160,7 @@ private object BROWSELINE_ABORT_OnPush_146 ( Object __EventInfo__ )
         
         ushort LLINE = 0;
         
-        int LPROGID = 0;
+        int LUPLOADINDEX = 0;
         
         CrestronString LSTRING;
         LSTRING  = new CrestronString( CrestronStringEncoding.eEncodingASCII, 1024, this );
@@ -195,11 +195,11 @@ private object BROWSELINE_ABORT_OnPush_146 ( Object __EventInfo__ )
                 { 
                 __context__.SourceCodeLine = 9458;
                 // Uploads are aborted by their stored index, not by name.
-                LPROGID = (int) ( UPLOADS[ LLINE ].UPLOADINDEX ) ; 
+                LUPLOADINDEX = (int) ( UPLOADS[ LLINE ].UPLOADINDEX ) ; 
                 __context__.SourceCodeLine = 9459;
                 // The index is written as four bytes, most significant first, after a fixed
                 // three-byte block, so this frame has no length taken from the data.
-                MakeString ( LSTRING , "{0}\0\u0005\u0002{1}{2}{3}{4}", "\r\u00CB\u00bf" , Functions.Chr ( LPROGID >> 24) , Functions.Chr ( LPROGID >> 16) , Functions.Chr ( LPROGID >> 8) , Functions.Chr ( LPROGID) ) ; 
+                MakeString ( LSTRING , "{0}\0\u0005\u0002{1}{2}{3}{4}", "\r\u00CB\u00bf" , Functions.Chr ( LUPLOADINDEX >> 24) , Functions.Chr ( LUPLOADINDEX >> 16) , Functions.Chr ( LUPLOADINDEX >> 8) , Functions.Chr ( LUPLOADINDEX) ) ; 
                 __context__.SourceCodeLine = 9460;
                 SENDDATA (  __context__ , LSTRING) ; 
                 __context__.SourceCodeLine = 9461;

@@ -367,7 +367,7 @@ namespace UserModule_CYNAP_CLIENT
 		
 	object DRIVE_DROPBOX_SELECT_OnPush_133 ( Object __EventInfo__ )
 	{
-		ushort GHURL = 0;
+		ushort NURLLENGTH = 0;
 		CrestronString GSURL;
 			GSURL  = new CrestronString( CrestronStringEncoding.eEncodingASCII, 1024, this );
 		
@@ -383,9 +383,9 @@ namespace UserModule_CYNAP_CLIENT
 				__context__.SourceCodeLine = 8792;
 				GSDRIVESELECTED  .UpdateValue ( "dropbox:///"  ) ; 
 				__context__.SourceCodeLine = 8793;
-				GHURL = (ushort) ( Functions.Length( GSDRIVESELECTED ) ) ; 
+				NURLLENGTH = (ushort) ( Functions.Length( GSDRIVESELECTED ) ) ; 
 				__context__.SourceCodeLine = 8795;
-				MakeString ( GSURL , "{0}{1}{2}{3}", "\f\u00CB>" , Functions.Chr (  (int) ( GHURL >> 8 ) ) , Functions.Chr (  (int) ( GHURL ) ) , GSDRIVESELECTED ) ; 
+				MakeString ( GSURL , "{0}{1}{2}{3}", "\f\u00CB>" , Functions.Chr (  (int) ( NURLLENGTH >> 8 ) ) , Functions.Chr (  (int) ( NURLLENGTH ) ) , GSDRIVESELECTED ) ; 
 				__context__.SourceCodeLine = 8796;
 				GNCLOUDDRIVEINUSE = (ushort) ( 1 ) ; 
 				__context__.SourceCodeLine = 8797;
@@ -445,7 +445,7 @@ namespace UserModule_CYNAP_CLIENT
 		
 	object DRIVE_GOOGLEDRIVE_SELECT_OnPush_134 ( Object __EventInfo__ )
 	{
-		ushort GHURL = 0;
+		ushort NURLLENGTH = 0;
 		CrestronString GSURL;
 			GSURL  = new CrestronString( CrestronStringEncoding.eEncodingASCII, 1024, this );
 		
@@ -461,9 +461,9 @@ namespace UserModule_CYNAP_CLIENT
 				__context__.SourceCodeLine = 8857;
 				GSDRIVESELECTED  .UpdateValue ( "gdrive:///"  ) ; 
 				__context__.SourceCodeLine = 8858;
-				GHURL = (ushort) ( Functions.Length( GSDRIVESELECTED ) ) ; 
+				NURLLENGTH = (ushort) ( Functions.Length( GSDRIVESELECTED ) ) ; 
 				__context__.SourceCodeLine = 8860;
-				MakeString ( GSURL , "{0}{1}{2}{3}", "\f\u00CB>" , Functions.Chr (  (int) ( GHURL >> 8 ) ) , Functions.Chr (  (int) ( GHURL ) ) , GSDRIVESELECTED ) ; 
+				MakeString ( GSURL , "{0}{1}{2}{3}", "\f\u00CB>" , Functions.Chr (  (int) ( NURLLENGTH >> 8 ) ) , Functions.Chr (  (int) ( NURLLENGTH ) ) , GSDRIVESELECTED ) ; 
 				__context__.SourceCodeLine = 8861;
 				GNCLOUDDRIVEINUSE = (ushort) ( 2 ) ; 
 				__context__.SourceCodeLine = 8862;
@@ -523,7 +523,7 @@ namespace UserModule_CYNAP_CLIENT
 		
 	object DRIVE_BOX_SELECT_OnPush_135 ( Object __EventInfo__ )
 	{
-		ushort GHURL = 0;
+		ushort NURLLENGTH = 0;
 		CrestronString GSURL;
 			GSURL  = new CrestronString( CrestronStringEncoding.eEncodingASCII, 1024, this );
 		
@@ -539,9 +539,9 @@ namespace UserModule_CYNAP_CLIENT
 				__context__.SourceCodeLine = 8921;
 				GSDRIVESELECTED  .UpdateValue ( "box:///"  ) ; 
 				__context__.SourceCodeLine = 8922;
-				GHURL = (ushort) ( Functions.Length( GSDRIVESELECTED ) ) ; 
+				NURLLENGTH = (ushort) ( Functions.Length( GSDRIVESELECTED ) ) ; 
 				__context__.SourceCodeLine = 8924;
-				MakeString ( GSURL , "{0}{1}{2}{3}", "\f\u00CB>" , Functions.Chr (  (int) ( GHURL >> 8 ) ) , Functions.Chr (  (int) ( GHURL ) ) , GSDRIVESELECTED ) ; 
+				MakeString ( GSURL , "{0}{1}{2}{3}", "\f\u00CB>" , Functions.Chr (  (int) ( NURLLENGTH >> 8 ) ) , Functions.Chr (  (int) ( NURLLENGTH ) ) , GSDRIVESELECTED ) ; 
 				__context__.SourceCodeLine = 8925;
 				GNCLOUDDRIVEINUSE = (ushort) ( 3 ) ; 
 				__context__.SourceCodeLine = 8926;

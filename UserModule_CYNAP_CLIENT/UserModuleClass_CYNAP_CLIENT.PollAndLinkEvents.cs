@@ -21,10 +21,10 @@ namespace UserModule_CYNAP_CLIENT
             
             // Slots 1 to 3 are used, one per poll group, and slot 0 is never read. Each slot holds
             // the index of the next command to send for its group.
-            ushort[] GNCALLSPERSECOND;
-            GNCALLSPERSECOND = new ushort[ 3 + 1 ];
+            ushort[] GNNEXTCOMMAND;
+            GNNEXTCOMMAND = new ushort[ 3 + 1 ];
             
-            ushort GNBREAKLOOP = 0;
+            ushort GNKEEPPOLLING = 0;
             
             
             __context__.SourceCodeLine = 5838;
@@ -46,19 +46,19 @@ namespace UserModule_CYNAP_CLIENT
                     if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( GNPOWERSTATUS == 1 ))  ) ) 
                         { 
                         __context__.SourceCodeLine = 5856;
-                        GNBREAKLOOP = (ushort) ( 1 ) ; 
+                        GNKEEPPOLLING = (ushort) ( 1 ) ; 
                         __context__.SourceCodeLine = 5857;
                         // Every group starts again from its first command each time polling
                         // resumes after login and power are confirmed. The counters then carry
                         // over between passes, so later passes continue where the last one
                         // stopped.
-                        GNCALLSPERSECOND [ 1] = (ushort) ( 1 ) ; 
+                        GNNEXTCOMMAND [ 1] = (ushort) ( 1 ) ; 
                         __context__.SourceCodeLine = 5858;
-                        GNCALLSPERSECOND [ 2] = (ushort) ( 1 ) ; 
+                        GNNEXTCOMMAND [ 2] = (ushort) ( 1 ) ; 
                         __context__.SourceCodeLine = 5859;
-                        GNCALLSPERSECOND [ 3] = (ushort) ( 1 ) ; 
+                        GNNEXTCOMMAND [ 3] = (ushort) ( 1 ) ; 
                         __context__.SourceCodeLine = 5861;
-                        while ( Functions.TestForTrue  ( ( GNBREAKLOOP)  ) ) 
+                        while ( Functions.TestForTrue  ( ( GNKEEPPOLLING)  ) ) 
                             { 
                             __context__.SourceCodeLine = 5863;
                             ushort __FN_FORSTART_VAL__1 = (ushort) ( 1 ) ;
@@ -80,18 +80,18 @@ namespace UserModule_CYNAP_CLIENT
                                     // A return of 0 means the counter has run past the group's
                                     // last command. The counter is set back to 1 and the command
                                     // fetched again, so each group cycles through its commands.
-                                    if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( RETURNPOLLCOMMAND( __context__ , (ushort)( GNLOOPA ),  (ushort)( GNCALLSPERSECOND[ GNLOOPA ] ), ref GSQUERY ) == 0 ))  ) ) 
+                                    if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( RETURNPOLLCOMMAND( __context__ , (ushort)( GNLOOPA ),  (ushort)( GNNEXTCOMMAND[ GNLOOPA ] ), ref GSQUERY ) == 0 ))  ) ) 
                                         { 
                                         __context__.SourceCodeLine = 5873;
-                                        GNCALLSPERSECOND [ GNLOOPA] = (ushort) ( 1 ) ; 
+                                        GNNEXTCOMMAND [ GNLOOPA] = (ushort) ( 1 ) ; 
                                         __context__.SourceCodeLine = 5874;
-                                        RETURNPOLLCOMMAND( __context__ , (ushort)( GNLOOPA ),  (ushort)( GNCALLSPERSECOND[ GNLOOPA ] ), ref GSQUERY ) ; 
+                                        RETURNPOLLCOMMAND( __context__ , (ushort)( GNLOOPA ),  (ushort)( GNNEXTCOMMAND[ GNLOOPA ] ), ref GSQUERY ) ; 
                                         }
                                     
                                     __context__.SourceCodeLine = 5878;
                                     // Advanced after every send, so the next send in this group
                                     // uses the next command.
-                                    GNCALLSPERSECOND [ GNLOOPA] = (ushort) ( (GNCALLSPERSECOND[ GNLOOPA ] + 1) ) ; 
+                                    GNNEXTCOMMAND [ GNLOOPA] = (ushort) ( (GNNEXTCOMMAND[ GNLOOPA ] + 1) ) ; 
                                     __context__.SourceCodeLine = 5881;
                                     // A negative result from SENDDATA ends the whole poll, not
                                     // just this pass.
@@ -107,13 +107,13 @@ namespace UserModule_CYNAP_CLIENT
                                         {
                                         __context__.SourceCodeLine = 5887;
                                         __context__.SourceCodeLine = 5891;
-                                        GNBREAKLOOP = (ushort) ( 0 ) ; 
+                                        GNKEEPPOLLING = (ushort) ( 0 ) ; 
                                         __context__.SourceCodeLine = 5891;
                                         break ; 
                                         }
                                     
                                     __context__.SourceCodeLine = 5894;
-                                    if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( GNBREAKLOOP == 0 ))  ) ) 
+                                    if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( GNKEEPPOLLING == 0 ))  ) ) 
                                         {
                                         __context__.SourceCodeLine = 5894;
                                         break ; 
@@ -123,7 +123,7 @@ namespace UserModule_CYNAP_CLIENT
                                     }
                                 
                                 __context__.SourceCodeLine = 5896;
-                                if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( GNBREAKLOOP == 0 ))  ) ) 
+                                if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( GNKEEPPOLLING == 0 ))  ) ) 
                                     {
                                     __context__.SourceCodeLine = 5896;
                                     break ; 
@@ -133,8 +133,8 @@ namespace UserModule_CYNAP_CLIENT
                                 }
                             
                             __context__.SourceCodeLine = 5900;
-                            // GNBREAKLOOP still being 1 means all 12 sends of the pass went out.
-                            if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( GNBREAKLOOP == 1 ))  ) ) 
+                            // GNKEEPPOLLING still being 1 means all 12 sends of the pass went out.
+                            if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( GNKEEPPOLLING == 1 ))  ) ) 
                                 { 
                                 __context__.SourceCodeLine = 5902;
                                 // Checked only between passes. Clearing GNPOLL_ENABLE stops

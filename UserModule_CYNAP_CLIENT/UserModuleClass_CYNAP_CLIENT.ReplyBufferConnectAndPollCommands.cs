@@ -13,7 +13,7 @@ namespace UserModule_CYNAP_CLIENT
         #region FUNCTION DEFINITIONS   
         private void PROCESSCCCOMMAND ( SplusExecutionContext __context__ )
             {
-            ushort GNOFFSET = 0;
+            ushort GNCMD = 0;
             
             CrestronString GSTEMP;    
             CrestronString GSPOLLRESPONSE;
@@ -32,11 +32,11 @@ namespace UserModule_CYNAP_CLIENT
             while ( Functions.TestForTrue ( Functions.BoolToInt ( Functions.Length( GSBUFFER ) > 0 && Byte( GSBUFFER , 2 ) == 204 && ( Byte( GSBUFFER , 1 ) == 8 || Byte( GSBUFFER , 1 ) == 9 || Byte( GSBUFFER , 1 ) == 12 || Byte( GSBUFFER , 1 ) == 13 ) ) ) ) 
                 { 
                 __context__.SourceCodeLine = 5351;
-                GNOFFSET = (ushort) ( Byte( GSBUFFER , (int)( 3 ) ) ) ; 
+                GNCMD = (ushort) ( Byte( GSBUFFER , (int)( 3 ) ) ) ; 
                 __context__.SourceCodeLine = 5353;
                 
                 __context__.SourceCodeLine = 5358;
-                switch ((int)GNOFFSET)
+                switch ((int)GNCMD)
                     
                 
                     { 
@@ -140,9 +140,9 @@ namespace UserModule_CYNAP_CLIENT
             ushort GNLENGTH = 0;
             
             CrestronString GSTEMP2;
-            CrestronString GSJSON;
+            CrestronString GSHEADER;
             GSTEMP2  = new CrestronString(  65534, this );
-            GSJSON  = new CrestronString(  12, this );
+            GSHEADER  = new CrestronString(  12, this );
             
             
             __context__.SourceCodeLine = 5469;
@@ -215,7 +215,7 @@ namespace UserModule_CYNAP_CLIENT
                                         __context__.SourceCodeLine = 5534;
                                         GSTEMP2  .UpdateValue ( Functions.Remove ( (int)( GNLENGTH ) , GSBUFFER )  ) ; 
                                         __context__.SourceCodeLine = 5535;
-                                        GSJSON  .UpdateValue ( Functions.Remove ( 8 , GSTEMP2 )  ) ; 
+                                        GSHEADER  .UpdateValue ( Functions.Remove ( 8 , GSTEMP2 )  ) ; 
                                         __context__.SourceCodeLine = 5536;
                                         CYNAP.PathsJSON( GSTEMP2.ToString() ) ; 
                                         } 

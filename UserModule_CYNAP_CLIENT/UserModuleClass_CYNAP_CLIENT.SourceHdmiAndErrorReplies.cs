@@ -265,44 +265,44 @@ namespace UserModule_CYNAP_CLIENT
 /// </summary>
 private void PROCESSHDMIDATA ( SplusExecutionContext __context__ , CrestronString SDATA )
         {
-        ushort CNSORCETYPE = 0;
+        ushort NSOURCETYPE = 0;
         
-        ushort CNINDEX = 0;
+        ushort NINDEX = 0;
         
-        ushort CNLEN = 0;
+        ushort NLEN = 0;
         
-        CrestronString CSORCENAME;
-        CSORCENAME  = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 128, this ) ;
+        CrestronString SSOURCENAME;
+        SSOURCENAME  = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 128, this ) ;
         
         
         __context__.SourceCodeLine = 4128;
         __context__.SourceCodeLine = 4132;
         // The name length comes from the packet, and Mid copies that many bytes into a buffer of
         // 128. For example, a length of 12 takes bytes 7 to 18.
-        CNLEN = (ushort) ( Byte( SDATA , (int)( 4 ) ) ) ; 
+        NLEN = (ushort) ( Byte( SDATA , (int)( 4 ) ) ) ; 
         __context__.SourceCodeLine = 4133;
-        CNINDEX = (ushort) ( Byte( SDATA , (int)( 5 ) ) ) ; 
+        NINDEX = (ushort) ( Byte( SDATA , (int)( 5 ) ) ) ; 
         __context__.SourceCodeLine = 4134;
-        CNSORCETYPE = (ushort) ( Byte( SDATA , (int)( 6 ) ) ) ; 
+        NSOURCETYPE = (ushort) ( Byte( SDATA , (int)( 6 ) ) ) ; 
         __context__.SourceCodeLine = 4135;
-        CSORCENAME  .UpdateValue ( Mid ( SDATA ,  (int) ( 7 ) ,  (int) ( CNLEN ) )  ) ; 
+        SSOURCENAME  .UpdateValue ( Mid ( SDATA ,  (int) ( 7 ) ,  (int) ( NLEN ) )  ) ; 
         __context__.SourceCodeLine = 4137;
         __context__.SourceCodeLine = 4145;
         // Index values other than 0 or 1 are dropped with no output change.
-        switch ( CNINDEX ) 
+        switch ( NINDEX ) 
             { 
             case 0 : 
             
                 { 
                 __context__.SourceCodeLine = 4149;
-                INPUT1_TYPE  .Value = (ushort) ( CNSORCETYPE ) ; 
+                INPUT1_TYPE  .Value = (ushort) ( NSOURCETYPE ) ; 
                 __context__.SourceCodeLine = 4150;
-                ( INPUT1_NAME ) . UpdateValue ( CSORCENAME  ) ; 
+                ( INPUT1_NAME ) . UpdateValue ( SSOURCENAME  ) ; 
                 __context__.SourceCodeLine = 4151;
                 // This slot is the key PROCESSSOURCELISTDATA uses to find input 1's availability.
                 // If this reply comes after the source list, the enable does not update until the
                 // next list arrives.
-                GSSOURCETEXT [ 1] . UpdateValue ( CSORCENAME  ) ; 
+                GSSOURCETEXT [ 1] . UpdateValue ( SSOURCENAME  ) ; 
                 __context__.SourceCodeLine = 4152;
                 break ; 
                 } 
@@ -311,12 +311,12 @@ private void PROCESSHDMIDATA ( SplusExecutionContext __context__ , CrestronStrin
             
                 { 
                 __context__.SourceCodeLine = 4156;
-                INPUT2_TYPE  .Value = (ushort) ( CNSORCETYPE ) ; 
+                INPUT2_TYPE  .Value = (ushort) ( NSOURCETYPE ) ; 
                 __context__.SourceCodeLine = 4157;
-                ( INPUT2_NAME ) . UpdateValue ( CSORCENAME  ) ; 
+                ( INPUT2_NAME ) . UpdateValue ( SSOURCENAME  ) ; 
                 __context__.SourceCodeLine = 4158;
                 // Slot 2 does the same job for input 2.
-                GSSOURCETEXT [ 2] . UpdateValue ( CSORCENAME  ) ; 
+                GSSOURCETEXT [ 2] . UpdateValue ( SSOURCENAME  ) ; 
                 __context__.SourceCodeLine = 4159;
                 break ; 
                 } 

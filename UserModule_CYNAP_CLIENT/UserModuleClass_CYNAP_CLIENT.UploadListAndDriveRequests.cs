@@ -299,8 +299,8 @@ namespace UserModule_CYNAP_CLIENT
             CrestronString STEMPSTRING;
             STEMPSTRING  = new CrestronString( CrestronStringEncoding.eEncodingASCII, 1024, this );
             
-            CrestronString SCYNAPSIS;
-            SCYNAPSIS  = new CrestronString( CrestronStringEncoding.eEncodingASCII, 1024, this );
+            CrestronString SSOURCE;
+            SSOURCE  = new CrestronString( CrestronStringEncoding.eEncodingASCII, 1024, this );
             
             CrestronString SDESTINATION;
             SDESTINATION  = new CrestronString( CrestronStringEncoding.eEncodingASCII, 1024, this );
@@ -310,9 +310,9 @@ namespace UserModule_CYNAP_CLIENT
             __context__.SourceCodeLine = 2552;
             
             __context__.SourceCodeLine = 2556;
-            MakeString ( SCYNAPSIS , "Internal:///{0}", GSPATHSELECTED [ GNPATHLEVEL ] ) ; 
+            MakeString ( SSOURCE , "Internal:///{0}", GSPATHSELECTED [ GNPATHLEVEL ] ) ; 
             __context__.SourceCodeLine = 2557;
-            NPATHLENGTH = (ushort) ( Functions.Length( SCYNAPSIS ) ) ; 
+            NPATHLENGTH = (ushort) ( Functions.Length( SSOURCE ) ) ; 
             __context__.SourceCodeLine = 2558;
             MakeString ( SDESTINATION , "netdrive{0:d}:///", (ushort)  ( NETDRIVEID ) ) ; 
             __context__.SourceCodeLine = 2559;
@@ -322,7 +322,7 @@ namespace UserModule_CYNAP_CLIENT
             __context__.SourceCodeLine = 2561;
             // Layout: header, outer length, 0x01, source length, source, destination length,
             // destination. Each length is written as length/256 followed by the length itself.
-            MakeString ( STEMPSTRING , "{0}{1}{2}\u0001{3}{4}{5}{6}{7}{8}", "\r\u00CB\u00BF", Functions.Chr ( (int) ( ( NLENGTH / 256 ) ) ) , Functions.Chr ( (int) ( NLENGTH ) ) , Functions.Chr ( (int) ( ( NPATHLENGTH / 256 ) ) ) , Functions.Chr ( (int) ( NPATHLENGTH ) ) , SCYNAPSIS , Functions.Chr ( (int) ( ( NDRIVELENGTH / 256 ) ) ) , Functions.Chr ( (int) ( NDRIVELENGTH ) ) , SDESTINATION ) ; 
+            MakeString ( STEMPSTRING , "{0}{1}{2}\u0001{3}{4}{5}{6}{7}{8}", "\r\u00CB\u00BF", Functions.Chr ( (int) ( ( NLENGTH / 256 ) ) ) , Functions.Chr ( (int) ( NLENGTH ) ) , Functions.Chr ( (int) ( ( NPATHLENGTH / 256 ) ) ) , Functions.Chr ( (int) ( NPATHLENGTH ) ) , SSOURCE , Functions.Chr ( (int) ( ( NDRIVELENGTH / 256 ) ) ) , Functions.Chr ( (int) ( NDRIVELENGTH ) ) , SDESTINATION ) ; 
             __context__.SourceCodeLine = 2562;
             SENDDATA (  __context__ , STEMPSTRING) ; 
             __context__.SourceCodeLine = 2563;
