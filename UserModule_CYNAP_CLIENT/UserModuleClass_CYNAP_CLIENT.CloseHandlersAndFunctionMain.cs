@@ -21,7 +21,7 @@ namespace UserModule_CYNAP_CLIENT
                 UPLOADTONETDRIVE ( __context__, (ushort)( 7 )) ; 
                 
             }
-            catch(System.Exception __e__) { ObjectCatchHandler(__e__); }
+            catch(System.Exception e) { ObjectCatchHandler(e); }
             finally { ObjectFinallyHandler(__SignalEventArg__); }
             return this;
             
@@ -37,7 +37,7 @@ namespace UserModule_CYNAP_CLIENT
             UPLOADTONETDRIVE ( __context__, (ushort)( 8 )) ; 
             
         }
-        catch(System.Exception __e__) { ObjectCatchHandler(__e__); }
+        catch(System.Exception e) { ObjectCatchHandler(e); }
         finally { ObjectFinallyHandler(__SignalEventArg__); }
         return this;
         
@@ -53,7 +53,7 @@ object UPLOAD_TO_NETDRIVE9_OnPush_162(object __EventInfo__)
         UPLOADTONETDRIVE ( __context__, (ushort)( 9 )) ; 
         
     }
-    catch(System.Exception __e__) { ObjectCatchHandler(__e__); }
+    catch(System.Exception e) { ObjectCatchHandler(e); }
     finally { ObjectFinallyHandler(__SignalEventArg__); }
     return this;
     
@@ -69,7 +69,7 @@ object BACK_BUTTON_OnPush_163(object __EventInfo__)
         BACKFUNCTION ( __context__  ) ; 
         
     }
-    catch(System.Exception __e__) { ObjectCatchHandler(__e__); }
+    catch(System.Exception e) { ObjectCatchHandler(e); }
     finally { ObjectFinallyHandler(__SignalEventArg__); }
     return this;
     
@@ -87,7 +87,7 @@ object CLOSE_MIRRORING_OnPush_164(object __EventInfo__)
         SENDDATA (  __context__ , "\tË;\x01\x00"); 
         
     }
-    catch(System.Exception __e__) { ObjectCatchHandler(__e__); }
+    catch(System.Exception e) { ObjectCatchHandler(e); }
     finally { ObjectFinallyHandler(__SignalEventArg__); }
     return this;
     
@@ -111,7 +111,7 @@ object BROWSE_CLOSE_WINDOWS_OnPush_165(object __EventInfo__)
         BROWSESUBPAGES (  __context__ , (ushort)( 0 )) ; 
         
     }
-    catch(System.Exception __e__) { ObjectCatchHandler(__e__); }
+    catch(System.Exception e) { ObjectCatchHandler(e); }
     finally { ObjectFinallyHandler(__SignalEventArg__); }
     return this;
     
@@ -192,7 +192,7 @@ public override object FunctionMain (  object __obj__ )
             
             
         }
-        catch(System.Exception __e__) { ObjectCatchHandler(__e__); }
+        catch(System.Exception e) { ObjectCatchHandler(e); }
         finally { ObjectFinallyHandler(); }
         return __obj__;
         }

@@ -803,9 +803,9 @@ namespace UserModule_CYNAP_CLIENT
         
             try
             {
-                Wait __splusWait = (Wait)stateInfo;
-                SplusExecutionContext __context__ = SplusThreadStartCode(__splusWait);
-                __splusWait.RemoveFromList();
+                Wait __LocalWait__ = (Wait)stateInfo;
+                SplusExecutionContext __context__ = SplusThreadStartCode(__LocalWait__);
+                __LocalWait__.RemoveFromList();
                 
             
                 __context__.SourceCodeLine = 3499;
@@ -826,9 +826,9 @@ namespace UserModule_CYNAP_CLIENT
         
             try
             {
-                Wait __splusWait = (Wait)stateInfo;
-                SplusExecutionContext __context__ = SplusThreadStartCode(__splusWait);
-                __splusWait.RemoveFromList();
+                Wait __LocalWait__ = (Wait)stateInfo;
+                SplusExecutionContext __context__ = SplusThreadStartCode(__LocalWait__);
+                __LocalWait__.RemoveFromList();
                 
             
                 __context__.SourceCodeLine = 3514;

@@ -36,10 +36,10 @@ namespace UserModule_CYNAP_CLIENT
     private object OPEN_FILE_BUTTON_OnPush_144 ( Object __EventInfo__ )
     
         { 
-        SignalEventArgs __context__eargs = (SignalEventArgs)__EventInfo__;
+        SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
         try
         {
-        SplusExecutionContext __context__ = SplusThreadStartCode(__context__eargs);
+        SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         
             ushort LLEN = 0;
             
@@ -86,7 +86,7 @@ namespace UserModule_CYNAP_CLIENT
             
         }
         catch(Exception e) { ObjectCatchHandler(e); }
-        finally { ObjectFinallyHandler(__context__eargs); }
+        finally { ObjectFinallyHandler(__SignalEventArg__); }
             return this;
             
         }
@@ -94,10 +94,10 @@ namespace UserModule_CYNAP_CLIENT
     private object UPLOAD_DELETE_BUTTON_OnPush_145 ( Object __EventInfo__ )
     
         { 
-        SignalEventArgs __context__eargs = (SignalEventArgs)__EventInfo__;
+        SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
         try
         {
-        SplusExecutionContext __context__ = SplusThreadStartCode(__context__eargs);
+        SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         
             ushort LLEN = 0;
             
@@ -122,7 +122,7 @@ namespace UserModule_CYNAP_CLIENT
             
         }
         catch(Exception e) { ObjectCatchHandler(e); }
-        finally { ObjectFinallyHandler(__context__eargs); }
+        finally { ObjectFinallyHandler(__SignalEventArg__); }
             return this;
             
         }
@@ -151,10 +151,10 @@ private object BROWSELINE_ABORT_OnPush_146 ( Object __EventInfo__ )
     
 
     { 
-    SignalEventArgs __context__eargs = (SignalEventArgs)__EventInfo__;
+    SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
     try
     {
-    SplusExecutionContext __context__ = SplusThreadStartCode(__context__eargs);
+    SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
      
         ushort LLEN = 0;
         
@@ -169,7 +169,7 @@ private object BROWSELINE_ABORT_OnPush_146 ( Object __EventInfo__ )
         __context__.SourceCodeLine = 9442;
         // The index of the button that fired is the row being aborted. It indexes DOWNLOADS or
         // UPLOADS directly, so rows and buttons must stay in the same order.
-        LLINE = (ushort) ( Functions.GetLastModifiedArrayIndex( __context__eargs ) ) ; 
+        LLINE = (ushort) ( Functions.GetLastModifiedArrayIndex( __SignalEventArg__ ) ) ; 
         __context__.SourceCodeLine = 9444;
         __context__.SourceCodeLine = 9449;
         // The abort frame depends on which list is showing. When GSDRIVEID is neither
@@ -219,7 +219,7 @@ private object BROWSELINE_ABORT_OnPush_146 ( Object __EventInfo__ )
         
     }
     catch(Exception e) { ObjectCatchHandler(e); }
-    finally { ObjectFinallyHandler(__context__eargs); }
+    finally { ObjectFinallyHandler(__SignalEventArg__); }
         return this;
         
     }
@@ -271,10 +271,10 @@ private object UPLOAD_TO_FTP_OnPush_147 ( Object __EventInfo__ )
     
 
     { 
-    SignalEventArgs __context__eargs = (SignalEventArgs)__EventInfo__;
+    SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
     try
     {
-    SplusExecutionContext __context__ = SplusThreadStartCode(__context__eargs);
+    SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
     
         ushort LLEN = 0;
         
@@ -299,7 +299,7 @@ private object UPLOAD_TO_FTP_OnPush_147 ( Object __EventInfo__ )
         
     }
     catch(Exception e) { ObjectCatchHandler(e); }
-    finally { ObjectFinallyHandler(__context__eargs); }
+    finally { ObjectFinallyHandler(__SignalEventArg__); }
         return this;
         
     }
@@ -327,10 +327,10 @@ private object UPLOAD_TO_USB_OnPush_148 ( Object __EventInfo__ )
     
 
     { 
-    SignalEventArgs __context__eargs = (SignalEventArgs)__EventInfo__;
+    SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
     try
     {
-    SplusExecutionContext __context__ = SplusThreadStartCode(__context__eargs);
+    SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
     
         ushort LLEN = 0;
         
@@ -353,7 +353,7 @@ private object UPLOAD_TO_USB_OnPush_148 ( Object __EventInfo__ )
         
     }
     catch(Exception e) { ObjectCatchHandler(e); }
-    finally { ObjectFinallyHandler(__context__eargs); }
+    finally { ObjectFinallyHandler(__SignalEventArg__); }
         return this;
         
     }
@@ -380,10 +380,10 @@ private object UPLOAD_TO_DROPBOX_OnPush_149 ( Object __EventInfo__ )
     
 
     { 
-    SignalEventArgs __context__eargs = (SignalEventArgs)__EventInfo__;
+    SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
     try
     {
-    SplusExecutionContext __context__ = SplusThreadStartCode(__context__eargs);
+    SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
     
         ushort LLEN = 0;
         
@@ -408,7 +408,7 @@ private object UPLOAD_TO_DROPBOX_OnPush_149 ( Object __EventInfo__ )
         
     }
     catch(Exception e) { ObjectCatchHandler(e); }
-    finally { ObjectFinallyHandler(__context__eargs); }
+    finally { ObjectFinallyHandler(__SignalEventArg__); }
         return this;
         
     }
@@ -435,10 +435,10 @@ private object UPLOAD_TO_GOOGLEDRIVE_OnPush_150 ( Object __EventInfo__ )
     
 
     { 
-    SignalEventArgs __context__eargs = (SignalEventArgs)__EventInfo__;
+    SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
     try
     {
-    SplusExecutionContext __context__ = SplusThreadStartCode(__context__eargs);
+    SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
     
         ushort LLEN = 0;
         
@@ -463,7 +463,7 @@ private object UPLOAD_TO_GOOGLEDRIVE_OnPush_150 ( Object __EventInfo__ )
         
     }
     catch(Exception e) { ObjectCatchHandler(e); }
-    finally { ObjectFinallyHandler(__context__eargs); }
+    finally { ObjectFinallyHandler(__SignalEventArg__); }
         return this;
         
     }
@@ -490,10 +490,10 @@ private object UPLOAD_TO_BOX_OnPush_151 ( Object __EventInfo__ )
     
 
     { 
-    SignalEventArgs __context__eargs = (SignalEventArgs)__EventInfo__;
+    SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
     try
     {
-    SplusExecutionContext __context__ = SplusThreadStartCode(__context__eargs);
+    SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
     
         ushort LLEN = 0;
         
@@ -516,7 +516,7 @@ private object UPLOAD_TO_BOX_OnPush_151 ( Object __EventInfo__ )
         
     }
     catch(Exception e) { ObjectCatchHandler(e); }
-    finally { ObjectFinallyHandler(__context__eargs); }
+    finally { ObjectFinallyHandler(__SignalEventArg__); }
         return this;
         
     }
@@ -543,10 +543,10 @@ private object UPLOAD_TO_JIANGUOYUN_OnPush_152 ( Object __EventInfo__ )
     
 
     { 
-    SignalEventArgs __context__eargs = (SignalEventArgs)__EventInfo__;
+    SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
     try
     {
-    SplusExecutionContext __context__ = SplusThreadStartCode(__context__eargs);
+    SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
     
         ushort LLEN = 0;
         
@@ -570,7 +570,7 @@ private object UPLOAD_TO_JIANGUOYUN_OnPush_152 ( Object __EventInfo__ )
         
     }
     catch(Exception e) { ObjectCatchHandler(e); }
-    finally { ObjectFinallyHandler(__context__eargs); }
+    finally { ObjectFinallyHandler(__SignalEventArg__); }
         return this;
         
     }
@@ -597,10 +597,10 @@ private object UPLOAD_TO_NETDRIVE0_OnPush_153 ( Object __EventInfo__ )
     
 
     { 
-    SignalEventArgs __context__eargs = (SignalEventArgs)__EventInfo__;
+    SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
     try
     {
-    SplusExecutionContext __context__ = SplusThreadStartCode(__context__eargs);
+    SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
     
         
         __context__.SourceCodeLine = 9638;
@@ -611,7 +611,7 @@ private object UPLOAD_TO_NETDRIVE0_OnPush_153 ( Object __EventInfo__ )
         
     }
     catch(Exception e) { ObjectCatchHandler(e); }
-    finally { ObjectFinallyHandler(__context__eargs); }
+    finally { ObjectFinallyHandler(__SignalEventArg__); }
         return this;
         
     }
@@ -620,10 +620,10 @@ private object UPLOAD_TO_NETDRIVE1_OnPush_154 ( Object __EventInfo__ )
     
 
     { 
-    SignalEventArgs __context__eargs = (SignalEventArgs)__EventInfo__;
+    SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
     try
     {
-    SplusExecutionContext __context__ = SplusThreadStartCode(__context__eargs);
+    SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
     
         
         __context__.SourceCodeLine = 9639;
@@ -632,7 +632,7 @@ private object UPLOAD_TO_NETDRIVE1_OnPush_154 ( Object __EventInfo__ )
         
     }
     catch(Exception e) { ObjectCatchHandler(e); }
-    finally { ObjectFinallyHandler(__context__eargs); }
+    finally { ObjectFinallyHandler(__SignalEventArg__); }
         return this;
         
     }
@@ -641,10 +641,10 @@ private object UPLOAD_TO_NETDRIVE2_OnPush_155 ( Object __EventInfo__ )
     
 
     { 
-    SignalEventArgs __context__eargs = (SignalEventArgs)__EventInfo__;
+    SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
     try
     {
-    SplusExecutionContext __context__ = SplusThreadStartCode(__context__eargs);
+    SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
     
         
         __context__.SourceCodeLine = 9640;
@@ -653,7 +653,7 @@ private object UPLOAD_TO_NETDRIVE2_OnPush_155 ( Object __EventInfo__ )
         
     }
     catch(Exception e) { ObjectCatchHandler(e); }
-    finally { ObjectFinallyHandler(__context__eargs); }
+    finally { ObjectFinallyHandler(__SignalEventArg__); }
         return this;
         
     }
@@ -662,10 +662,10 @@ private object UPLOAD_TO_NETDRIVE3_OnPush_156 ( Object __EventInfo__ )
     
 
     { 
-    SignalEventArgs __context__eargs = (SignalEventArgs)__EventInfo__;
+    SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
     try
     {
-    SplusExecutionContext __context__ = SplusThreadStartCode(__context__eargs);
+    SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
     
         
         __context__.SourceCodeLine = 9641;
@@ -674,7 +674,7 @@ private object UPLOAD_TO_NETDRIVE3_OnPush_156 ( Object __EventInfo__ )
         
     }
     catch(Exception e) { ObjectCatchHandler(e); }
-    finally { ObjectFinallyHandler(__context__eargs); }
+    finally { ObjectFinallyHandler(__SignalEventArg__); }
         return this;
         
     }
@@ -683,10 +683,10 @@ private object UPLOAD_TO_NETDRIVE4_OnPush_157 ( Object __EventInfo__ )
     
 
     { 
-    SignalEventArgs __context__eargs = (SignalEventArgs)__EventInfo__;
+    SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
     try
     {
-    SplusExecutionContext __context__ = SplusThreadStartCode(__context__eargs);
+    SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
     
         
         __context__.SourceCodeLine = 9642;
@@ -695,7 +695,7 @@ private object UPLOAD_TO_NETDRIVE4_OnPush_157 ( Object __EventInfo__ )
         
     }
     catch(Exception e) { ObjectCatchHandler(e); }
-    finally { ObjectFinallyHandler(__context__eargs); }
+    finally { ObjectFinallyHandler(__SignalEventArg__); }
         return this;
         
     }
@@ -704,10 +704,10 @@ private object UPLOAD_TO_NETDRIVE5_OnPush_158 ( Object __EventInfo__ )
     
 
     { 
-    SignalEventArgs __context__eargs = (SignalEventArgs)__EventInfo__;
+    SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
     try
     {
-    SplusExecutionContext __context__ = SplusThreadStartCode(__context__eargs);
+    SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
     
         
         __context__.SourceCodeLine = 9643;
@@ -716,7 +716,7 @@ private object UPLOAD_TO_NETDRIVE5_OnPush_158 ( Object __EventInfo__ )
         
     }
     catch(Exception e) { ObjectCatchHandler(e); }
-    finally { ObjectFinallyHandler(__context__eargs); }
+    finally { ObjectFinallyHandler(__SignalEventArg__); }
         return this;
         
     }
@@ -725,10 +725,10 @@ private object UPLOAD_TO_NETDRIVE6_OnPush_159 ( Object __EventInfo__ )
     
 
     { 
-    SignalEventArgs __context__eargs = (SignalEventArgs)__EventInfo__;
+    SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
     try
     {
-    SplusExecutionContext __context__ = SplusThreadStartCode(__context__eargs);
+    SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
     
         
         __context__.SourceCodeLine = 9644;
@@ -739,7 +739,7 @@ private object UPLOAD_TO_NETDRIVE6_OnPush_159 ( Object __EventInfo__ )
         
     }
     catch(Exception e) { ObjectCatchHandler(e); }
-    finally { ObjectFinallyHandler(__context__eargs); }
+    finally { ObjectFinallyHandler(__SignalEventArg__); }
         return this;
         
     }

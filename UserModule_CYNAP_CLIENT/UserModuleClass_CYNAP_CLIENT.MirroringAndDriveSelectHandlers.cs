@@ -12,9 +12,9 @@ namespace UserModule_CYNAP_CLIENT
 		{
 			try
 			{
-				Wait __splspinvar__waitParam = (Wait)stateInfo;
-				SplusExecutionContext __context__ = SplusThreadStartCode(__splspinvar__waitParam);
-				__splspinvar__waitParam.RemoveFromList();
+				Wait __LocalWait__ = (Wait)stateInfo;
+				SplusExecutionContext __context__ = SplusThreadStartCode(__LocalWait__);
+				__LocalWait__.RemoveFromList();
 				__context__.SourceCodeLine = 8712;
 				SENDDATA ( __context__ , "\x08\u00CB\u00D8\x00") ; 
 				
@@ -59,9 +59,9 @@ namespace UserModule_CYNAP_CLIENT
 	{
 		try
 		{
-			Wait __splspinvar__waitParam = (Wait)stateInfo;
-			SplusExecutionContext __context__ = SplusThreadStartCode(__splspinvar__waitParam);
-			__splspinvar__waitParam.RemoveFromList();
+			Wait __LocalWait__ = (Wait)stateInfo;
+			SplusExecutionContext __context__ = SplusThreadStartCode(__LocalWait__);
+			__LocalWait__.RemoveFromList();
 			__context__.SourceCodeLine = 8729;
 			SENDDATA ( __context__ , "\x08\u00CB\u00D8\x00") ; 
 			
@@ -74,9 +74,9 @@ namespace UserModule_CYNAP_CLIENT
 	{
 		try
 		{
-			Wait __splspinvar__waitParam = (Wait)stateInfo;
-			SplusExecutionContext __context__ = SplusThreadStartCode(__splspinvar__waitParam);
-			__splspinvar__waitParam.RemoveFromList();
+			Wait __LocalWait__ = (Wait)stateInfo;
+			SplusExecutionContext __context__ = SplusThreadStartCode(__LocalWait__);
+			__LocalWait__.RemoveFromList();
 			__context__.SourceCodeLine = 8730;
 			SENDDATA ( __context__ , "\x08\u00CB[\x00") ; 
 			

@@ -38,13 +38,13 @@ namespace UserModule_CYNAP_CLIENT
             __context__.SourceCodeLine = 2150;
             NUMBER_OF_PATHS  .Value = (ushort) ( GNNUMBEROFPATHS ) ; 
             __context__.SourceCodeLine = 2152;
-            ushort __FN_FORSTART_VAL_1 = (ushort) ( 1 ) ;
-            ushort __FN_FOREND_VAL_1 = (ushort)NUMBER_OF_FILE_LINES.UshortValue;
-            int __FN_FORSTEP_VAL_1 = (int)( 1 ) ;
+            ushort __FN_FORSTART_VAL__1 = (ushort) ( 1 ) ;
+            ushort __FN_FOREND_VAL__1 = (ushort)NUMBER_OF_FILE_LINES.UshortValue;
+            int __FN_FORSTEP_VAL__1 = (int)( 1 ) ;
             // The step is always +1, so this test reduces to 1 <= NFILELINE <=
             // NUMBER_OF_FILE_LINES. A line count of 0 skips the loop. The lower bound also ends
             // the loop if the ushort counter wraps from 65535 back to 0.
-            for ( NFILELINE  = __FN_FORSTART_VAL_1; (__FN_FORSTEP_VAL_1 > 0)  ? ( (NFILELINE  >= __FN_FORSTART_VAL_1) && (NFILELINE  <= __FN_FOREND_VAL_1) ) : ( (NFILELINE  <= __FN_FORSTART_VAL_1) && (NFILELINE  >= __FN_FOREND_VAL_1) ) ; NFILELINE  += (ushort)__FN_FORSTEP_VAL_1) 
+            for ( NFILELINE  = __FN_FORSTART_VAL__1; (__FN_FORSTEP_VAL__1 > 0)  ? ( (NFILELINE  >= __FN_FORSTART_VAL__1) && (NFILELINE  <= __FN_FOREND_VAL__1) ) : ( (NFILELINE  <= __FN_FORSTART_VAL__1) && (NFILELINE  >= __FN_FOREND_VAL__1) ) ; NFILELINE  += (ushort)__FN_FORSTEP_VAL__1) 
                 { 
                 __context__.SourceCodeLine = 2154;
                 // Maps the panel row to a 1-based position in the device list. For example,
@@ -431,13 +431,13 @@ namespace UserModule_CYNAP_CLIENT
             
             
             __context__.SourceCodeLine = 2271;
-            ushort __FN_FORSTART_VAL_1 = (ushort) ( 1 ) ;
-            ushort __FN_FOREND_VAL_1 = (ushort)NUMBER_OF_FILE_LINES.UshortValue;
-            int __FN_FORSTEP_VAL_1 = (int)( 1 ) ;
+            ushort __FN_FORSTART_VAL__1 = (ushort) ( 1 ) ;
+            ushort __FN_FOREND_VAL__1 = (ushort)NUMBER_OF_FILE_LINES.UshortValue;
+            int __FN_FORSTEP_VAL__1 = (int)( 1 ) ;
             // The step is always +1, so this test reduces to 1 <= NFILELINE <=
             // NUMBER_OF_FILE_LINES. A line count of 0 skips the loop, and a counter wrap to 0
             // fails the lower bound.
-            for ( NFILELINE  = __FN_FORSTART_VAL_1; (__FN_FORSTEP_VAL_1 > 0)  ? ( (NFILELINE  >= __FN_FORSTART_VAL_1) && (NFILELINE  <= __FN_FOREND_VAL_1) ) : ( (NFILELINE  <= __FN_FORSTART_VAL_1) && (NFILELINE  >= __FN_FOREND_VAL_1) ) ; NFILELINE  += (ushort)__FN_FORSTEP_VAL_1) 
+            for ( NFILELINE  = __FN_FORSTART_VAL__1; (__FN_FORSTEP_VAL__1 > 0)  ? ( (NFILELINE  >= __FN_FORSTART_VAL__1) && (NFILELINE  <= __FN_FOREND_VAL__1) ) : ( (NFILELINE  <= __FN_FORSTART_VAL__1) && (NFILELINE  >= __FN_FOREND_VAL__1) ) ; NFILELINE  += (ushort)__FN_FORSTEP_VAL__1) 
                 { 
                 __context__.SourceCodeLine = 2273;
                 // Panel row to 1-based list position, as in DISPLAYPATHLIST. For example,
