@@ -157,7 +157,7 @@ namespace UserModule_CYNAP_CLIENT
                                     __context__.SourceCodeLine = 4408;
                                     SHOW_PIN_CODE  .Value = (ushort) ( 1 ) ; 
                                     __context__.SourceCodeLine = 4409;
-                                    ((CrestronString)PIN_CODE)  .UpdateValue ( GSTEMPCHECK  ) ; 
+                                    PIN_CODE  .UpdateValue ( GSTEMPCHECK  ) ; 
                                     __context__.SourceCodeLine = 4410;
                                     // This Remove takes a string, not a count. It cuts GSBUFFER up
                                     // to and including the first place where the PIN text appears.
@@ -171,7 +171,7 @@ namespace UserModule_CYNAP_CLIENT
                                     __context__.SourceCodeLine = 4414;
                                     SHOW_PIN_CODE  .Value = (ushort) ( 0 ) ; 
                                     __context__.SourceCodeLine = 4415;
-                                    ((CrestronString)PIN_CODE)  .UpdateValue ( "" ) ; 
+                                    PIN_CODE  .UpdateValue ( "" ) ; 
                                     __context__.SourceCodeLine = 4416;
                                     // Removes five bytes, whatever byte 4 says.
                                     GSBUFFERSAVE  .UpdateValue ( Functions.Remove ( (int)( 5 ) , GSBUFFER )  ) ; 
@@ -211,7 +211,7 @@ namespace UserModule_CYNAP_CLIENT
                                     __context__.SourceCodeLine = 4442;
                                     SHOW_PIN_AIRPLAY  .Value = (ushort) ( 1 ) ; 
                                     __context__.SourceCodeLine = 4443;
-                                    ((CrestronString)AIRPLAY_PIN)  .UpdateValue ( GSTEMPCHECK  ) ; 
+                                    AIRPLAY_PIN  .UpdateValue ( GSTEMPCHECK  ) ; 
                                     __context__.SourceCodeLine = 4444;
                                     // Same string-based cut as the PIN code branch: up to and
                                     // including the first occurrence of the AirPlay PIN text.
@@ -223,7 +223,7 @@ namespace UserModule_CYNAP_CLIENT
                                     __context__.SourceCodeLine = 4448;
                                     SHOW_PIN_AIRPLAY  .Value = (ushort) ( 0 ) ; 
                                     __context__.SourceCodeLine = 4449;
-                                    ((CrestronString)AIRPLAY_PIN)  .UpdateValue ( "" ) ; 
+                                    AIRPLAY_PIN  .UpdateValue ( "" ) ; 
                                     __context__.SourceCodeLine = 4450;
                                     // A selector other than 1 or 2 hides the AirPlay PIN and
                                     // removes five bytes.
@@ -1480,7 +1480,7 @@ namespace UserModule_CYNAP_CLIENT
                                 __context__.SourceCodeLine = 5273;
                                 GSTEMPCHECK  .UpdateValue ( Functions.Mid ( GSBUFFER ,  (int) ( 5 ) ,  (int) ( GNSTRLEN ) )  ) ; 
                                 __context__.SourceCodeLine = 5274;
-                                ((CrestronString)BOX_NAME)  .UpdateValue ( GSTEMPCHECK  ) ; 
+                                BOX_NAME  .UpdateValue ( GSTEMPCHECK  ) ; 
                                 __context__.SourceCodeLine = 5275;
                                 // Removed after the name is copied. The count has to match the Mid
                                 // above, or the next pass starts in the middle of a message.

@@ -403,7 +403,7 @@ namespace UserModule_CYNAP_CLIENT
             // video layouts never write WINDOW_DATA. In those layouts it keeps the last text sent,
             // with WINDOW_DATA_SHOW at 0.
             __context__.SourceCodeLine = 2973;
-            ((Crestron.Logos.SplusObjects.CrestronString)WINDOW_DATA) . UpdateValue ( GSEXTRAWINDOWDATA [ GNACTIVEWINDOW ]  ) ; 
+            WINDOW_DATA . UpdateValue ( GSEXTRAWINDOWDATA [ GNACTIVEWINDOW ]  ) ; 
             __context__.SourceCodeLine = 2974;
             ACTIVE_WINDOW_VOLUME_BUTTON_SHOW  .Value = (ushort) ( 0 ) ; 
             __context__.SourceCodeLine = 2975;
@@ -589,7 +589,7 @@ namespace UserModule_CYNAP_CLIENT
             // in this layout. The panel receives the text but does not display it here.
             // GNACTIVEWINDOW must index a valid entry of GSEXTRAWINDOWDATA.
             __context__.SourceCodeLine = 3069;
-            ((Crestron.Logos.SplusObjects.CrestronString)WINDOW_DATA) . UpdateValue ( GSEXTRAWINDOWDATA [ GNACTIVEWINDOW ]  ) ; 
+            WINDOW_DATA . UpdateValue ( GSEXTRAWINDOWDATA [ GNACTIVEWINDOW ]  ) ; 
             __context__.SourceCodeLine = 3070;
             ACTIVE_WINDOW_VOLUME_BUTTON_SHOW  .Value = (ushort) ( 0 ) ; 
             __context__.SourceCodeLine = 3071;
@@ -675,7 +675,7 @@ namespace UserModule_CYNAP_CLIENT
             // Same precondition as the image layout: GNACTIVEWINDOW must index a valid entry of
             // GSEXTRAWINDOWDATA. Here the text is both sent and shown.
             __context__.SourceCodeLine = 3113;
-            ((Crestron.Logos.SplusObjects.CrestronString)WINDOW_DATA) . UpdateValue ( GSEXTRAWINDOWDATA [ GNACTIVEWINDOW ]  ) ; 
+            WINDOW_DATA . UpdateValue ( GSEXTRAWINDOWDATA [ GNACTIVEWINDOW ]  ) ; 
             __context__.SourceCodeLine = 3114;
             ACTIVE_WINDOW_VOLUME_BUTTON_SHOW  .Value = (ushort) ( 0 ) ; 
             __context__.SourceCodeLine = 3115;

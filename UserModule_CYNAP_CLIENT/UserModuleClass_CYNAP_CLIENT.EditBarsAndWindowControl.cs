@@ -627,28 +627,28 @@ namespace UserModule_CYNAP_CLIENT
             __context__.SourceCodeLine = 3445;
             __context__.SourceCodeLine = 3448;
             __context__.SourceCodeLine = 3452;
-            WIN [ NWINDOW] . TYPE = (ushort) ( Byte( SPACKET , (int)( (int)(1) ) ) ) ; 
+            WIN [ NWINDOW] . TYPE = (ushort) ( Byte( SPACKET , (int)( 1 ) ) ) ; 
             __context__.SourceCodeLine = 3453;
-            WIN [ NWINDOW] . SCREEN = (ushort) ( Byte( SPACKET , (int)( (int)(2) ) ) ) ; 
+            WIN [ NWINDOW] . SCREEN = (ushort) ( Byte( SPACKET , (int)( 2 ) ) ) ; 
             __context__.SourceCodeLine = 3454;
             // Two-byte fields are big-endian, with the lower offset as the high byte. For example,
             // 0x07 at offset 3 and 0x80 at offset 4 give XPOS 0x0780 = 1920. Each byte is below
             // 256, so the sum fits in a ushort.
-            WIN [ NWINDOW] . XPOS = (ushort) ( (Byte( SPACKET , (int)( (int)(4) ) ) + (Byte( SPACKET , (int)( (int)(3) ) ) << 8)) ) ; 
+            WIN [ NWINDOW] . XPOS = (ushort) ( (Byte( SPACKET , (int)( 4 ) ) + (Byte( SPACKET , (int)( 3 ) ) << 8)) ) ; 
             __context__.SourceCodeLine = 3455;
-            WIN [ NWINDOW] . YPOS = (ushort) ( (Byte( SPACKET , (int)( (int)(6) ) ) + (Byte( SPACKET , (int)( (int)(5) ) ) << 8)) ) ; 
+            WIN [ NWINDOW] . YPOS = (ushort) ( (Byte( SPACKET , (int)( 6 ) ) + (Byte( SPACKET , (int)( 5 ) ) << 8)) ) ; 
             __context__.SourceCodeLine = 3456;
-            WIN [ NWINDOW] . WIDTH = (ushort) ( (Byte( SPACKET , (int)( (int)(8) ) ) + (Byte( SPACKET , (int)( (int)(7) ) ) << 8)) ) ; 
+            WIN [ NWINDOW] . WIDTH = (ushort) ( (Byte( SPACKET , (int)( 8 ) ) + (Byte( SPACKET , (int)( 7 ) ) << 8)) ) ; 
             __context__.SourceCodeLine = 3457;
-            WIN [ NWINDOW] . HEIGHT = (ushort) ( (Byte( SPACKET , (int)( (int)(10) ) ) + (Byte( SPACKET , (int)( (int)(9) ) ) << 8)) ) ; 
+            WIN [ NWINDOW] . HEIGHT = (ushort) ( (Byte( SPACKET , (int)( 10 ) ) + (Byte( SPACKET , (int)( 9 ) ) << 8)) ) ; 
             __context__.SourceCodeLine = 3458;
-            WIN [ NWINDOW] . MUTE = (ushort) ( Byte( SPACKET , (int)( (int)(11) ) ) ) ; 
+            WIN [ NWINDOW] . MUTE = (ushort) ( Byte( SPACKET , (int)( 11 ) ) ) ; 
             __context__.SourceCodeLine = 3459;
-            WIN [ NWINDOW] . VOLUME = (ushort) ( Byte( SPACKET , (int)( (int)(12) ) ) ) ; 
+            WIN [ NWINDOW] . VOLUME = (ushort) ( Byte( SPACKET , (int)( 12 ) ) ) ; 
             __context__.SourceCodeLine = 3460;
-            WIN [ NWINDOW] . AUX = (ushort) ( Byte( SPACKET , (int)( (int)(13) ) ) ) ; 
+            WIN [ NWINDOW] . AUX = (ushort) ( Byte( SPACKET , (int)( 13 ) ) ) ; 
             __context__.SourceCodeLine = 3461;
-            WIN [ NWINDOW] . RECORDSTREAM = (ushort) ( Byte( SPACKET , (int)( (int)(14) ) ) ) ; 
+            WIN [ NWINDOW] . RECORDSTREAM = (ushort) ( Byte( SPACKET , (int)( 14 ) ) ) ; 
             __context__.SourceCodeLine = 3463;
             // The source name is looked up by the TYPE just read, which is not range-checked here,
             // so GSSOURCETEXT needs an entry for every type code the device can send.
@@ -669,7 +669,7 @@ namespace UserModule_CYNAP_CLIENT
             __context__.SourceCodeLine = 3488;
             // Combines four bytes big-endian into a 32-bit input number; for example, 00 00 00 01
             // gives 1. Only 0 and 1 are acted on, and any other value leaves the window unchanged.
-            NINPUT = (uint) ( (((uint)Byte( SPACKET , (int)( (int)(1) ) ) << 24) + ((uint)Byte( SPACKET , (int)( (int)(2) ) ) << 16) + ((uint)Byte( SPACKET , (int)( (int)(3) ) ) << 8) + (uint)Byte( SPACKET , (int)( (int)(4) ) )) ) ; 
+            NINPUT = (uint) ( (((uint)Byte( SPACKET , (int)( 1 ) ) << 24) + ((uint)Byte( SPACKET , (int)( 2 ) ) << 16) + ((uint)Byte( SPACKET , (int)( 3 ) ) << 8) + (uint)Byte( SPACKET , (int)( 4 ) )) ) ; 
             __context__.SourceCodeLine = 3490;
             if ( Functions.TestForTrue  ( ( Functions.BoolToInt( NINPUT  == 0 ))  ) ) 
                 { 

@@ -565,7 +565,7 @@ private object CLOSE_ALL_WINDOWS_OnPush_15 ( object __EventInfo__ )
         
         
         __context__.SourceCodeLine = 6713;
-        BROWSESUBPAGES (  __context__ , (ushort)( (ushort) ( 0 ) )) ; 
+        BROWSESUBPAGES (  __context__ , (ushort)( 0 )) ; 
         
         __context__.SourceCodeLine = 6714;
         SENDDATA (  __context__ , ( "\t" + "\xCB" + "(" + "\x02" + "\x00" + "\x00") ) ; 
@@ -755,7 +755,7 @@ private object SOURCE_LOCALFILE_OnPush_19 ( object __EventInfo__ )
         BROWSE_LIST_HEADER_TEXT  .UpdateValue ( GSBACKBUTTONTEXT [ 1 ]  ) ; 
         
         __context__.SourceCodeLine = 6789;
-        BROWSESUBPAGES (  __context__ , (ushort)( (ushort) ( 1 ) )) ; 
+        BROWSESUBPAGES (  __context__ , (ushort)( 1 )) ; 
         
         __context__.SourceCodeLine = 6790;
         GNCLOUDDRIVEINUSE = (ushort) ( 0 ) ; 
@@ -796,7 +796,7 @@ private object SOURCE_CLOUDFILE_OnPush_20 ( object __EventInfo__ )
         BROWSE_LIST_HEADER_TEXT  .UpdateValue ( GSBACKBUTTONTEXT [ 1 ]  ) ; 
         
         __context__.SourceCodeLine = 6815;
-        BROWSESUBPAGES (  __context__ , (ushort)( (ushort) ( 2 ) )) ; 
+        BROWSESUBPAGES (  __context__ , (ushort)( 2 )) ; 
         
         __context__.SourceCodeLine = 6816;
         GNCLOUDDRIVEINUSE = (ushort) ( 0 ) ; 

@@ -296,7 +296,7 @@ namespace UserModule_CYNAP_CLIENT
                 __context__.SourceCodeLine = 5633;
                 GSORIGINURL  .UpdateValue ( "https://" + SERVER_IP  .ToString()  ) ; 
                 __context__.SourceCodeLine = 5634;
-                GNCLIENT = (int) ( CYNAP.SocketConnectClient(((object)SERVER_IP).ToString(), ((object)GSURL).ToString(), ((object)GSORIGINURL).ToString(), (ushort)( 443 ), (ushort)( 1 )) ) ; 
+                GNCLIENT = (int) ( CYNAP.SocketConnectClient(SERVER_IP.ToString(), GSURL.ToString(), GSORIGINURL.ToString(), (ushort)( 443 ), (ushort)( 1 )) ) ; 
                 }
             
             catch (Exception __splus_exception)

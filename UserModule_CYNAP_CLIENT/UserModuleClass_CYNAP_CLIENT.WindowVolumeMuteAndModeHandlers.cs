@@ -550,7 +550,7 @@ namespace UserModule_CYNAP_CLIENT
                 // Starts mirroring with a fixed frame, since no window byte is involved. The
                 // follow-up frame is sent from a wait callback rather than straight after this
                 // one.
-                SENDDATA ( __context__  , ( CrestronString ) "\tËØ\u0001\0" ) ; 
+                SENDDATA ( __context__  , "\tËØ\u0001\0" ) ; 
                 __context__.SourceCodeLine = 8696;
                 // The wait time of 5 is in the hundredths of a second that S+ waits use, about 50
                 // ms, before the follow-up frame is sent. A second press inside that time may meet
@@ -581,7 +581,7 @@ namespace UserModule_CYNAP_CLIENT
                 __context__.SourceCodeLine = 8696;
                 // This follow-up frame has a header byte of 8 rather than 9 and is one byte
                 // shorter than the command frames.
-                SENDDATA ( __context__  , ( CrestronString ) "\bËØ\0" ) ; 
+                SENDDATA ( __context__  , "\bËØ\0" ) ; 
         
         }
         catch(Exception ex) { ObjectCatchHandler(ex); }
@@ -598,7 +598,7 @@ namespace UserModule_CYNAP_CLIENT
                 __context__.SourceCodeLine = 8711;
                 // Mirroring off differs from mirroring on only in its last byte (1 here, 0 there)
                 // and schedules its own follow-up after the same delay.
-                SENDDATA ( __context__  , ( CrestronString ) "\tËØ\u0001\u0001" ) ; 
+                SENDDATA ( __context__  , "\tËØ\u0001\u0001" ) ; 
                 __context__.SourceCodeLine = 8712;
                 CreateWait ( "__SPLS_TMPVAR__WAITLABEL_309__" , 5 , __SPLS_TMPVAR__WAITLABEL_309___Callback ) ;
             
