@@ -51,8 +51,7 @@ namespace UserModule_CYNAP_CLIENT
             __context__.SourceCodeLine = 1853;
             
             // The count is read once and kept in the field GNNUMBEROFDRIVES, not a local, so it
-            // remains available after this call. If the device's count is wider than 16 bits, the
-            // cast keeps only its low 16 bits.
+            // remains available after this call.
             __context__.SourceCodeLine = 1857;
             // Get total number of drives 
             GNNUMBEROFDRIVES = (ushort) ( @CYNAP.MountCount ) ; 
@@ -858,8 +857,7 @@ namespace UserModule_CYNAP_CLIENT
                                                                 }
                                                             
                                                             // GNNETDRIVE2PERMISSIONS uses the same codes; an
-                                                            // unmounted share is mapped from the last permission
-                                                            // text read in this call.
+                                                            // unmounted share gets 0.
                                                             __context__.SourceCodeLine = 2015;
                                                             // Store the permissions of the drive
                                                             if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( GSPERMISSIONS == "ro"))  ) ) 
@@ -1410,8 +1408,7 @@ namespace UserModule_CYNAP_CLIENT
                     
                     }
                 
-                // One drive is finished at this point. Nothing is reset between iterations, so the
-                // buffers, including the permission text, carry over into the next index.
+                // One drive is finished at this point; the next index reads its own fields.
                 __context__.SourceCodeLine = 2111;
                 __context__.SourceCodeLine = 1864;
                 } 

@@ -497,7 +497,7 @@ namespace UserModule_CYNAP_CLIENT
             __context__.SourceCodeLine = 3022;
             PRESET_SAVE_SHOW  .Value = (ushort) ( 0 ) ; 
             __context__.SourceCodeLine = 3023;
-            // Loop is shown only in the video layout.
+            // Loop is shown in the video and audio layouts.
             LOOP_SHOW  .Value = (ushort) ( 1 ) ; 
             __context__.SourceCodeLine = 3024;
             CAPTURE_SHOW  .Value = (ushort) ( 0 ) ; 

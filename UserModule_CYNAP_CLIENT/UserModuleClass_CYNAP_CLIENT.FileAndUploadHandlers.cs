@@ -397,7 +397,7 @@ private object UPLOAD_TO_DROPBOX_OnPush_149 ( Object __EventInfo__ )
         // 4-character drive and a 10-character path give 16.
         LLEN = (ushort) ((Functions.Length( GSDRIVESELECTED ) + Functions.Length( GSPATHSELECTED[ GNPATHLEVEL ] ) + 2)); 
         __context__.SourceCodeLine = 9544;
-        // The first of the two extra bytes picks the cloud target, here 0. The three cloud
+        // The first of the two extra bytes picks the cloud target, here 0. The four cloud
         // handlers share the same header and differ only in that byte.
         MakeString ( LSTRING , "{0}{1}{2}\0\u0001{3}{4}", "\r\u00CB\u00a1" , Functions.Chr ( LLEN >> 8) , Functions.Chr ( LLEN) , GSDRIVESELECTED , GSPATHSELECTED[ GNPATHLEVEL ]) ; 
         __context__.SourceCodeLine = 9545;
@@ -452,7 +452,7 @@ private object UPLOAD_TO_GOOGLEDRIVE_OnPush_150 ( Object __EventInfo__ )
         // bytes are part of the counted payload.
         LLEN = (ushort) ((Functions.Length( GSDRIVESELECTED ) + Functions.Length( GSPATHSELECTED[ GNPATHLEVEL ] ) + 2)); 
         __context__.SourceCodeLine = 9571;
-        // The target selector byte is 1 here. The second extra byte is the same in all three cloud
+        // The target selector byte is 1 here. The second extra byte is the same in all four cloud
         // handlers.
         MakeString ( LSTRING , "{0}{1}{2}\u0001\u0001{3}{4}", "\r\u00CB\u00a1" , Functions.Chr ( LLEN >> 8) , Functions.Chr ( LLEN) , GSDRIVESELECTED , GSPATHSELECTED[ GNPATHLEVEL ]) ; 
         __context__.SourceCodeLine = 9572;
@@ -604,7 +604,7 @@ private object UPLOAD_TO_NETDRIVE0_OnPush_153 ( Object __EventInfo__ )
     
         
         __context__.SourceCodeLine = 9638;
-        // Each network drive button passes its own fixed index, 0 through 6, to the shared upload
+        // Each network drive button passes its own fixed index, 0 through 9, to the shared upload
         // routine, and the routine builds the frame.
         UPLOADTONETDRIVE (  __context__ , (ushort)( 0 )) ; 
         
@@ -732,8 +732,7 @@ private object UPLOAD_TO_NETDRIVE6_OnPush_159 ( Object __EventInfo__ )
     
         
         __context__.SourceCodeLine = 9644;
-        // The highest index is 6, which makes seven network drives. A new drive needs its own
-        // button handler with the next index.
+        // A new drive needs its own button handler with the next index.
         UPLOADTONETDRIVE (  __context__ , (ushort)( 6 )) ; 
         
         

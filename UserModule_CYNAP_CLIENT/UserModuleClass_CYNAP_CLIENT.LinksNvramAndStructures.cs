@@ -1,7 +1,6 @@
 using Crestron.SimplSharp;                          				// For Basic SIMPL# Classes
 
 using Crestron.Logos.SplusObjects;
-using SplusExecutionContext = Crestron.Logos.SplusObjects.DigitalInput;
 namespace UserModule_CYNAP_CLIENT
 {
     public partial class UserModuleClass_CYNAP_CLIENT : SplusObject

@@ -6,10 +6,6 @@ namespace UserModule_CYNAP_CLIENT
 {
     public partial class UserModuleClass_CYNAP_CLIENT : SplusObject
     {
-        #region Variables
-
-        #region original delegates
-
         object WINDOW_MODE_TOGGLE_OnPush_96 ( object __EventInfo__ )
         { SignalEventArgs e = (SignalEventArgs)__EventInfo__;
         
@@ -609,8 +605,5 @@ namespace UserModule_CYNAP_CLIENT
             return this;
             
         }
-        #endregion
-        
-        #endregion
     }
 }
