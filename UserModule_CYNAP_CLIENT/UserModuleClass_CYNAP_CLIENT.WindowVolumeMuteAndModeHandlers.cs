@@ -12,34 +12,34 @@ namespace UserModule_CYNAP_CLIENT
             try
             {
                 SplusExecutionContext __context__ = SplusThreadStartCode(e);
-                ushort lastModifiedIndex = 0;
-                CrestronString s = new CrestronString( CrestronStringEncoding.eEncodingASCII, 1024, this );
+                ushort WINID = 0;
+                CrestronString SENDSTRING = new CrestronString( CrestronStringEncoding.eEncodingASCII, 1024, this );
                 __context__.SourceCodeLine = 8273;
                 // GetLastModifiedArrayIndex gives the 1-based position of the input that fired,
                 // and the same index selects the WIN entry and, less one, the window byte on the
                 // wire.
-                lastModifiedIndex = (ushort) ( Functions.GetLastModifiedArrayIndex( e ) ) ;
+                WINID = (ushort) ( Functions.GetLastModifiedArrayIndex( e ) ) ;
                 __context__.SourceCodeLine = 8275;
                 // The toggle is decided from the cached SCREEN state in WIN, not from the device.
                 // If that cache is stale, the command sent is the same as the last one and nothing
                 // appears to change.
-                if ( Functions.TestForTrue ( Functions.BoolToInt ( WIN [ lastModifiedIndex ].SCREEN == 1 ) ) ) 
+                if ( Functions.TestForTrue ( Functions.BoolToInt ( WIN [ WINID ].SCREEN == 1 ) ) ) 
                     { 
                     __context__.SourceCodeLine = 8277;
                     // The window byte is zero-based, so array index 1 is sent as 0 and index 2 as
                     // 1. An index of 0 would wrap below zero before Chr, so inputs are expected to
                     // start at 1.
-                    MakeString ( s , "{0}{1}\u0002", "\tË(\u0002", Functions.Chr ( lastModifiedIndex - 1 ) ) ;
+                    MakeString ( SENDSTRING , "{0}{1}\u0002", "\tË(\u0002", Functions.Chr ( WINID - 1 ) ) ;
                     __context__.SourceCodeLine = 8278;
-                    SENDDATA ( __context__  , s ) ; 
+                    SENDDATA ( __context__  , SENDSTRING ) ; 
                     } 
                 
                 else 
                     { 
                     __context__.SourceCodeLine = 8282;
-                    MakeString ( s , "{0}{1}\u0001", "\tË(\u0002", Functions.Chr ( lastModifiedIndex - 1 ) ) ;
+                    MakeString ( SENDSTRING , "{0}{1}\u0001", "\tË(\u0002", Functions.Chr ( WINID - 1 ) ) ;
                     __context__.SourceCodeLine = 8283;
-                    SENDDATA ( __context__  , s ) ; 
+                    SENDDATA ( __context__  , SENDSTRING ) ; 
                     } 
                 
             }
@@ -56,17 +56,17 @@ namespace UserModule_CYNAP_CLIENT
             try
             {
                 SplusExecutionContext __context__ = SplusThreadStartCode(e);
-                ushort lastModifiedIndex = 0;
-                CrestronString s = new CrestronString( CrestronStringEncoding.eEncodingASCII, 1024, this );
+                ushort WINID = 0;
+                CrestronString SENDSTRING = new CrestronString( CrestronStringEncoding.eEncodingASCII, 1024, this );
                 __context__.SourceCodeLine = 8303;
-                lastModifiedIndex = (ushort) ( Functions.GetLastModifiedArrayIndex( e ) ) ;
+                WINID = (ushort) ( Functions.GetLastModifiedArrayIndex( e ) ) ;
                 __context__.SourceCodeLine = 8304;
                 // The volume frame uses the header ending in 3 and puts sub-command 4 between the
                 // window byte and the level. The level is sent as a single byte from Chr of the
                 // analog value, so only values 0 to 255 fit in one byte.
-                MakeString ( s , "{0}{1}\u0004{2}", "\tË(\u0003", Functions.Chr ( lastModifiedIndex - 1 ) , Functions.Chr ( (int) WINDOW_VOLUME_IN [ lastModifiedIndex ] .UshortValue)) ;
+                MakeString ( SENDSTRING , "{0}{1}\u0004{2}", "\tË(\u0003", Functions.Chr ( WINID - 1 ) , Functions.Chr ( (int) WINDOW_VOLUME_IN [ WINID ] .UshortValue)) ;
                 __context__.SourceCodeLine = 8305;
-                SENDDATA ( __context__  , s ) ; 
+                SENDDATA ( __context__  , SENDSTRING ) ; 
             
             }
             
@@ -82,16 +82,16 @@ namespace UserModule_CYNAP_CLIENT
             try
             {
                 SplusExecutionContext __context__ = SplusThreadStartCode(e);
-                ushort lastModifiedIndex = 0;
-                CrestronString s = new CrestronString( CrestronStringEncoding.eEncodingASCII, 1024, this );
+                ushort WINID = 0;
+                CrestronString SENDSTRING = new CrestronString( CrestronStringEncoding.eEncodingASCII, 1024, this );
                 __context__.SourceCodeLine = 8323;
-                lastModifiedIndex = (ushort) ( Functions.GetLastModifiedArrayIndex( e ) ) ;
+                WINID = (ushort) ( Functions.GetLastModifiedArrayIndex( e ) ) ;
                 __context__.SourceCodeLine = 8324;
                 // Mute frames put the window byte first, then sub-command 3 and the on or off flag,
                 // the same layout as the volume and active-window mute frames.
-                MakeString ( s , "{0}{1}\u0003\u0001", "\tË(\u0003", Functions.Chr ( lastModifiedIndex - 1 ) ) ;
+                MakeString ( SENDSTRING , "{0}{1}\u0003\u0001", "\tË(\u0003", Functions.Chr ( WINID - 1 ) ) ;
                 __context__.SourceCodeLine = 8325;
-                SENDDATA ( __context__  , s ) ; 
+                SENDDATA ( __context__  , SENDSTRING ) ; 
             
             }
             
@@ -107,17 +107,17 @@ namespace UserModule_CYNAP_CLIENT
             try
             {
                 SplusExecutionContext __context__ = SplusThreadStartCode(e);
-                ushort lastModifiedIndex = 0;
-                CrestronString s = new CrestronString( CrestronStringEncoding.eEncodingASCII, 1024, this );
+                ushort WINID = 0;
+                CrestronString SENDSTRING = new CrestronString( CrestronStringEncoding.eEncodingASCII, 1024, this );
                 __context__.SourceCodeLine = 8343;
-                lastModifiedIndex = (ushort) ( Functions.GetLastModifiedArrayIndex( e ) ) ;
+                WINID = (ushort) ( Functions.GetLastModifiedArrayIndex( e ) ) ;
                 __context__.SourceCodeLine = 8344;
                 // The final byte is 0 for mute off and 1 for mute on. The format string holds a
                 // literal NUL, so the string type must carry embedded zero bytes through to
                 // SENDDATA.
-                MakeString ( s , "{0}{1}\u0003\0", "\tË(\u0003", Functions.Chr ( lastModifiedIndex - 1 ) ) ;
+                MakeString ( SENDSTRING , "{0}{1}\u0003\0", "\tË(\u0003", Functions.Chr ( WINID - 1 ) ) ;
                 __context__.SourceCodeLine = 8345;
-                SENDDATA ( __context__  , s ) ; 
+                SENDDATA ( __context__  , SENDSTRING ) ; 
             
             }
             
@@ -133,29 +133,29 @@ namespace UserModule_CYNAP_CLIENT
             try
             {
                 SplusExecutionContext __context__ = SplusThreadStartCode(e);
-                ushort lastModifiedIndex = 0;
-                CrestronString s = new CrestronString( CrestronStringEncoding.eEncodingASCII, 1024, this );
+                ushort WINID = 0;
+                CrestronString SENDSTRING = new CrestronString( CrestronStringEncoding.eEncodingASCII, 1024, this );
                 __context__.SourceCodeLine = 8363;
-                lastModifiedIndex = (ushort) ( Functions.GetLastModifiedArrayIndex( e ) ) ;
+                WINID = (ushort) ( Functions.GetLastModifiedArrayIndex( e ) ) ;
                 __context__.SourceCodeLine = 8365;
                 // As with the screen toggle, the choice comes from the cached MUTE flag. A MUTE
                 // value of 1 sends the off frame, and any other value sends the on frame.
-                if ( Functions.TestForTrue ( Functions.BoolToInt ( WIN [ lastModifiedIndex ].MUTE == 1 ) ) ) 
+                if ( Functions.TestForTrue ( Functions.BoolToInt ( WIN [ WINID ].MUTE == 1 ) ) ) 
                     { 
                     __context__.SourceCodeLine = 8367;
-                    MakeString ( s , "{0}{1}\u0003\0", "\tË(\u0003", Functions.Chr ( lastModifiedIndex - 1 ) ) ;
+                    MakeString ( SENDSTRING , "{0}{1}\u0003\0", "\tË(\u0003", Functions.Chr ( WINID - 1 ) ) ;
                     } 
                 
                 else 
                     { 
                     __context__.SourceCodeLine = 8371;
-                    MakeString ( s , "{0}{1}\u0003\u0001", "\tË(\u0003", Functions.Chr ( lastModifiedIndex - 1 ) ) ;
+                    MakeString ( SENDSTRING , "{0}{1}\u0003\u0001", "\tË(\u0003", Functions.Chr ( WINID - 1 ) ) ;
                     } 
                 
                 __context__.SourceCodeLine = 8373;
                 // One SENDDATA call covers both branches, because each branch only builds the
                 // string.
-                SENDDATA ( __context__  , s ) ; 
+                SENDDATA ( __context__  , SENDSTRING ) ; 
             
             }
             
@@ -171,17 +171,17 @@ namespace UserModule_CYNAP_CLIENT
             try
             {
                 SplusExecutionContext __context__ = SplusThreadStartCode(e);
-                ushort lastModifiedIndex = 0;
-                CrestronString s = new CrestronString( CrestronStringEncoding.eEncodingASCII, 1024, this );
+                ushort WINID = 0;
+                CrestronString SENDSTRING = new CrestronString( CrestronStringEncoding.eEncodingASCII, 1024, this );
                 __context__.SourceCodeLine = 8391;
-                lastModifiedIndex = (ushort) ( Functions.GetLastModifiedArrayIndex( e ) ) ;
+                WINID = (ushort) ( Functions.GetLastModifiedArrayIndex( e ) ) ;
                 __context__.SourceCodeLine = 8392;
                 // Dual-screen commands share the header ending in 2 with the mode commands and
                 // differ only in the last byte. Here 6 is on, 7 is off and 8 is toggle. The device
                 // handles the toggle itself, so no cached state is read.
-                MakeString ( s , "{0}{1}\u0006", "\tË(\u0002", Functions.Chr ( lastModifiedIndex - 1 ) ) ;
+                MakeString ( SENDSTRING , "{0}{1}\u0006", "\tË(\u0002", Functions.Chr ( WINID - 1 ) ) ;
                 __context__.SourceCodeLine = 8393;
-                SENDDATA ( __context__  , s ) ; 
+                SENDDATA ( __context__  , SENDSTRING ) ; 
             
             }
             
@@ -197,14 +197,14 @@ namespace UserModule_CYNAP_CLIENT
             try
             {
                 SplusExecutionContext __context__ = SplusThreadStartCode(e);
-                ushort lastModifiedIndex = 0;
-                CrestronString s = new CrestronString( CrestronStringEncoding.eEncodingASCII, 1024, this );
+                ushort WINID = 0;
+                CrestronString SENDSTRING = new CrestronString( CrestronStringEncoding.eEncodingASCII, 1024, this );
                 __context__.SourceCodeLine = 8411;
-                lastModifiedIndex = (ushort) ( Functions.GetLastModifiedArrayIndex( e ) ) ;
+                WINID = (ushort) ( Functions.GetLastModifiedArrayIndex( e ) ) ;
                 __context__.SourceCodeLine = 8412;
-                MakeString ( s , "{0}{1}\u0007", "\tË(\u0002", Functions.Chr ( lastModifiedIndex - 1 ) ) ;
+                MakeString ( SENDSTRING , "{0}{1}\u0007", "\tË(\u0002", Functions.Chr ( WINID - 1 ) ) ;
                 __context__.SourceCodeLine = 8413;
-                SENDDATA ( __context__  , s ) ; 
+                SENDDATA ( __context__  , SENDSTRING ) ; 
             
             }
             
@@ -220,14 +220,14 @@ namespace UserModule_CYNAP_CLIENT
             try
             {
                 SplusExecutionContext __context__ = SplusThreadStartCode(e);
-                ushort lastModifiedIndex = 0;
-                CrestronString s = new CrestronString( CrestronStringEncoding.eEncodingASCII, 1024, this );
+                ushort WINID = 0;
+                CrestronString SENDSTRING = new CrestronString( CrestronStringEncoding.eEncodingASCII, 1024, this );
                 __context__.SourceCodeLine = 8431;
-                lastModifiedIndex = (ushort) ( Functions.GetLastModifiedArrayIndex( e ) ) ;
+                WINID = (ushort) ( Functions.GetLastModifiedArrayIndex( e ) ) ;
                 __context__.SourceCodeLine = 8433;
-                MakeString ( s , "{0}{1}\u0008", "\tË(\u0002", Functions.Chr ( lastModifiedIndex - 1 ) ) ;
+                MakeString ( SENDSTRING , "{0}{1}\u0008", "\tË(\u0002", Functions.Chr ( WINID - 1 ) ) ;
                 __context__.SourceCodeLine = 8434;
-                SENDDATA ( __context__  , s ) ; 
+                SENDDATA ( __context__  , SENDSTRING ) ; 
             
             }
             
@@ -247,13 +247,13 @@ namespace UserModule_CYNAP_CLIENT
             try
             {
                 SplusExecutionContext __context__ = SplusThreadStartCode(e);
-                CrestronString s = new CrestronString( CrestronStringEncoding.eEncodingASCII, 1024, this );
+                CrestronString SENDSTRING = new CrestronString( CrestronStringEncoding.eEncodingASCII, 1024, this );
                 __context__.SourceCodeLine = 8456;
                 // GNACTIVEWINDOW must be 1 or more when this runs. At 0 the window byte would come
                 // from 0 - 1.
-                MakeString ( s , "{0}{1}\0", "\tË(\u0002", Functions.Chr ( GNACTIVEWINDOW - 1 ) ) ;
+                MakeString ( SENDSTRING , "{0}{1}\0", "\tË(\u0002", Functions.Chr ( GNACTIVEWINDOW - 1 ) ) ;
                 __context__.SourceCodeLine = 8457;
-                SENDDATA ( __context__  , s ) ; 
+                SENDDATA ( __context__  , SENDSTRING ) ; 
                 __context__.SourceCodeLine = 8458;
                 // Clearing the active window has to come after the send, because the send reads
                 // GNACTIVEWINDOW to build the close frame. WINDOWCONTROL then runs with no window
@@ -281,11 +281,11 @@ namespace UserModule_CYNAP_CLIENT
             try
             {
                 SplusExecutionContext __context__ = SplusThreadStartCode(e);
-                CrestronString s = new CrestronString( CrestronStringEncoding.eEncodingASCII, 1024, this );
+                CrestronString SENDSTRING = new CrestronString( CrestronStringEncoding.eEncodingASCII, 1024, this );
                 __context__.SourceCodeLine = 8476;
-                MakeString ( s , "{0}{1}\u0001", "\tË(\u0002", Functions.Chr ( GNACTIVEWINDOW - 1 ) ) ;
+                MakeString ( SENDSTRING , "{0}{1}\u0001", "\tË(\u0002", Functions.Chr ( GNACTIVEWINDOW - 1 ) ) ;
                 __context__.SourceCodeLine = 8477;
-                SENDDATA ( __context__  , s ) ; 
+                SENDDATA ( __context__  , SENDSTRING ) ; 
             
             }
             
@@ -301,11 +301,11 @@ namespace UserModule_CYNAP_CLIENT
             try
             {
                 SplusExecutionContext __context__ = SplusThreadStartCode(e);
-                CrestronString s = new CrestronString( CrestronStringEncoding.eEncodingASCII, 1024, this );
+                CrestronString SENDSTRING = new CrestronString( CrestronStringEncoding.eEncodingASCII, 1024, this );
                 __context__.SourceCodeLine = 8494;
-                MakeString ( s , "{0}{1}\u0002", "\tË(\u0002", Functions.Chr ( GNACTIVEWINDOW - 1 ) ) ;
+                MakeString ( SENDSTRING , "{0}{1}\u0002", "\tË(\u0002", Functions.Chr ( GNACTIVEWINDOW - 1 ) ) ;
                 __context__.SourceCodeLine = 8495;
-                SENDDATA ( __context__  , s ) ; 
+                SENDDATA ( __context__  , SENDSTRING ) ; 
             
             }
             
@@ -321,24 +321,24 @@ namespace UserModule_CYNAP_CLIENT
             try
             {
                 SplusExecutionContext __context__ = SplusThreadStartCode(e);
-                CrestronString s = new CrestronString( CrestronStringEncoding.eEncodingASCII, 1024, this );
+                CrestronString SENDSTRING = new CrestronString( CrestronStringEncoding.eEncodingASCII, 1024, this );
                 __context__.SourceCodeLine = 8513;
                 // WIN is indexed by GNACTIVEWINDOW directly, while the wire byte uses
                 // GNACTIVEWINDOW - 1. For example, window 3 reads WIN[3] and sends byte 2.
                 if ( Functions.TestForTrue ( Functions.BoolToInt ( WIN [ GNACTIVEWINDOW ].SCREEN == 1 ) ) ) 
                     { 
                     __context__.SourceCodeLine = 8515;
-                    MakeString ( s , "{0}{1}\u0002", "\tË(\u0002", Functions.Chr ( GNACTIVEWINDOW - 1 ) ) ;
+                    MakeString ( SENDSTRING , "{0}{1}\u0002", "\tË(\u0002", Functions.Chr ( GNACTIVEWINDOW - 1 ) ) ;
                     __context__.SourceCodeLine = 8516;
-                    SENDDATA ( __context__  , s ) ; 
+                    SENDDATA ( __context__  , SENDSTRING ) ; 
                     } 
                 
                 else 
                     { 
                     __context__.SourceCodeLine = 8520;
-                    MakeString ( s , "{0}{1}\u0001", "\tË(\u0002", Functions.Chr ( GNACTIVEWINDOW - 1 ) ) ;
+                    MakeString ( SENDSTRING , "{0}{1}\u0001", "\tË(\u0002", Functions.Chr ( GNACTIVEWINDOW - 1 ) ) ;
                     __context__.SourceCodeLine = 8521;
-                    SENDDATA ( __context__  , s ) ; 
+                    SENDDATA ( __context__  , SENDSTRING ) ; 
                     } 
                 
             }
@@ -355,13 +355,13 @@ namespace UserModule_CYNAP_CLIENT
             try
             {
                 SplusExecutionContext __context__ = SplusThreadStartCode(e);
-                CrestronString s = new CrestronString( CrestronStringEncoding.eEncodingASCII, 1024, this );
+                CrestronString SENDSTRING = new CrestronString( CrestronStringEncoding.eEncodingASCII, 1024, this );
                 __context__.SourceCodeLine = 8540;
                 // Same volume layout as the per-window handler, with the level taken from the
                 // single ACTIVE_WINDOW_VOLUME_IN input.
-                MakeString ( s , "{0}{1}\u0004{2}", "\tË(\u0003", Functions.Chr ( GNACTIVEWINDOW - 1 ) , Functions.Chr ( (int) ACTIVE_WINDOW_VOLUME_IN  .UshortValue)) ;
+                MakeString ( SENDSTRING , "{0}{1}\u0004{2}", "\tË(\u0003", Functions.Chr ( GNACTIVEWINDOW - 1 ) , Functions.Chr ( (int) ACTIVE_WINDOW_VOLUME_IN  .UshortValue)) ;
                 __context__.SourceCodeLine = 8541;
-                SENDDATA ( __context__  , s ) ; 
+                SENDDATA ( __context__  , SENDSTRING ) ; 
             
             }
             
@@ -377,13 +377,13 @@ namespace UserModule_CYNAP_CLIENT
             try
             {
                 SplusExecutionContext __context__ = SplusThreadStartCode(e);
-                CrestronString s = new CrestronString( CrestronStringEncoding.eEncodingASCII, 1024, this );
+                CrestronString SENDSTRING = new CrestronString( CrestronStringEncoding.eEncodingASCII, 1024, this );
                 __context__.SourceCodeLine = 8558;
                 // In this layout the mute sub-command 3 follows the window byte and the on or off
                 // flag comes last.
-                MakeString ( s , "{0}{1}\u0003\u0001", "\tË(\u0003", Functions.Chr ( GNACTIVEWINDOW - 1 ) ) ;
+                MakeString ( SENDSTRING , "{0}{1}\u0003\u0001", "\tË(\u0003", Functions.Chr ( GNACTIVEWINDOW - 1 ) ) ;
                 __context__.SourceCodeLine = 8559;
-                SENDDATA ( __context__  , s ) ; 
+                SENDDATA ( __context__  , SENDSTRING ) ; 
             
             }
             
@@ -399,11 +399,11 @@ namespace UserModule_CYNAP_CLIENT
             try
             {
                 SplusExecutionContext __context__ = SplusThreadStartCode(e);
-                CrestronString s = new CrestronString( CrestronStringEncoding.eEncodingASCII, 1024, this );
+                CrestronString SENDSTRING = new CrestronString( CrestronStringEncoding.eEncodingASCII, 1024, this );
                 __context__.SourceCodeLine = 8576;
-                MakeString ( s , "{0}{1}\u0003\0", "\tË(\u0003", Functions.Chr ( GNACTIVEWINDOW - 1 ) ) ;
+                MakeString ( SENDSTRING , "{0}{1}\u0003\0", "\tË(\u0003", Functions.Chr ( GNACTIVEWINDOW - 1 ) ) ;
                 __context__.SourceCodeLine = 8577;
-                SENDDATA ( __context__  , s ) ; 
+                SENDDATA ( __context__  , SENDSTRING ) ; 
             
             }
             
@@ -419,22 +419,22 @@ namespace UserModule_CYNAP_CLIENT
             try
             {
                 SplusExecutionContext __context__ = SplusThreadStartCode(e);
-                CrestronString s = new CrestronString( CrestronStringEncoding.eEncodingASCII, 1024, this );
+                CrestronString SENDSTRING = new CrestronString( CrestronStringEncoding.eEncodingASCII, 1024, this );
                 __context__.SourceCodeLine = 8594;
                 if ( Functions.TestForTrue ( Functions.BoolToInt ( WIN [ GNACTIVEWINDOW ].MUTE == 1 ) ) ) 
                     { 
                     __context__.SourceCodeLine = 8596;
-                    MakeString ( s , "{0}{1}\u0003\0", "\tË(\u0003", Functions.Chr ( GNACTIVEWINDOW - 1 ) ) ;
+                    MakeString ( SENDSTRING , "{0}{1}\u0003\0", "\tË(\u0003", Functions.Chr ( GNACTIVEWINDOW - 1 ) ) ;
                     } 
                 
                 else 
                     { 
                     __context__.SourceCodeLine = 8600;
-                    MakeString ( s , "{0}{1}\u0003\u0001", "\tË(\u0003", Functions.Chr ( GNACTIVEWINDOW - 1 ) ) ;
+                    MakeString ( SENDSTRING , "{0}{1}\u0003\u0001", "\tË(\u0003", Functions.Chr ( GNACTIVEWINDOW - 1 ) ) ;
                     } 
                 
                 __context__.SourceCodeLine = 8602;
-                SENDDATA ( __context__  , s ) ; 
+                SENDDATA ( __context__  , SENDSTRING ) ; 
             
             }
             
@@ -482,11 +482,11 @@ namespace UserModule_CYNAP_CLIENT
             try
             {
                 SplusExecutionContext __context__ = SplusThreadStartCode(e);
-                CrestronString s = new CrestronString( CrestronStringEncoding.eEncodingASCII, 1024, this );
+                CrestronString SENDSTRING = new CrestronString( CrestronStringEncoding.eEncodingASCII, 1024, this );
                 __context__.SourceCodeLine = 8642;
-                MakeString ( s , "{0}{1}\u0006", "\tË(\u0002", Functions.Chr ( GNACTIVEWINDOW - 1 ) ) ;
+                MakeString ( SENDSTRING , "{0}{1}\u0006", "\tË(\u0002", Functions.Chr ( GNACTIVEWINDOW - 1 ) ) ;
                 __context__.SourceCodeLine = 8643;
-                SENDDATA ( __context__  , s ) ; 
+                SENDDATA ( __context__  , SENDSTRING ) ; 
             
             }
             
@@ -502,11 +502,11 @@ namespace UserModule_CYNAP_CLIENT
             try
             {
                 SplusExecutionContext __context__ = SplusThreadStartCode(e);
-                CrestronString s = new CrestronString( CrestronStringEncoding.eEncodingASCII, 1024, this );
+                CrestronString SENDSTRING = new CrestronString( CrestronStringEncoding.eEncodingASCII, 1024, this );
                 __context__.SourceCodeLine = 8660;
-                MakeString ( s , "{0}{1}\u0007", "\tË(\u0002", Functions.Chr ( GNACTIVEWINDOW - 1 ) ) ;
+                MakeString ( SENDSTRING , "{0}{1}\u0007", "\tË(\u0002", Functions.Chr ( GNACTIVEWINDOW - 1 ) ) ;
                 __context__.SourceCodeLine = 8661;
-                SENDDATA ( __context__  , s ) ; 
+                SENDDATA ( __context__  , SENDSTRING ) ; 
             
             }
             
@@ -522,11 +522,11 @@ namespace UserModule_CYNAP_CLIENT
             try
             {
                 SplusExecutionContext __context__ = SplusThreadStartCode(e);
-                CrestronString s = new CrestronString( CrestronStringEncoding.eEncodingASCII, 1024, this );
+                CrestronString SENDSTRING = new CrestronString( CrestronStringEncoding.eEncodingASCII, 1024, this );
                 __context__.SourceCodeLine = 8678;
-                MakeString ( s , "{0}{1}\u0008", "\tË(\u0002", Functions.Chr ( GNACTIVEWINDOW - 1 ) ) ;
+                MakeString ( SENDSTRING , "{0}{1}\u0008", "\tË(\u0002", Functions.Chr ( GNACTIVEWINDOW - 1 ) ) ;
                 __context__.SourceCodeLine = 8679;
-                SENDDATA ( __context__  , s ) ; 
+                SENDDATA ( __context__  , SENDSTRING ) ; 
             
             }
             
