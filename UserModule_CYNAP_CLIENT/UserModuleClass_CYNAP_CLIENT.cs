@@ -624,7 +624,7 @@ namespace UserModule_CYNAP_CLIENT
         private Crestron.Logos.SplusObjects.AnalogInput SELECT_DOWNLOAD_PATH;
         /// <summary>
         /// These string inputs match the serial joins 6 to 11. BOXPASSWORD and JIANGUOYUNPASSWORD
-        /// carry login text, which is also held in GSBOXPASSWORD and GSJIANGUOYUNPASSWORD.
+        /// carry login text, which the login handlers read from the inputs themselves.
         /// </summary>
         private Crestron.Logos.SplusObjects.StringInput BROWSERURL;
         private Crestron.Logos.SplusObjects.StringInput BOXUSER;
@@ -900,8 +900,8 @@ namespace UserModule_CYNAP_CLIENT
         private ushort GNBOXMODE;
         private ushort GNJIANGUOYUNMODE;
         /// <summary>
-        /// Box and Jianguoyun credentials are held here after they arrive on the string inputs. The
-        /// matching keyboard flag follows each pair.
+        /// Buffers for the Box and Jianguoyun credentials, each pair followed by its keyboard flag.
+        /// The login handlers read the credentials from the string inputs, not from these.
         /// </summary>
         private Crestron.Logos.SplusObjects.CrestronString GSBOXUSER;
         private Crestron.Logos.SplusObjects.CrestronString GSBOXPASSWORD;
@@ -1002,8 +1002,8 @@ namespace UserModule_CYNAP_CLIENT
         private ushort GNNUMBEROFPATHS;
         private ushort GNNUMBEROFITEMS;
         /// <summary>
-        /// The active window, number of windows and fullscreen window are held as numbers here.
-        /// They are mirrored to ACTIVE_WINDOW and NUMBER_OF_ACTIVE_WINDOWS.
+        /// The active window and the number of windows are held as numbers here. They are
+        /// mirrored to ACTIVE_WINDOW and NUMBER_OF_ACTIVE_WINDOWS; GNFULLSCREENWINDOW is unused.
         /// </summary>
         private ushort GNACTIVEWINDOW;
         private ushort GNNUMBEROFWINDOWS;
