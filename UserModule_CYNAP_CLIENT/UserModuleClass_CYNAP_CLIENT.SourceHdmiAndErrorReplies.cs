@@ -227,8 +227,7 @@ namespace UserModule_CYNAP_CLIENT
             
             {
                 __context__.SourceCodeLine = 4053;
-                // The three-byte command is sent exactly as built; its bytes are not explained
-                // here.
+                // Asks the visualizer for its status (GET 00 16 00).
                 SENDDATATOVIZ ( __context__ , (CrestronString)( "" + (char)(0) + "" + (char)(22) + "" + (char)(0) + "" ) ) ; 
             }
         }
