@@ -11,7 +11,6 @@ namespace UserModule_CYNAP_CLIENT
              { 
              try 
                  { 
-                 SignalEventArgs e = (SignalEventArgs)__EventInfo__; 
                  SplusExecutionContext __context__ = SplusThreadStartCode(__EventInfo__);
                  __context__.SourceCodeLine = 6873;
                 SENDDATA (  __context__  , _SplusNVRAM.LANDONG_STREAMS [ 1] ) ; 
@@ -26,7 +25,6 @@ namespace UserModule_CYNAP_CLIENT
              { 
              try 
                  { 
-                 SignalEventArgs e = (SignalEventArgs)__EventInfo__; 
                  SplusExecutionContext __context__ = SplusThreadStartCode(__EventInfo__);
                  __context__.SourceCodeLine = 6874;
                 SENDDATA (  __context__  , _SplusNVRAM.LANDONG_STREAMS [ 2] ) ; 
@@ -41,7 +39,6 @@ namespace UserModule_CYNAP_CLIENT
              { 
              try 
                  { 
-                 SignalEventArgs e = (SignalEventArgs)__EventInfo__; 
                  SplusExecutionContext __context__ = SplusThreadStartCode(__EventInfo__);
                  __context__.SourceCodeLine = 6875;
                 SENDDATA (  __context__  , _SplusNVRAM.LANDONG_STREAMS [ 3] ) ; 
@@ -56,7 +53,6 @@ namespace UserModule_CYNAP_CLIENT
              { 
              try 
                  { 
-                 SignalEventArgs e = (SignalEventArgs)__EventInfo__; 
                  SplusExecutionContext __context__ = SplusThreadStartCode(__EventInfo__);
                  __context__.SourceCodeLine = 6876;
                 SENDDATA (  __context__  , _SplusNVRAM.LANDONG_STREAMS [ 4] ) ; 
@@ -71,7 +67,6 @@ namespace UserModule_CYNAP_CLIENT
              { 
              try 
                  { 
-                 SignalEventArgs e = (SignalEventArgs)__EventInfo__; 
                  SplusExecutionContext __context__ = SplusThreadStartCode(__EventInfo__);
                  __context__.SourceCodeLine = 6890;
                  switch ( GNCLOUDDRIVEINUSE  )
@@ -130,7 +125,6 @@ namespace UserModule_CYNAP_CLIENT
              { 
              try 
                  { 
-                 SignalEventArgs e = (SignalEventArgs)__EventInfo__; 
                  SplusExecutionContext __context__ = SplusThreadStartCode(__EventInfo__);
                  __context__.SourceCodeLine = 6911;
                 SENDDATA (  __context__  , Chr ( 9 ) + Chr ( 203 ) + Chr ( 32 ) + Chr ( 1 ) + Chr ( 1 )) ; 
@@ -163,7 +157,6 @@ namespace UserModule_CYNAP_CLIENT
              { 
              try 
                  { 
-                 SignalEventArgs e = (SignalEventArgs)__EventInfo__; 
                  SplusExecutionContext __context__ = SplusThreadStartCode(__EventInfo__);
                  __context__.SourceCodeLine = 6923;
                 SENDDATA (  __context__  , Chr ( 9 ) + Chr ( 203 ) + Chr ( 32 ) + Chr ( 1 ) + Chr ( 0 )) ; 
@@ -196,7 +189,6 @@ namespace UserModule_CYNAP_CLIENT
              { 
              try 
                  { 
-                 SignalEventArgs e = (SignalEventArgs)__EventInfo__; 
                  SplusExecutionContext __context__ = SplusThreadStartCode(__EventInfo__);
                  __context__.SourceCodeLine = 6937;
                  if ( Functions.TestForTrue  ( ( Functions.BoolToInt (GNSTREAMINGSTATUS == 0))  ) ) 
@@ -240,7 +232,6 @@ namespace UserModule_CYNAP_CLIENT
              { 
              try 
                  { 
-                 SignalEventArgs e = (SignalEventArgs)__EventInfo__; 
                  SplusExecutionContext __context__ = SplusThreadStartCode(__EventInfo__);
                  __context__.SourceCodeLine = 6952;
                 SENDDATA (  __context__  , Chr ( 9 ) + Chr ( 203 ) + Chr ( 37 ) + Chr ( 1 ) + Chr ( 0 )) ; 
@@ -273,7 +264,6 @@ namespace UserModule_CYNAP_CLIENT
              { 
              try 
                  { 
-                 SignalEventArgs e = (SignalEventArgs)__EventInfo__; 
                  SplusExecutionContext __context__ = SplusThreadStartCode(__EventInfo__);
                  __context__.SourceCodeLine = 6964;
                 SENDDATA (  __context__  , Chr ( 9 ) + Chr ( 203 ) + Chr ( 37 ) + Chr ( 1 ) + Chr ( 1 )) ; 
@@ -306,7 +296,6 @@ namespace UserModule_CYNAP_CLIENT
              { 
              try 
                  { 
-                 SignalEventArgs e = (SignalEventArgs)__EventInfo__; 
                  SplusExecutionContext __context__ = SplusThreadStartCode(__EventInfo__);
                  __context__.SourceCodeLine = 6976;
                 SENDDATA (  __context__  , Chr ( 9 ) + Chr ( 203 ) + Chr ( 37 ) + Chr ( 1 ) + Chr ( 2 )) ; 
@@ -339,7 +328,6 @@ namespace UserModule_CYNAP_CLIENT
              { 
              try 
                  { 
-                 SignalEventArgs e = (SignalEventArgs)__EventInfo__; 
                  SplusExecutionContext __context__ = SplusThreadStartCode(__EventInfo__);
                  __context__.SourceCodeLine = 6989;
                 SENDDATA (  __context__  , Chr ( 9 ) + Chr ( 203 ) + Chr ( 90 ) + Chr ( 1 ) + Chr ( 1 )) ; 
@@ -372,7 +360,6 @@ namespace UserModule_CYNAP_CLIENT
              { 
              try 
                  { 
-                 SignalEventArgs e = (SignalEventArgs)__EventInfo__; 
                  SplusExecutionContext __context__ = SplusThreadStartCode(__EventInfo__);
                  __context__.SourceCodeLine = 7001;
                 SENDDATA (  __context__  , Chr ( 9 ) + Chr ( 203 ) + Chr ( 90 ) + Chr ( 1 ) + Chr ( 0 )) ; 
@@ -405,7 +392,6 @@ namespace UserModule_CYNAP_CLIENT
              { 
              try 
                  { 
-                 SignalEventArgs e = (SignalEventArgs)__EventInfo__; 
                  SplusExecutionContext __context__ = SplusThreadStartCode(__EventInfo__);
                  __context__.SourceCodeLine = 7015;
                  if ( Functions.TestForTrue  ( ( Functions.BoolToInt (GNMAINFREEZESTATUS == 0))  ) ) 
@@ -449,7 +435,6 @@ namespace UserModule_CYNAP_CLIENT
              { 
              try 
                  { 
-                 SignalEventArgs e = (SignalEventArgs)__EventInfo__; 
                  SplusExecutionContext __context__ = SplusThreadStartCode(__EventInfo__);
                  __context__.SourceCodeLine = 7030;
                 SENDDATA (  __context__  , Chr ( 9 ) + Chr ( 203 ) + Chr ( 136 ) + Chr ( 1 ) + Chr ( 1 )) ; 
@@ -482,7 +467,6 @@ namespace UserModule_CYNAP_CLIENT
              { 
              try 
                  { 
-                 SignalEventArgs e = (SignalEventArgs)__EventInfo__; 
                  SplusExecutionContext __context__ = SplusThreadStartCode(__EventInfo__);
                  __context__.SourceCodeLine = 7042;
                 SENDDATA (  __context__  , Chr ( 9 ) + Chr ( 203 ) + Chr ( 136 ) + Chr ( 1 ) + Chr ( 0 )) ; 
@@ -515,7 +499,6 @@ namespace UserModule_CYNAP_CLIENT
              { 
              try 
                  { 
-                 SignalEventArgs e = (SignalEventArgs)__EventInfo__; 
                  SplusExecutionContext __context__ = SplusThreadStartCode(__EventInfo__);
                  __context__.SourceCodeLine = 7056;
                  if ( Functions.TestForTrue  ( ( Functions.BoolToInt (GNQRCODESTATUS == 0))  ) ) 
@@ -559,7 +542,6 @@ namespace UserModule_CYNAP_CLIENT
              { 
              try 
                  { 
-                 SignalEventArgs e = (SignalEventArgs)__EventInfo__; 
                  SplusExecutionContext __context__ = SplusThreadStartCode(__EventInfo__);
                  __context__.SourceCodeLine = 7072;
                 SENDDATA (  __context__  , Chr ( 9 ) + Chr ( 204 ) + Chr ( 37 ) + Chr ( 1 ) + Chr ( 1 )) ; 
@@ -592,7 +574,6 @@ namespace UserModule_CYNAP_CLIENT
              { 
              try 
                  { 
-                 SignalEventArgs e = (SignalEventArgs)__EventInfo__; 
                  SplusExecutionContext __context__ = SplusThreadStartCode(__EventInfo__);
                  __context__.SourceCodeLine = 7084;
                 SENDDATA (  __context__  , Chr ( 9 ) + Chr ( 204 ) + Chr ( 37 ) + Chr ( 1 ) + Chr ( 0 )) ; 
@@ -625,7 +606,6 @@ namespace UserModule_CYNAP_CLIENT
              { 
              try 
                  { 
-                 SignalEventArgs e = (SignalEventArgs)__EventInfo__; 
                  SplusExecutionContext __context__ = SplusThreadStartCode(__EventInfo__);
                  __context__.SourceCodeLine = 7098;
                  if ( Functions.TestForTrue  ( ( GNAPPRECORDSTATUS)  ) ) 
@@ -669,7 +649,6 @@ namespace UserModule_CYNAP_CLIENT
              { 
              try 
                  { 
-                 SignalEventArgs e = (SignalEventArgs)__EventInfo__; 
                  SplusExecutionContext __context__ = SplusThreadStartCode(__EventInfo__);
                  __context__.SourceCodeLine = 7113;
                 SENDDATA (  __context__  , Chr ( 9 ) + Chr ( 203 ) + Chr ( 50 ) + Chr ( 0 )) ; 
@@ -684,7 +663,6 @@ namespace UserModule_CYNAP_CLIENT
              { 
              try 
                  { 
-                 SignalEventArgs e = (SignalEventArgs)__EventInfo__; 
                  SplusExecutionContext __context__ = SplusThreadStartCode(__EventInfo__);
                  __context__.SourceCodeLine = 7129;
                  GNGETDOWNLOADS = (ushort) ( 1 ) ; 
